@@ -1,0 +1,336 @@
+namespace Makarui
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Resources;
+    using Akarui;
+    using Mogre;
+    using MOIS;
+
+    public partial class MakaruiManager : IDisposable
+    {
+        private unsafe AkaruiManager* NativeManager;
+        private unsafe KeyboardListener* _KeyboardListener;
+        private unsafe KeyboardHook* _keyboardHook;
+        private Dictionary<string, FlashControl> _ControlDictionary;
+        private FlashControl _FocusedControl;
+        private bool _IsDestroyed;
+        private bool _mouseButtonRDown;
+
+        private void DefocusAll()
+        {
+            this._FocusedControl = null;
+        }
+
+        private unsafe void ReleaseNative()
+        {
+            // Controls are destroyed before the native manager is released.
+            if (!this._IsDestroyed)
+            {
+                this.Destroy();
+            }
+            if (this._keyboardHook != null)
+            {
+                KeyboardHook* keyboardHook = this._keyboardHook;
+                if (keyboardHook != null)
+                {
+                    Module1.btr(keyboardHook, 1);
+                }
+            }
+            if (this._KeyboardListener != null)
+            {
+                KeyboardListener* listenerPtr2 = this._KeyboardListener;
+                if (listenerPtr2 != null)
+                {
+                    Module1.bts(listenerPtr2, 1);
+                }
+            }
+            if (this.NativeManager != null)
+            {
+                AkaruiManager* nativeManager = this.NativeManager;
+                if (nativeManager != null)
+                {
+                    Module1.btt(nativeManager, 1);
+                }
+                // Cleared so a second release skips the native call.
+                this.NativeManager = null;
+            }
+        }
+
+        public void Destroy()
+        {
+            KeyValuePair<string, FlashControl> current;
+            using (Dictionary<string, FlashControl>.Enumerator enumerator = this._ControlDictionary.GetEnumerator())
+            {
+                while (enumerator.MoveNext())
+                {
+                    current = enumerator.Current;
+                    current.Value.Destroy();
+                }
+            }
+            this._ControlDictionary.Clear();
+            this._IsDestroyed = true;
+        }
+
+        public bool IsDestroyed =>
+            this._IsDestroyed;
+
+        public FlashControl FocusedControl =>
+            this._FocusedControl;
+
+        public Dictionary<string, FlashControl> ControlDictionary =>
+            this._ControlDictionary;
+
+        public FlashControl CreateFlashOverlay(string Name, Viewport oViewport, int Width, int Height, ushort zOrder, ushort zTier, bool IsTransparent, ScaleMode sMode)
+        {
+            return this.CreateFlashOverlay(Name, oViewport, Width, Height, zOrder, zTier, IsTransparent, sMode, RenderQuality.MEDIUM);
+        }
+
+        public FlashControl CreateFlashOverlay(string Name, Viewport oViewport, int Width, int Height, ushort zOrder, ushort zTier, bool IsTransparent)
+        {
+            return this.CreateFlashOverlay(Name, oViewport, Width, Height, zOrder, zTier, IsTransparent, ScaleMode.SHOWALL, RenderQuality.MEDIUM);
+        }
+
+        /// <summary>
+        /// Always returns null; no material control is created or tracked.
+        /// </summary>
+        public FlashControl CreateFlashMaterial(string Name, int Width, int Height, bool IsTransparent)
+        {
+            FlashControl control = null;
+            return control;
+        }
+
+        public void DestroyFlashControl(FlashControl ofControl)
+        {
+            // Controls not in this manager are ignored; removal is by name, so a control is
+            // tracked only under its own name.
+            if (this._ControlDictionary.ContainsKey(ofControl.Name))
+            {
+                ofControl.Destroy();
+                this._ControlDictionary.Remove(ofControl.Name);
+            }
+        }
+
+        public unsafe void Update()
+        {
+            // Native state is updated before the visible controls draw.
+            Module1.byt(this.NativeManager);
+            KeyValuePair<string, FlashControl> current;
+            using (Dictionary<string, FlashControl>.Enumerator enumerator = this._ControlDictionary.GetEnumerator())
+            {
+                while (enumerator.MoveNext())
+                {
+                    current = enumerator.Current;
+                    if (current.Value.Visible)
+                    {
+                        current.Value.Draw();
+                    }
+                }
+            }
+        }
+
+        public bool InjectMouseMove(int X, int Y)
+        {
+            bool flag = false;
+            KeyValuePair<string, FlashControl> current;
+            using (Dictionary<string, FlashControl>.Enumerator enumerator = this._ControlDictionary.GetEnumerator())
+            {
+                while (enumerator.MoveNext())
+                {
+                    current = enumerator.Current;
+                    if (current.Value.HasOverlay
+                        && (current.Value.Visible
+                        && !current.Value.NoEvent))
+                    {
+                        current.Value.InjectMouseMove(X, Y);
+                    }
+                    // Every eligible control gets the move event; the result only reports whether
+                    // the pointer is over any control, visible or not.
+                    if (!flag
+                        && current.Value.IsPointOverMe(X, Y))
+                    {
+                        flag = true;
+                    }
+                }
+            }
+            return flag;
+        }
+
+        public bool InjectMouseDown(MouseEvent arg, MouseButtonID ID)
+        {
+            Axis_NativePtr axis;
+            Axis_NativePtr axis2;
+            if (ID == MouseButtonID.MB_Left)
+            {
+                Axis_NativePtr axis3;
+                Axis_NativePtr axis4;
+                Axis_NativePtr axis5;
+                Axis_NativePtr axis6;
+                MouseState_NativePtr ptr3 = arg.state;
+                axis3 = ptr3.Y;
+                MouseState_NativePtr ptr = arg.state;
+                axis5 = ptr.X;
+                // Mouse down is passed on only when a control under the pointer took focus, so the
+                // focused control is never null at this point.
+                if (this.FocusControl(axis5.abs, axis3.abs, null))
+                {
+                    MouseState_NativePtr ptr5 = arg.state;
+                    axis6 = ptr5.Y;
+                    MouseState_NativePtr ptr6 = arg.state;
+                    axis4 = ptr6.X;
+                    this._FocusedControl.InjectMouseDown(axis4.abs, axis6.abs);
+                }
+            }
+            else if (ID == MouseButtonID.MB_Right)
+            {
+                MouseState_NativePtr ptr9 = arg.state;
+                axis = ptr9.Y;
+                MouseState_NativePtr ptr8 = arg.state;
+                axis2 = ptr8.X;
+                // A right press changes focus but sends nothing to the control; it only records
+                // the button state.
+                this.FocusControl(axis2.abs, axis.abs, null);
+                this._mouseButtonRDown = true;
+            }
+            // True means the click landed on a control and the caller can treat it as consumed.
+            return (this._FocusedControl != null);
+        }
+
+        public bool InjectMouseUp(MouseEvent arg, MouseButtonID ID)
+        {
+            // With nothing focused the release is not consumed, and a right release then leaves
+            // the right-button flag as it was.
+            if (this._FocusedControl == null)
+            {
+                return false;
+            }
+            if (ID == MouseButtonID.MB_Left)
+            {
+                Axis_NativePtr axis2;
+                Axis_NativePtr axis3;
+                if (this._FocusedControl.HasOverlay)
+                {
+                    MouseState_NativePtr ptr = arg.state;
+                    axis2 = ptr.Y;
+                    MouseState_NativePtr ptr3 = arg.state;
+                    axis3 = ptr3.X;
+                    this._FocusedControl.InjectMouseUp(axis3.abs, axis2.abs);
+                }
+            }
+            else if (ID == MouseButtonID.MB_Right)
+            {
+                this._mouseButtonRDown = false;
+            }
+            return true;
+        }
+
+        public bool IsAnyFocused() =>
+            (this._FocusedControl != null);
+
+        public FlashControl GetTopControl(int x, int y)
+        {
+            FlashControl topCtrl = null;
+            using (Dictionary<string, FlashControl>.Enumerator enumerator = this._ControlDictionary.GetEnumerator())
+            {
+                while (enumerator.MoveNext())
+                {
+                    KeyValuePair<string, FlashControl> current = enumerator.Current;
+                    if (!current.Value.Visible)
+                    {
+                        continue;
+                    }
+                    if (!current.Value.IsPointOverMe(x, y))
+                    {
+                        continue;
+                    }
+                    if (topCtrl == null)
+                    {
+                        topCtrl = current.Value;
+                        continue;
+                    }
+                    // Ranks by Tier*100 + zOrder, so tier dominates while zOrder stays below 100;
+                    // tier 2, z 5 gives 205 and beats tier 1, z 99 at 199. On equal rank the later
+                    // control in dictionary order wins.
+                    topCtrl = ((((topCtrl.Tier * 100) + topCtrl.zOrder) > ((current.Value.Tier * 100) + current.Value.zOrder)) ? topCtrl : current.Value);
+                }
+            }
+            return topCtrl;
+        }
+
+        public bool FocusControl(int X, int Y, FlashControl ofSelection)
+        {
+            List<FlashControl> ctrlBuffer = null;
+            FlashControl top = null;
+            IComparer<FlashControl> comparer = null;
+            // Focus is cleared first, so any return below leaves no control focused unless one is
+            // set again.
+            this.DefocusAll();
+            // A control without an overlay cannot be stacked, so it takes focus directly and no
+            // z-orders change.
+            if ((ofSelection != null) && !ofSelection.HasOverlay)
+            {
+                this._FocusedControl = ofSelection;
+                return true;
+            }
+            top = ((ofSelection == null) ? this.GetTopControl(X, Y) : ofSelection);
+            if (top == null)
+            {
+                return false;
+            }
+            ctrlBuffer = new List<FlashControl>(this._ControlDictionary.Count);
+            using (Dictionary<string, FlashControl>.Enumerator enumerator = this._ControlDictionary.GetEnumerator())
+            {
+                while (enumerator.MoveNext())
+                {
+                    KeyValuePair<string, FlashControl> current = enumerator.Current;
+                    if (current.Value.HasOverlay && (current.Value.Tier == top.Tier))
+                    {
+                        ctrlBuffer.Add(current.Value);
+                    }
+                }
+            }
+            // After sorting, index 0 is the control that takes the front slot; the loop below
+            // brings the chosen control there.
+            comparer = new CompareZorder();
+            ctrlBuffer.Sort(comparer);
+            if (ctrlBuffer[0] != top)
+            {
+                // Finds the position of the chosen control. It is always in the buffer when it has
+                // an overlay and shares its tier.
+                int num = 0;
+                while ((num < ctrlBuffer.Count) && (ctrlBuffer[num] != top))
+                {
+                    num++;
+                }
+                // Rotates z-orders: each control ahead of the chosen one takes the z-order of the
+                // one after it, and the chosen one takes the old front value. With z-orders 9, 7,
+                // 5 and the chosen control at index 2, the new values are 7, 5, 9, so the chosen
+                // control holds 9.
+                ushort zOrder = ctrlBuffer[0].Overlay.ZOrder;
+                for (int num3 = 0; num3 < num; num3++)
+                {
+                    ctrlBuffer[num3].Overlay.ZOrder = ctrlBuffer[num3 + 1].Overlay.ZOrder;
+                }
+                ctrlBuffer[num].Overlay.ZOrder = zOrder;
+            }
+            this._FocusedControl = top;
+            return true;
+        }
+
+        protected virtual void Dispose(bool b)
+        {
+            if (b)
+            {
+                this.ReleaseNative();
+            }
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            // Finalization is skipped after an explicit dispose.
+            GC.SuppressFinalize(this);
+        }
+    }
+}
