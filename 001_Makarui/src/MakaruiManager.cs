@@ -18,6 +18,14 @@ namespace Makarui
         private bool _IsDestroyed;
         private bool _mouseButtonRDown;
 
+        public unsafe MakaruiManager()
+        {
+            this._ControlDictionary = new Dictionary<string, FlashControl>();
+            this.NativeManager = AkaruiManager.Create();
+            this._KeyboardListener = KeyboardListener.Create();
+            this._keyboardHook = KeyboardHook.Create();
+        }
+
         private void DefocusAll()
         {
             this._FocusedControl = null;
@@ -37,6 +45,7 @@ namespace Makarui
                 {
                     Module1.btr(keyboardHook, 1);
                 }
+                this._keyboardHook = null;
             }
             if (this._KeyboardListener != null)
             {
@@ -45,6 +54,7 @@ namespace Makarui
                 {
                     Module1.bts(listenerPtr2, 1);
                 }
+                this._KeyboardListener = null;
             }
             if (this.NativeManager != null)
             {
@@ -53,7 +63,7 @@ namespace Makarui
                 {
                     Module1.btt(nativeManager, 1);
                 }
-                // Cleared so a second release skips the native call.
+                // Cleared, like the hook and the listener, so a second release skips the native call.
                 this.NativeManager = null;
             }
         }
@@ -82,6 +92,13 @@ namespace Makarui
         public Dictionary<string, FlashControl> ControlDictionary =>
             this._ControlDictionary;
 
+        public FlashControl CreateFlashOverlay(string Name, Viewport oViewport, int Width, int Height, ushort zOrder, ushort zTier, bool IsTransparent, ScaleMode sMode, RenderQuality quality)
+        {
+            FlashControl control = new FlashControl(Name, oViewport, Width, Height, zOrder, zTier, IsTransparent, sMode, quality);
+            this._ControlDictionary.Add(Name, control);
+            return control;
+        }
+
         public FlashControl CreateFlashOverlay(string Name, Viewport oViewport, int Width, int Height, ushort zOrder, ushort zTier, bool IsTransparent, ScaleMode sMode)
         {
             return this.CreateFlashOverlay(Name, oViewport, Width, Height, zOrder, zTier, IsTransparent, sMode, RenderQuality.MEDIUM);
@@ -93,11 +110,12 @@ namespace Makarui
         }
 
         /// <summary>
-        /// Always returns null; no material control is created or tracked.
+        /// Creates a control without an overlay; its movie renders to the material named after it.
         /// </summary>
         public FlashControl CreateFlashMaterial(string Name, int Width, int Height, bool IsTransparent)
         {
-            FlashControl control = null;
+            FlashControl control = new FlashControl(Name, Width, Height, IsTransparent);
+            this._ControlDictionary.Add(Name, control);
             return control;
         }
 
