@@ -1,5 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
+using std;
+using static Module1;
 
 internal unsafe partial class Globals
 {
@@ -9,37 +11,37 @@ internal unsafe partial class Globals
     /// </summary>
     internal static void InitPanelOverlayElement(CLRObject* pClrObj)
     {
-        CopyClrObjectHandle(pClrObj, new Mogre.PanelOverlayElement(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.PanelOverlayElement(pClrObj));
     }
 
     internal static void InitParticleAffector(CLRObject* pClrObj)
     {
-        CopyClrObjectHandle(pClrObj, new Mogre.ParticleAffector(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.ParticleAffector(pClrObj));
     }
 
     internal static void InitParticleAffectorFactory(CLRObject* pClrObj)
     {
-        CopyClrObjectHandle(pClrObj, new Mogre.ParticleAffectorFactory(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.ParticleAffectorFactory(pClrObj));
     }
 
     internal static void InitParticleEmitter(CLRObject* pClrObj)
     {
-        CopyClrObjectHandle(pClrObj, new Mogre.ParticleEmitter(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.ParticleEmitter(pClrObj));
     }
 
     internal static void InitParticleEmitterFactory(CLRObject* pClrObj)
     {
-        CopyClrObjectHandle(pClrObj, new Mogre.ParticleEmitterFactory(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.ParticleEmitterFactory(pClrObj));
     }
 
     internal static void InitParticleSystem(CLRObject* pClrObj)
     {
-        CopyClrObjectHandle(pClrObj, new Mogre.ParticleSystem(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.ParticleSystem(pClrObj));
     }
 
     internal static void InitParticleSystemFactory(CLRObject* pClrObj)
     {
-        CopyClrObjectHandle(pClrObj, new Mogre.ParticleSystemFactory(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.ParticleSystemFactory(pClrObj));
     }
 
     /// Forwards a native parameter assignment to the managed command held by the proxy.
@@ -51,6 +53,6 @@ internal unsafe partial class Globals
         Mogre.ParamCommand command = (Mogre.ParamCommand)GCHandle.FromIntPtr(handle).Target;
         // The native string is copied into a new managed string, so the command never holds the
         // native buffer after the call returns.
-        command.DoSet(Mogre.IStringInterface.op_Implicit((Ogre.StringInterface*)target), new string(CStr(val)));
+        command.DoSet(Mogre.IStringInterface.op_Implicit((Ogre.StringInterface*)target), new string(GetCString(val)));
     }
 }

@@ -41,7 +41,7 @@ internal partial class Module1
 
 	internal static unsafe void InitCodecDataObject(Ogre.Codec.CodecData* a)
 	{
-		__Init_CLRObject_Codec_CodecData((CLRObject*)a);
+		CreateManagedCodecData((CLRObject*)a);
 	}
 
 	/// <summary>
@@ -133,12 +133,12 @@ internal partial class Module1
 	{
 		// Builds the managed wrapper around the native object and stores its handle back into the
 		// same CLRObject, so native and managed sides refer to each other.
-		CopyClrObjectHandle(pClrObj, new Mogre.Codec.CodecData(pClrObj));
+		MapCLRObject(pClrObj, new Mogre.Codec.CodecData(pClrObj));
 	}
 
 	internal static unsafe void CreateManagedCodec(CLRObject* pClrObj)
 	{
-		CopyClrObjectHandle(pClrObj, new Mogre.Codec(pClrObj));
+		MapCLRObject(pClrObj, new Mogre.Codec(pClrObj));
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -179,8 +179,8 @@ internal partial class Module1
 	internal static unsafe void SwapCodecDataPtr(Ogre.CodecDataSharedPtr* a, Ogre.CodecDataSharedPtr* other)
 	{
 		SwapCodecDataPointers((Ogre.Codec.CodecData**)((byte*)a + 4), (Ogre.Codec.CodecData**)((byte*)other + 4));
-		SwapUseCountPointers((uint**)((byte*)a + 8), (uint**)((byte*)other + 8));
-		SwapFreeMethods((Ogre.SharedPtrFreeMethod*)((byte*)a + 12), (Ogre.SharedPtrFreeMethod*)((byte*)other + 12));
+		SwapSharedPtrCounters((uint**)((byte*)a + 8), (uint**)((byte*)other + 8));
+		SwapSharedPtrFreeMethods((Ogre.SharedPtrFreeMethod*)((byte*)a + 12), (Ogre.SharedPtrFreeMethod*)((byte*)other + 12));
 	}
 
 	internal static unsafe Mogre.CodecIteratorWrapper* ConstructCodecIteratorWrapper(Mogre.CodecIteratorWrapper* a, Ogre.CodecIterator* iter)
@@ -435,6 +435,14 @@ internal partial class Module1
 		// The dirty flag is the byte at offset 24. Any non-zero value counts as dirty.
 		bool result = *((byte*)a + 24) != 0;
 		return result;
+	}
+
+	/// <summary>
+	/// Sets the flag that IsDirty reads, the byte at offset 24.
+	/// </summary>
+	internal static unsafe void MarkDirty(Ogre.DirtyFlagHolder* a)
+	{
+		*((byte*)a + 24) = 1;
 	}
 
 	internal static unsafe void LightVectorAssign(std.LightVector* a, uint _Count, Ogre.Light** _Val)
@@ -1052,7 +1060,7 @@ internal partial class Module1
 
 	internal static unsafe std.PassVectorValue* ConstructPassVectorValue(std.PassVectorValue* a, std.PassAllocator* b)
 	{
-		ConstructContainerBase((std._Container_base_secure*)a);
+		ConstructContainerBaseSecure((std._Container_base_secure*)a);
 		return a;
 	}
 

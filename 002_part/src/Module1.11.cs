@@ -6,17 +6,8 @@ using std;
 
 internal partial class Module1
 {
-	[DllImport("", EntryPoint="", CallingConvention=CallingConvention.ThisCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
+	[DllImport(NativeLibrary, CallingConvention=CallingConvention.ThisCall, SetLastError=true), SuppressUnmanagedCodeSecurity]
 	public extern static unsafe _Container_base_secure* afib(_Container_base_secure* p0);
-
-	[DllImport("", EntryPoint="", CallingConvention=CallingConvention.ThisCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-	public extern static unsafe void afie(_Container_base_secure* p0);
-
-	[DllImport("", EntryPoint="", CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-	public extern static unsafe void delete(void* p0);
-
-	[DllImport("", EntryPoint="", CallingConvention=CallingConvention.ThisCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-	public extern static unsafe void afjf(_Container_base_secure* p0);
 
 	/// <summary>
 	/// The left link is the node's first field. The right link follows at offset 4, one 32-bit

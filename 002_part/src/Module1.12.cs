@@ -2,18 +2,6 @@ using System;
 
 internal partial class Module1
 {
-    [global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
-    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [global::System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void afie(global::std._Container_base_secure* container);
-    [global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [global::System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void delete(void* pointer);
-    [global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
-    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [global::System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void afjf(global::std._Container_base_secure* container);
     internal static unsafe global::std._Undefined_move_tag GetUndefinedMoveTag(global::std.bsq.bss** _It)
     {
         global::std._Undefined_move_tag result;

@@ -720,7 +720,7 @@ internal partial class Module1
 					{
 						// middle is the source position that matches this vector's current size,
 						// which is where overwriting ends and construction in raw storage begins.
-						middle = ((int*)((nint)_Right + 8))[0] + (int)(GetSubMeshVectorSize(self) * 4u);
+						middle = (Ogre.SubMesh**)(((int*)((nint)_Right + 8))[0] + (int)(GetSubMeshVectorSize(self) * 4u));
 						ves(((int*)((nint)_Right + 8))[0], middle, ((int*)((nint)self + 8))[0]);
 						((int*)((nint)self + 12))[0] = EmplaceSubMesh(self, middle, ((int*)((nint)_Right + 12))[0], ((int*)((nint)self + 12))[0]);
 					}
@@ -888,7 +888,7 @@ internal partial class Module1
 					{
 						// middle is the source element at this vector's current count. For
 						// example, with 1 current element it is source first + 92 bytes.
-						middle = ((int*)((nint)_Right + 8))[0] + (int)(GetMeshLodUsageSize(self) * 92u);
+						middle = (Ogre.MeshLodUsage*)(((int*)((nint)_Right + 8))[0] + (int)(GetMeshLodUsageSize(self) * 92u));
 						vey(((int*)((nint)_Right + 8))[0], middle, ((int*)((nint)self + 8))[0]);
 						((int*)((nint)self + 12))[0] = EmplaceLodUsage(self, middle, ((int*)((nint)_Right + 12))[0], ((int*)((nint)self + 12))[0]);
 					}
@@ -1014,7 +1014,7 @@ internal partial class Module1
 					{
 						// middle marks where overwriting of live elements stops and construction
 						// into spare capacity starts.
-						middle = ((int*)((nint)_Right + 8))[0] + (int)(GetIndexDataVectorSize(self) * 4u);
+						middle = (Ogre.IndexData**)(((int*)((nint)_Right + 8))[0] + (int)(GetIndexDataVectorSize(self) * 4u));
 						vfd(((int*)((nint)_Right + 8))[0], middle, ((int*)((nint)self + 8))[0]);
 						((int*)((nint)self + 12))[0] = EmplaceIndexData(self, middle, ((int*)((nint)_Right + 12))[0], ((int*)((nint)self + 12))[0]);
 					}

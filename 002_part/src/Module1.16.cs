@@ -1,25 +1,21 @@
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Security;
-using Microsoft.VisualC;
 internal unsafe partial class Module1
 {
-    [DllImport("", EntryPoint = "??1?$_Container_base_secure@V_Container_base0@std@@@std@@QAE@XZ",
+    [DllImport(NativeLibrary, EntryPoint = "??1?$_Container_base_secure@V_Container_base0@std@@@std@@QAE@XZ",
         CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
     public extern static void afie(std._Container_base_secure* p0);
 
     [DllImport("MSVCR100D.dll", EntryPoint = "??3@YAXPAX@Z",
         CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
     public extern static void delete(void* p0);
 
-    [DllImport("", EntryPoint = "??1?$vector@PAVRenderOperation@Ogre@@V?$allocator@PAVRenderOperation@Ogre@@@std@@@std@@QAE@XZ",
+    [DllImport(NativeLibrary, EntryPoint = "??1?$vector@PAVRenderOperation@Ogre@@V?$allocator@PAVRenderOperation@Ogre@@@std@@@std@@QAE@XZ",
         CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
     public extern static void afjf(std._Container_base_secure* p0);
 
     internal static void ReleaseHolder(Mogre.clg* a)
@@ -121,7 +117,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void WrapBatchInstance(CLRObject* pClrObj)
     {
-        CopyClrObjectHandle(pClrObj, new Mogre.InstancedGeometry.BatchInstance(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.InstancedGeometry.BatchInstance(pClrObj));
     }
 
     internal static void DestroyClyIterator(std.cly* a)
@@ -142,7 +138,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void WrapInstancedGeometry(CLRObject* pClrObj)
     {
-        CopyClrObjectHandle(pClrObj, new Mogre.InstancedGeometry(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.InstancedGeometry(pClrObj));
     }
 
     internal static void FillElements(std.iw* a, uint _Count, std.BasicString* _Val)

@@ -58,7 +58,7 @@ internal unsafe partial class Module1
 
     internal static std.SectionVectorValue* ResetContainerProxy(std.SectionVectorValue* value, std.SectionAllocator* allocator)
     {
-        InitializeContainerBase((std._Container_base_secure*)value);
+        ConstructContainerBaseSecure((std._Container_base_secure*)value);
         return value;
     }
 
@@ -218,7 +218,7 @@ internal unsafe partial class Module1
 
     internal static void RegisterMaterialObject(CLRObject* clrObject)
     {
-        CopyClrObjectHandle(clrObject, new Mogre.Material(clrObject));
+        MapCLRObject(clrObject, new Mogre.Material(clrObject));
     }
 
     /// <summary>
@@ -272,7 +272,7 @@ internal unsafe partial class Module1
         // which is proxy + 12 bytes.
         byte* owner = (byte*)proxy - 4;
         CLRObject* clrObject = owner != null ? (CLRObject*)(owner + 4) : null;
-        CopyClrObjectHandle(clrObject, GetListener((ListenerRoot*)(owner + 16)));
+        MapCLRObject(clrObject, GetListener((ListenerRoot*)(owner + 16)));
     }
 
     /// <summary>
@@ -513,7 +513,7 @@ internal unsafe partial class Module1
 
     internal static void RegisterMeshObject(CLRObject* clrObject)
     {
-        CopyClrObjectHandle(clrObject, new Mogre.Mesh(clrObject));
+        MapCLRObject(clrObject, new Mogre.Mesh(clrObject));
     }
 
     /// <summary>
@@ -892,7 +892,7 @@ internal unsafe partial class Module1
 
     internal static std.ContainerProxy* ResetContainerWithAllocator(std.ContainerProxy* value, std.Vector3Allocator* allocator)
     {
-        InitializeContainerBase((std._Container_base_secure*)value);
+        ConstructContainerBaseSecure((std._Container_base_secure*)value);
         return value;
     }
 

@@ -3,23 +3,15 @@ using System.Runtime.InteropServices;
 using System.Security;
 internal partial class Module1
 {
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport(NativeLibrary, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std._Container_base_secure* ConstructContainerBaseSecure(std._Container_base_secure* container);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport(NativeLibrary, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void DestroyContainerBaseSecure(std._Container_base_secure* container);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void delete(void* memory);
-
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport(NativeLibrary, SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void OrphanAllIterators(std._Container_base_secure* container);
     internal static unsafe void DestroyContainerBase(std.dgj* self)
@@ -268,7 +260,7 @@ internal partial class Module1
         std.dfz._Node** node;
         std.dfz._Node** result;
         void* place = (void*)(_Ptr);
-        node = (std.dfz._Node**)@new(4u, place);
+        node = (std.dfz._Node**)PlacementNew(4u, place);
         if ((void*)node != null)
         {
             *(int*)node = *(int*)_Val;
@@ -299,7 +291,7 @@ internal partial class Module1
         std.akg._Node** node;
         std.akg._Node** result;
         void* place = (void*)(_Ptr);
-        node = (std.akg._Node**)@new(4u, place);
+        node = (std.akg._Node**)PlacementNew(4u, place);
         if ((void*)node != null)
         {
             *(int*)node = *(int*)_Val;
@@ -716,7 +708,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RegisterRibbonTrail(CLRObject* pClrObj)
     {
-        CopyClrObjectHandle(pClrObj, new Mogre.RibbonTrail((CLRObject*)(pClrObj)));
+        MapCLRObject(pClrObj, new Mogre.RibbonTrail((CLRObject*)(pClrObj)));
     }
     /// <summary>
     /// Does the same for RibbonTrailFactory: the new managed object's handle is written into
@@ -724,7 +716,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RegisterRibbonTrailFactory(CLRObject* pClrObj)
     {
-        CopyClrObjectHandle(pClrObj, new Mogre.RibbonTrailFactory((CLRObject*)(pClrObj)));
+        MapCLRObject(pClrObj, new Mogre.RibbonTrailFactory((CLRObject*)(pClrObj)));
     }
     /// <summary>
     /// Copy-assigns one node-pointer vector into another. The layout used throughout is the

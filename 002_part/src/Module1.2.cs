@@ -1035,7 +1035,7 @@ partial class Module1
 
 	unsafe internal static string ConvertToString(std.BasicString* str)
 	{
-		return new string(GetStringChars(str));
+		return new string(GetCString(str));
 	}
 
 	unsafe internal static CLRObject* MapCLRObject(CLRObject* pClrObj, object t)

@@ -1010,7 +1010,7 @@ internal partial class Module1
         std.djm._Node** storage;
         std.djm._Node** constructed;
         void* place = (void*)_Ptr;
-        storage = (std.djm._Node**)(@new(4u, place));
+        storage = (std.djm._Node**)(PlacementNew(4u, place));
         if (storage != null)
         {
             *(int*)storage = *(int*)_Val;

@@ -1044,7 +1044,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void BindAnimationWrapper(CLRObject* pClrObj)
     {
-        CopyClrObjectHandle(pClrObj, new Mogre.Animation(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.Animation(pClrObj));
     }
 
     internal static unsafe uint GetNodeCount(std.HashTable* a)

@@ -8,24 +8,6 @@ using System.Security;
 internal partial class Module1
 {
   /// <summary>
-  /// ThisCall passes param_0 to the native function as its this pointer, so it must point at a live
-  /// container base object.
-  /// </summary>
-  [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
-  [SuppressUnmanagedCodeSecurity]
-  [MethodImpl(MethodImplOptions.Unmanaged)]
-  public static extern unsafe void afie([In] _Container_base_secure* param_0);
-
-  /// <summary>
-  /// Declared like afie. The vector assignments below call it on the target before they branch, so
-  /// it runs on every assignment that is not a self-assignment.
-  /// </summary>
-  [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
-  [SuppressUnmanagedCodeSecurity]
-  [MethodImpl(MethodImplOptions.Unmanaged)]
-  public static extern unsafe void afjf([In] _Container_base_secure* param_0);
-
-  /// <summary>
   /// Reads a and _Right as 4-byte words: allocator at offset 4, first element at 8, one past the
   /// last element at 12, end of storage at 16. Counts come from byte differences shifted right by
   /// 2, and offsets from counts times 4, so this layout only matches a 32-bit process. Returns a,

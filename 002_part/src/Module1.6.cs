@@ -228,7 +228,7 @@ internal partial class Module1
         return result;
     }
     
-    internal unsafe static void* DestroyBufferHandle(Mogre.BufferHandle* self, uint _Flags)
+    internal unsafe static void* DestroyBufferHandle(Mogre.RenderBufferHandle* self, uint _Flags)
     {
         void* result;
         ReleaseBufferHandle(self);
@@ -265,7 +265,7 @@ internal partial class Module1
         return result;
     }
     
-    internal unsafe static void ReleaseBufferHandle(Mogre.BufferHandle* self)
+    internal unsafe static void ReleaseBufferHandle(Mogre.RenderBufferHandle* self)
     {
         ReleaseRenderBuffer((RenderBufferHolder*)self);
     }
@@ -1175,7 +1175,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void CreateBillboardChainWrapper(CLRObject* pClrObj)
     {
-        CopyClrObjectHandle(pClrObj, new Mogre.BillboardChain(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.BillboardChain(pClrObj));
     }
     
     /// <summary>
@@ -1183,7 +1183,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void CreateBillboardChainFactoryWrapper(CLRObject* pClrObj)
     {
-        CopyClrObjectHandle(pClrObj, new Mogre.BillboardChainFactory(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.BillboardChainFactory(pClrObj));
     }
     
     /// <summary>

@@ -4,21 +4,6 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity()]
-    public extern unsafe static void afie(_Container_base_secure* p0);
-
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity()]
-    public extern unsafe static void delete(void* p0);
-
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity()]
-    public extern unsafe static void afjf(_Container_base_secure* p0);
-
     internal unsafe static Plane* UncheckedFirst(Plane** _It)
     {
         Plane* arg0;

@@ -74,13 +74,13 @@ internal partial class Module1
 
     internal static unsafe std.ContainerBase* InitContainerBase(std.ContainerBase* @this, std.ContainerAllocator* _0)
     {
-        ConstructSecureContainerBase((std._Container_base_secure*)@this);
+        ConstructContainerBaseSecure((std._Container_base_secure*)@this);
         return @this;
     }
 
     internal static unsafe std.ContainerRef* ResetContainerRef(std.ContainerRef* @this, std.IteratorBase3* _0)
     {
-        ConstructSecureContainerBase((std._Container_base_secure*)@this);
+        ConstructContainerBaseSecure((std._Container_base_secure*)@this);
         return @this;
     }
 
@@ -786,7 +786,7 @@ internal partial class Module1
 
     internal static unsafe std.ContainerProxy* AssignContainerProxy(std.ContainerProxy* @this, std.Vector4Allocator* _0)
     {
-        ConstructSecureContainerBase((std._Container_base_secure*)@this);
+        ConstructContainerBaseSecure((std._Container_base_secure*)@this);
         return @this;
     }
 
@@ -921,7 +921,7 @@ internal partial class Module1
 
     internal static unsafe std.VectorAllocatorBase* AssignAllocatorBase(std.VectorAllocatorBase* @this, std.AllocatorBase* _0)
     {
-        ConstructSecureContainerBase((std._Container_base_secure*)@this);
+        ConstructContainerBaseSecure((std._Container_base_secure*)@this);
         return @this;
     }
 

@@ -612,7 +612,7 @@ internal partial class Module1
 
     internal unsafe static NativeStringRef* DereferenceOrderedSetIterator(SequenceContainer.iterator* self)
     {
-        return GetIteratorBase(self);
+        return (NativeStringRef*)GetIteratorBase(self);
     }
 
     internal unsafe static SequenceContainer.iterator* PreIncrementOrderedSetIterator(SequenceContainer.iterator* self)
