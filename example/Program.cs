@@ -37,6 +37,7 @@ class Program
         Console.WriteLine("z-orders now: " + string.Join(", ", manager.ControlDictionary.Values.Select(Describe)));
 
         manager.ControlDictionary["chat"].Overlay.Hide();
+        Console.WriteLine($"chat hidden; move to 100,100 over a control: {manager.InjectMouseMove(100, 100)}");
         manager.Update();
         Console.WriteLine($"after an update with chat hidden (native manager updated {AkaruiManager.Updates} time):");
         foreach (FlashMovie movie in new[] { "menu", "chat", "hud", "screen" }.Select(name => FlashMovie.Movies[name]))
