@@ -64,10 +64,7 @@ namespace Akarui
             this.IsTransparent = isTransparent;
             this.ScaleMode = scaleMode;
             this.Quality = quality;
-            lock (Movies)
-            {
-                Movies[name] = this;
-            }
+            Movies[name] = this;
         }
 
         public string Name { get; }
