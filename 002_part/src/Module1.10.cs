@@ -368,6 +368,7 @@ internal partial class Module1
 	internal static unsafe void AssignLights(Ogre.DirtyFlagHolder* a, uint n, Ogre.Light** u)
 	{
 		LightVectorAssign((std.LightVector*)a, n, u);
+		MarkDirty(a);
 	}
 
 	internal static unsafe std.AmyHeadBase* GetLightTreeIteratorValue(std.LightRedBlackTree.iterator* a)

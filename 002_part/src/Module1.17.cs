@@ -283,7 +283,7 @@ internal unsafe partial class Module1
     {
         // The native scheme name is copied into a new managed string, so the listener never keeps
         // a reference to native string storage.
-        Mogre.Technique technique = GetListenerTarget((ListenerRoot*)((byte*)proxy + 16)).HandleSchemeNotFound(schemeIndex, new string(GetCString(schemeName)), (Mogre.Material)originalMaterial, lodIndex, (Mogre.IRenderable)renderable);
+        Mogre.Technique technique = GetListenerTarget((ListenerRoot*)((byte*)proxy + 12)).HandleSchemeNotFound(schemeIndex, new string(GetCString(schemeName)), (Mogre.Material)originalMaterial, lodIndex, (Mogre.IRenderable)renderable);
         return (Ogre.Technique*)technique;
     }
 
