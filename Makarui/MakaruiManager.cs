@@ -1,9 +1,7 @@
 namespace Makarui
 {
     using System;
-    using System.Collections;
     using System.Collections.Generic;
-    using System.Resources;
     using Akarui;
     using Mogre;
     using MOIS;
@@ -40,29 +38,17 @@ namespace Makarui
             }
             if (this._keyboardHook != null)
             {
-                KeyboardHook* keyboardHook = this._keyboardHook;
-                if (keyboardHook != null)
-                {
-                    Module1.btr(keyboardHook, 1);
-                }
+                Module1.DeleteKeyboardHook(this._keyboardHook, 1);
                 this._keyboardHook = null;
             }
             if (this._KeyboardListener != null)
             {
-                KeyboardListener* listenerPtr2 = this._KeyboardListener;
-                if (listenerPtr2 != null)
-                {
-                    Module1.bts(listenerPtr2, 1);
-                }
+                Module1.DeleteKeyboardListener(this._KeyboardListener, 1);
                 this._KeyboardListener = null;
             }
             if (this.NativeManager != null)
             {
-                AkaruiManager* nativeManager = this.NativeManager;
-                if (nativeManager != null)
-                {
-                    Module1.btt(nativeManager, 1);
-                }
+                Module1.DeleteAkaruiManager(this.NativeManager, 1);
                 // Cleared, like the hook and the listener, so a second release skips the native call.
                 this.NativeManager = null;
             }
@@ -70,14 +56,9 @@ namespace Makarui
 
         public void Destroy()
         {
-            KeyValuePair<string, FlashControl> current;
-            using (Dictionary<string, FlashControl>.Enumerator enumerator = this._ControlDictionary.GetEnumerator())
+            foreach (KeyValuePair<string, FlashControl> current in this._ControlDictionary)
             {
-                while (enumerator.MoveNext())
-                {
-                    current = enumerator.Current;
-                    current.Value.Destroy();
-                }
+                current.Value.Destroy();
             }
             this._ControlDictionary.Clear();
             this._IsDestroyed = true;
@@ -133,82 +114,54 @@ namespace Makarui
         public unsafe void Update()
         {
             // Native state is updated before the visible controls draw.
-            Module1.byt(this.NativeManager);
-            KeyValuePair<string, FlashControl> current;
-            using (Dictionary<string, FlashControl>.Enumerator enumerator = this._ControlDictionary.GetEnumerator())
+            Module1.UpdateAkaruiManager(this.NativeManager);
+            foreach (KeyValuePair<string, FlashControl> current in this._ControlDictionary)
             {
-                while (enumerator.MoveNext())
+                if (current.Value.Visible)
                 {
-                    current = enumerator.Current;
-                    if (current.Value.Visible)
-                    {
-                        current.Value.Draw();
-                    }
+                    current.Value.Draw();
                 }
             }
         }
 
         public bool InjectMouseMove(int X, int Y)
         {
-            bool flag = false;
-            KeyValuePair<string, FlashControl> current;
-            using (Dictionary<string, FlashControl>.Enumerator enumerator = this._ControlDictionary.GetEnumerator())
+            bool isOverAny = false;
+            foreach (KeyValuePair<string, FlashControl> current in this._ControlDictionary)
             {
-                while (enumerator.MoveNext())
+                if (current.Value.HasOverlay
+                    && (current.Value.Visible
+                    && !current.Value.NoEvent))
                 {
-                    current = enumerator.Current;
-                    if (current.Value.HasOverlay
-                        && (current.Value.Visible
-                        && !current.Value.NoEvent))
-                    {
-                        current.Value.InjectMouseMove(X, Y);
-                    }
-                    // Every eligible control gets the move event; the result only reports whether
-                    // the pointer is over any control, visible or not.
-                    if (!flag
-                        && current.Value.IsPointOverMe(X, Y))
-                    {
-                        flag = true;
-                    }
+                    current.Value.InjectMouseMove(X, Y);
+                }
+                // Every eligible control gets the move event; the result only reports whether
+                // the pointer is over any control, visible or not.
+                if (!isOverAny
+                    && current.Value.IsPointOverMe(X, Y))
+                {
+                    isOverAny = true;
                 }
             }
-            return flag;
+            return isOverAny;
         }
 
         public bool InjectMouseDown(MouseEvent arg, MouseButtonID ID)
         {
-            Axis_NativePtr axis;
-            Axis_NativePtr axis2;
             if (ID == MouseButtonID.MB_Left)
             {
-                Axis_NativePtr axis3;
-                Axis_NativePtr axis4;
-                Axis_NativePtr axis5;
-                Axis_NativePtr axis6;
-                MouseState_NativePtr ptr3 = arg.state;
-                axis3 = ptr3.Y;
-                MouseState_NativePtr ptr = arg.state;
-                axis5 = ptr.X;
                 // Mouse down is passed on only when a control under the pointer took focus, so the
                 // focused control is never null at this point.
-                if (this.FocusControl(axis5.abs, axis3.abs, null))
+                if (this.FocusControl(arg.state.X.abs, arg.state.Y.abs, null))
                 {
-                    MouseState_NativePtr ptr5 = arg.state;
-                    axis6 = ptr5.Y;
-                    MouseState_NativePtr ptr6 = arg.state;
-                    axis4 = ptr6.X;
-                    this._FocusedControl.InjectMouseDown(axis4.abs, axis6.abs);
+                    this._FocusedControl.InjectMouseDown(arg.state.X.abs, arg.state.Y.abs);
                 }
             }
             else if (ID == MouseButtonID.MB_Right)
             {
-                MouseState_NativePtr ptr9 = arg.state;
-                axis = ptr9.Y;
-                MouseState_NativePtr ptr8 = arg.state;
-                axis2 = ptr8.X;
                 // A right press changes focus but sends nothing to the control; it only records
                 // the button state.
-                this.FocusControl(axis2.abs, axis.abs, null);
+                this.FocusControl(arg.state.X.abs, arg.state.Y.abs, null);
                 this._mouseButtonRDown = true;
             }
             // True means the click landed on a control and the caller can treat it as consumed.
@@ -225,15 +178,9 @@ namespace Makarui
             }
             if (ID == MouseButtonID.MB_Left)
             {
-                Axis_NativePtr axis2;
-                Axis_NativePtr axis3;
                 if (this._FocusedControl.HasOverlay)
                 {
-                    MouseState_NativePtr ptr = arg.state;
-                    axis2 = ptr.Y;
-                    MouseState_NativePtr ptr3 = arg.state;
-                    axis3 = ptr3.X;
-                    this._FocusedControl.InjectMouseUp(axis3.abs, axis2.abs);
+                    this._FocusedControl.InjectMouseUp(arg.state.X.abs, arg.state.Y.abs);
                 }
             }
             else if (ID == MouseButtonID.MB_Right)
@@ -249,38 +196,31 @@ namespace Makarui
         public FlashControl GetTopControl(int x, int y)
         {
             FlashControl topCtrl = null;
-            using (Dictionary<string, FlashControl>.Enumerator enumerator = this._ControlDictionary.GetEnumerator())
+            foreach (KeyValuePair<string, FlashControl> current in this._ControlDictionary)
             {
-                while (enumerator.MoveNext())
+                if (!current.Value.Visible)
                 {
-                    KeyValuePair<string, FlashControl> current = enumerator.Current;
-                    if (!current.Value.Visible)
-                    {
-                        continue;
-                    }
-                    if (!current.Value.IsPointOverMe(x, y))
-                    {
-                        continue;
-                    }
-                    if (topCtrl == null)
-                    {
-                        topCtrl = current.Value;
-                        continue;
-                    }
-                    // Ranks by Tier*100 + zOrder, so tier dominates while zOrder stays below 100;
-                    // tier 2, z 5 gives 205 and beats tier 1, z 99 at 199. On equal rank the later
-                    // control in dictionary order wins.
-                    topCtrl = ((((topCtrl.Tier * 100) + topCtrl.zOrder) > ((current.Value.Tier * 100) + current.Value.zOrder)) ? topCtrl : current.Value);
+                    continue;
                 }
+                if (!current.Value.IsPointOverMe(x, y))
+                {
+                    continue;
+                }
+                if (topCtrl == null)
+                {
+                    topCtrl = current.Value;
+                    continue;
+                }
+                // Ranks by Tier*100 + zOrder, so tier dominates while zOrder stays below 100;
+                // tier 2, z 5 gives 205 and beats tier 1, z 99 at 199. On equal rank the later
+                // control in dictionary order wins.
+                topCtrl = ((((topCtrl.Tier * 100) + topCtrl.zOrder) > ((current.Value.Tier * 100) + current.Value.zOrder)) ? topCtrl : current.Value);
             }
             return topCtrl;
         }
 
         public bool FocusControl(int X, int Y, FlashControl ofSelection)
         {
-            List<FlashControl> ctrlBuffer = null;
-            FlashControl top = null;
-            IComparer<FlashControl> comparer = null;
             // Focus is cleared first, so any return below leaves no control focused unless one is
             // set again.
             this.DefocusAll();
@@ -291,54 +231,49 @@ namespace Makarui
                 this._FocusedControl = ofSelection;
                 return true;
             }
-            top = ((ofSelection == null) ? this.GetTopControl(X, Y) : ofSelection);
+            FlashControl top = ((ofSelection == null) ? this.GetTopControl(X, Y) : ofSelection);
             if (top == null)
             {
                 return false;
             }
-            ctrlBuffer = new List<FlashControl>(this._ControlDictionary.Count);
-            using (Dictionary<string, FlashControl>.Enumerator enumerator = this._ControlDictionary.GetEnumerator())
+            List<FlashControl> ctrlBuffer = new List<FlashControl>(this._ControlDictionary.Count);
+            foreach (KeyValuePair<string, FlashControl> current in this._ControlDictionary)
             {
-                while (enumerator.MoveNext())
+                if (current.Value.HasOverlay && (current.Value.Tier == top.Tier))
                 {
-                    KeyValuePair<string, FlashControl> current = enumerator.Current;
-                    if (current.Value.HasOverlay && (current.Value.Tier == top.Tier))
-                    {
-                        ctrlBuffer.Add(current.Value);
-                    }
+                    ctrlBuffer.Add(current.Value);
                 }
             }
             // After sorting, index 0 is the control that takes the front slot; the loop below
             // brings the chosen control there.
-            comparer = new CompareZorder();
-            ctrlBuffer.Sort(comparer);
+            ctrlBuffer.Sort(new CompareZorder());
             if (ctrlBuffer[0] != top)
             {
                 // Finds the position of the chosen control. It is always in the buffer when it has
                 // an overlay and shares its tier.
-                int num = 0;
-                while ((num < ctrlBuffer.Count) && (ctrlBuffer[num] != top))
+                int index = 0;
+                while ((index < ctrlBuffer.Count) && (ctrlBuffer[index] != top))
                 {
-                    num++;
+                    index++;
                 }
                 // Rotates z-orders: each control ahead of the chosen one takes the z-order of the
                 // one after it, and the chosen one takes the old front value. With z-orders 9, 7,
                 // 5 and the chosen control at index 2, the new values are 7, 5, 9, so the chosen
                 // control holds 9.
                 ushort zOrder = ctrlBuffer[0].Overlay.ZOrder;
-                for (int num3 = 0; num3 < num; num3++)
+                for (int i = 0; i < index; i++)
                 {
-                    ctrlBuffer[num3].Overlay.ZOrder = ctrlBuffer[num3 + 1].Overlay.ZOrder;
+                    ctrlBuffer[i].Overlay.ZOrder = ctrlBuffer[i + 1].Overlay.ZOrder;
                 }
-                ctrlBuffer[num].Overlay.ZOrder = zOrder;
+                ctrlBuffer[index].Overlay.ZOrder = zOrder;
             }
             this._FocusedControl = top;
             return true;
         }
 
-        protected virtual void Dispose(bool b)
+        protected virtual void Dispose(bool disposing)
         {
-            if (b)
+            if (disposing)
             {
                 this.ReleaseNative();
             }

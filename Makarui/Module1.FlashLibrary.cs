@@ -8,7 +8,7 @@ internal partial class Module1
 	/// <summary>
 	/// Destroys the hook; bit 0 of flags also frees it, as in FreeNodeList.
 	/// </summary>
-	internal static unsafe void* btr( KeyboardHook* self, uint flags )
+	internal static unsafe void* DeleteKeyboardHook( KeyboardHook* self, uint flags )
 	{
 		KeyboardHook.Destroy( self );
 
@@ -20,7 +20,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void* bts( KeyboardListener* self, uint flags )
+	internal static unsafe void* DeleteKeyboardListener( KeyboardListener* self, uint flags )
 	{
 		KeyboardListener.Destroy( self );
 
@@ -32,7 +32,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void* btt( AkaruiManager* self, uint flags )
+	internal static unsafe void* DeleteAkaruiManager( AkaruiManager* self, uint flags )
 	{
 		AkaruiManager.Destroy( self );
 
@@ -44,7 +44,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void byt( AkaruiManager* self )
+	internal static unsafe void UpdateAkaruiManager( AkaruiManager* self )
 	{
 		AkaruiManager.Update( self );
 	}
