@@ -2,7 +2,7 @@ using System.IO;
 using System.Runtime.InteropServices;
 using Xunit;
 
-// The callbacks of 002_part that the native engine calls, run on native memory made here.
+// The callbacks of Module1 and Globals that the native engine calls, run on native memory made here.
 public unsafe class NativeCallbackTests
 {
     [Fact]
