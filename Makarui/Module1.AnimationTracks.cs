@@ -845,7 +845,7 @@ internal partial class Module1
 
 	internal static unsafe void ConstructQueueNodeAt(aed._Node** _Ptr, aed._Node** _Val)
 	{
-		// Builds the slot in place at _Ptr with a 4-byte @new. When that yields null, nothing is
+		// Builds the slot in place at _Ptr with a 4-byte PlacementNew. When that yields null, nothing is
 		// stored.
 		aed._Node** ptr = (aed._Node**)PlacementNew((uint)4, (void*)_Ptr);
 		aed._Node** value;
@@ -883,7 +883,7 @@ internal partial class Module1
 
 	internal static unsafe void ConstructLinkNodeAt(aeh._Node** _Ptr, aeh._Node** _Val)
 	{
-		// Same in-place 4-byte construction as ConstructQueueNodeAt. When @new yields null,
+		// Same in-place 4-byte construction as ConstructQueueNodeAt. When PlacementNew yields null,
 		// nothing is stored.
 		aeh._Node** ptr = (aeh._Node**)PlacementNew((uint)4, (void*)_Ptr);
 		aeh._Node** value;
@@ -1065,7 +1065,7 @@ internal partial class Module1
 
 	internal static unsafe void ConstructHeadNodeAt(hw._Node** _Ptr, hw._Node** _Val)
 	{
-		// Same in-place 4-byte construction as ConstructQueueNodeAt. When @new yields null,
+		// Same in-place 4-byte construction as ConstructQueueNodeAt. When PlacementNew yields null,
 		// nothing is stored.
 		hw._Node** ptr = (hw._Node**)PlacementNew((uint)4, (void*)_Ptr);
 		hw._Node** value;
@@ -1087,7 +1087,7 @@ internal partial class Module1
 
 	internal static unsafe void ConstructStackNodeAt(aec._Node** _Ptr, aec._Node** _Val)
 	{
-		// Same in-place 4-byte construction as ConstructQueueNodeAt. When @new yields null,
+		// Same in-place 4-byte construction as ConstructQueueNodeAt. When PlacementNew yields null,
 		// nothing is stored.
 		aec._Node** ptr = (aec._Node**)PlacementNew((uint)4, (void*)_Ptr);
 		aec._Node** value;
@@ -1109,7 +1109,7 @@ internal partial class Module1
 
 	internal static unsafe void ConstructDequeNodeAt(aee._Node** _Ptr, aee._Node** _Val)
 	{
-		// Same in-place 4-byte construction as ConstructQueueNodeAt. When @new yields null,
+		// Same in-place 4-byte construction as ConstructQueueNodeAt. When PlacementNew yields null,
 		// nothing is stored.
 		aee._Node** ptr = (aee._Node**)PlacementNew((uint)4, (void*)_Ptr);
 		aee._Node** value;

@@ -5,10 +5,6 @@ using std;
 
 internal partial class Module1
 {
-	#region Member functions
-
-	#region Function FreeNodeListIterator
-	
 	/// <summary>
 	/// Bit 0 of flags decides whether self is also deleted after cleanup; other bits are ignored.
 	/// The returned pointer equals self even when it has been deleted, so it must not be
@@ -26,10 +22,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function AssignNodeListIterator
-	
 	internal static unsafe std.NodeList2.NodeListIterator* AssignNodeListIterator( std.NodeList2.NodeListIterator* self, std.NodeList2.NodeListIterator* other )
 	{
 		AssignNodeListIteratorBase( (std.NodeList2.NodeListIteratorBase*)self, (std.NodeList2.NodeListIteratorBase*)other );
@@ -37,10 +29,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function FreeNodeList
-	
 	/// <summary>
 	/// Same flag rule as FreeNodeListIterator.
 	/// </summary>
@@ -56,19 +44,11 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function DestroyNodeListIterator
-	
 	internal static unsafe void DestroyNodeListIterator( std.NodeList2.NodeListIterator* self )
 	{
 		DestroyNodeListIteratorBase( (std.NodeList2.NodeListIteratorBase*)self );
 	}
 
-	#endregion
-
-	#region Function AssignNodeListIteratorBase
-	
 	internal static unsafe std.NodeList2.NodeListIteratorBase* AssignNodeListIteratorBase( std.NodeList2.NodeListIteratorBase* self, std.NodeList2.NodeListIteratorBase* other )
 	{
 		AssignIteratorWrapper( (std.IteratorWrapper*)self, (std.IteratorWrapper*)other );
@@ -79,19 +59,11 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function DestroyNodeListIteratorBase
-	
 	internal static unsafe void DestroyNodeListIteratorBase( std.NodeList2.NodeListIteratorBase* self )
 	{
 		DestroyIteratorWrapper( (std.IteratorWrapper*)self );
 	}
 
-	#endregion
-
-	#region Function AssignIteratorWrapper
-	
 	internal static unsafe std.IteratorWrapper* AssignIteratorWrapper( std.IteratorWrapper* self, std.IteratorWrapper* other )
 	{
 		AssignIteratorAdapter( (std.IteratorAdapter*)self, (std.IteratorAdapter*)other );
@@ -99,19 +71,11 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function DestroyIteratorWrapper
-	
 	internal static unsafe void DestroyIteratorWrapper( std.IteratorWrapper* self )
 	{
 		DestroyIteratorAdapter( (std.IteratorAdapter*)self );
 	}
 
-	#endregion
-
-	#region Function AssignIteratorAdapter
-	
 	internal static unsafe std.IteratorAdapter* AssignIteratorAdapter( std.IteratorAdapter* self, std.IteratorAdapter* other )
 	{
 		hsn( (std._Iterator_base*)self, (std._Iterator_base*)other );
@@ -119,19 +83,11 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function DestroyIteratorAdapter
-	
 	internal static unsafe void DestroyIteratorAdapter( std.IteratorAdapter* self )
 	{
 		hsk( (std._Iterator_base*)self );
 	}
 
-	#endregion
-
-	#region Function FreeNodeListIteratorBase
-	
 	internal static unsafe void* FreeNodeListIteratorBase( std.NodeList2.NodeListIteratorBase* self, uint flags )
 	{
 		DestroyNodeListIteratorBase( self );
@@ -144,10 +100,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function ReadDataStream
-	
 	// Reads (count) bytes from the stream into the buffer (which should have at least count bytes allocated)
 	internal static unsafe uint ReadDataStream( Mogre.DataStream_Proxy* self, void* buf, uint count )
 	{
@@ -168,10 +120,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function SkipDataStream
-	
 	// Skip a defined number of bytes. This can also be a negative value, in which case
 	// the file pointer rewinds a defined number of bytes.
 	internal static unsafe void SkipDataStream( Mogre.DataStream_Proxy* self, int count )
@@ -181,10 +129,6 @@ internal partial class Module1
 		GetManagedDataStream( &self->mDestroyWrapper )._stream.Seek( count, System.IO.SeekOrigin.Current );
 	}
 
-	#endregion
-
-	#region Function SeekDataStream
-	
 	internal static unsafe void SeekDataStream( Mogre.DataStream_Proxy* self, uint pos )
 	{
 		// The position handed in is relative to dataEnd, so the absolute stream offset is dataEnd
@@ -193,10 +137,6 @@ internal partial class Module1
 		GetManagedDataStream( &self->mDestroyWrapper )._stream.Seek( (uint)( self->dataEnd + pos ), System.IO.SeekOrigin.Begin );
 	}
 
-	#endregion
-
-	#region Function TellDataStream
-	
 	// Returns the current read position, relative to the start of the data in the stream
 	internal static unsafe uint TellDataStream( Mogre.DataStream_Proxy* self )
 	{
@@ -206,10 +146,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function IsDataStreamAtEnd
-	
 	// Returns true if the stream has reached the end.
 	[return: MarshalAs( UnmanagedType.U1 )]
 	internal static unsafe bool IsDataStreamAtEnd( Mogre.DataStream_Proxy* self )
@@ -221,10 +157,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function CloseDataStream
-	
 	// Close the stream; this makes further operations invalid.
 	internal static unsafe void CloseDataStream( Mogre.DataStream_Proxy* self )
 	{
@@ -234,10 +166,6 @@ internal partial class Module1
 		GetManagedDataStream( &self->mDestroyWrapper )._stream.Close();
 	}
 
-	#endregion
-
-	#region Function GetSharedDataStream
-	
 	internal static unsafe Ogre.DataStream* GetSharedDataStream( Ogre.DataStreamNative* self )
 	{
 		Ogre.DataStream* result = self->pRep;
@@ -245,10 +173,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function IsSharedDataStreamNull
-	
 	[return: MarshalAs( UnmanagedType.U1 )]
 	internal static unsafe bool IsSharedDataStreamNull( Ogre.DataStreamNative* self )
 	{
@@ -258,10 +182,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function SwapSharedDataStreams
-	
 	internal static unsafe void SwapSharedDataStreams( Ogre.DataStreamNative* self, Ogre.DataStreamNative* other )
 	{
 		// All three fields move together, so each pointer stays paired with its own counter and
@@ -272,10 +192,6 @@ internal partial class Module1
 		SwapSharedPtrFreeMethods( &self->useFreeMethod, &other->useFreeMethod );
 	}
 
-	#endregion
-
-	#region Function GetNodeListSize
-	
 	internal static unsafe uint GetNodeListSize( std.NodeList2* self )
 	{
 		uint result = (uint)( self->_Mysize );
@@ -283,10 +199,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function IsNodeListEmpty
-	
 	[return: MarshalAs( UnmanagedType.U1 )]
 	internal static unsafe bool IsNodeListEmpty( std.NodeList2* self )
 	{
@@ -295,10 +207,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function ClearNodeList
-	
 	internal static unsafe void ClearNodeList( std.NodeList2* self )
 	{
 		hqa( self, self, 0 );
@@ -325,10 +233,6 @@ internal partial class Module1
 		}
 	}
 
-	#endregion
-
-	#region Function InitNodeListIterator
-	
 	internal static unsafe std.NodeList2.NodeListIterator* InitNodeListIterator( std.NodeList2.NodeListIterator* self )
 	{
 		hoo( (std.NodeList2.NodeListIteratorBase*)self );
@@ -336,10 +240,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function ReinitNodeListIterator
-	
 	internal static unsafe std.NodeList2.NodeListIterator* ReinitNodeListIterator( std.NodeList2.NodeListIterator* self )
 	{
 		hop( (std.NodeList2.NodeListIteratorBase*)self );
@@ -347,10 +247,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function PrepareNodeListIterator
-	
 	internal static unsafe std.NodeList2.NodeListIterator* PrepareNodeListIterator( std.NodeList2.NodeListIterator* self )
 	{
 		hoq( (std.NodeList2.NodeListIteratorBase*)self );
@@ -358,10 +254,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function AreNodeListIteratorsEqual
-	
 	[return: MarshalAs( UnmanagedType.U1 )]
 	internal static unsafe bool AreNodeListIteratorsEqual( std.NodeList2.NodeListIteratorBase* self, std.NodeList2.NodeListIteratorBase* _Right )
 	{
@@ -373,10 +265,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function GetSharedNodeList
-	
 	internal static unsafe std.NodeList2* GetSharedNodeList( Ogre.SharedNodeListPtr* self )
 	{
 		std.NodeList2* result = self->pRep;
@@ -384,10 +272,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function IsSharedNodeListNull
-	
 	[return: MarshalAs( UnmanagedType.U1 )]
 	internal static unsafe bool IsSharedNodeListNull( Ogre.SharedNodeListPtr* self )
 	{
@@ -396,10 +280,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function ReleaseSharedNodeList
-	
 	internal static unsafe void ReleaseSharedNodeList( Ogre.SharedNodeListPtr* self )
 	{
 		// Each free method disposes of pRep differently. SPFM_DELETE runs the list cleanup and
@@ -433,10 +313,6 @@ internal partial class Module1
 		afhw( self->pUseCount );
 	}
 
-	#endregion
-
-	#region Function SwapSharedNodeLists
-	
 	internal static unsafe void SwapSharedNodeLists( Ogre.SharedNodeListPtr* self, Ogre.SharedNodeListPtr* other )
 	{
 		// As in SwapSharedDataStreams, the pointer, counter and free method are swapped together.
@@ -445,10 +321,6 @@ internal partial class Module1
 		SwapSharedPtrFreeMethods( &self->useFreeMethod, &other->useFreeMethod );
 	}
 
-	#endregion
-
-	#region Function GetSharedMemoryStream
-	
 	internal static unsafe Ogre.MemoryDataStream* GetSharedMemoryStream( Ogre.SharedMemoryStreamPtr* self )
 	{
 		Ogre.MemoryDataStream* result = self->pRep;
@@ -456,10 +328,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function IsSharedMemoryStreamNull
-	
 	[return: MarshalAs( UnmanagedType.U1 )]
 	internal static unsafe bool IsSharedMemoryStreamNull( Ogre.SharedMemoryStreamPtr* self )
 	{
@@ -468,10 +336,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function SwapSharedMemoryStreams
-	
 	internal static unsafe void SwapSharedMemoryStreams( Ogre.SharedMemoryStreamPtr* self, Ogre.SharedMemoryStreamPtr* other )
 	{
 		// Pointer, counter and free method are swapped together to keep them paired.
@@ -480,10 +344,6 @@ internal partial class Module1
 		SwapSharedPtrFreeMethods( &self->useFreeMethod, &other->useFreeMethod );
 	}
 
-	#endregion
-
-	#region Function AllocateManagedHandle
-	
 	internal static unsafe ManagedHandleSlot* AllocateManagedHandle( ManagedHandleSlot* self, Mogre.ManagedDataStream t )
 	{
 		// A normal, unpinned handle keeps t reachable until it is freed. Each call creates a new
@@ -494,10 +354,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function FreeManagedHandle
-	
 	[DebuggerStepThrough]
 	internal static unsafe void FreeManagedHandle( ManagedHandleSlot* self )
 	{
@@ -510,10 +366,6 @@ internal partial class Module1
 		self->cookie = null;
 	}
 
-	#endregion
-
-	#region Function GetManagedDataStream
-	
 	internal static unsafe Mogre.ManagedDataStream GetManagedDataStream( ManagedHandleSlot* self )
 	{
 	  Mogre.ManagedDataStream mogreObject;
@@ -530,19 +382,11 @@ internal partial class Module1
 		return mogreObject;
 	}
 
-	#endregion
-
-	#region Function DestroyListHolder
-	
 	internal static unsafe void DestroyListHolder( std.ListHolder2* self )
 	{
 		DestroyListCore( (std.ListCore*)self );
 	}
 
-	#endregion
-
-	#region Function CopyNodeListIterator
-	
 	internal static unsafe std.NodeList2.NodeListIterator* CopyNodeListIterator( std.NodeList2.NodeListIterator* self, std.NodeList2.NodeListIterator* other )
 	{
 		hoo( (std.NodeList2.NodeListIteratorBase*)self, (std.NodeList2.NodeListIteratorBase*)other );
@@ -550,10 +394,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function InitIteratorWrapper
-	
 	internal static unsafe std.IteratorWrapper* InitIteratorWrapper( std.IteratorWrapper* self )
 	{
 		InitIteratorAdapter( (std.IteratorAdapter*)self );
@@ -561,19 +401,11 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function DestroyListCore
-	
 	internal static unsafe void DestroyListCore( std.ListCore* self )
 	{
 		DestroyNodeStore( (std.NodeStore*)self );
 	}
 
-	#endregion
-
-	#region Function CopyIteratorWrapper
-	
 	internal static unsafe std.IteratorWrapper* CopyIteratorWrapper( std.IteratorWrapper* self, std.IteratorWrapper* other )
 	{
 		CopyIteratorAdapter( (std.IteratorAdapter*)self, (std.IteratorAdapter*)other );
@@ -581,10 +413,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function InitIteratorAdapter
-	
 	internal static unsafe std.IteratorAdapter* InitIteratorAdapter( std.IteratorAdapter* self )
 	{
 		InitIteratorBase( (std._Iterator_base*)self );
@@ -592,19 +420,11 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function DestroyNodeStore
-	
 	internal static unsafe void DestroyNodeStore( std.NodeStore* self )
 	{
 		DestroyNodeStoreCore( (std.NodeStoreCore*)self );
 	}
 
-	#endregion
-
-	#region Function CopyIteratorAdapter
-	
 	internal static unsafe std.IteratorAdapter* CopyIteratorAdapter( std.IteratorAdapter* self, std.IteratorAdapter* other )
 	{
 		CopyIteratorBase( (std._Iterator_base*)self, (std._Iterator_base*)other );
@@ -612,10 +432,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function GetNodeNextLink
-	
 	internal static unsafe std.NodeStore._Node** GetNodeNextLink( std.NodeStore._Node* _Pnode )
 	{
 		// Nodes are laid out with 4-byte pointers: the next link sits at byte 0 and the previous
@@ -625,10 +441,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function GetNodePrevLink
-	
 	internal static unsafe std.NodeStore._Node** GetNodePrevLink( std.NodeStore._Node* _Pnode )
 	{
 		// The offset is taken through a byte pointer so the step is 4 bytes, not 4 nodes.
@@ -637,10 +449,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function DestroyNodeListContents
-	
 	internal static unsafe void DestroyNodeListContents( std.NodeList2* self )
 	{
 		// Order matters here. The nodes are cleared while the head is still valid, and only then
@@ -653,19 +461,11 @@ internal partial class Module1
 		self->_Myhead = null;
 	}
 
-	#endregion
-
-	#region Function DestroyNodeStoreCore
-	
 	internal static unsafe void DestroyNodeStoreCore( std.NodeStoreCore* self )
 	{
 		afie( (std._Container_base_secure*)self );
 	}
 
-	#endregion
-
-	#region Function InitAllocationLimits
-	
 	/// <summary>
 	/// Nothing to set up; these allocator helpers touch no state.
 	/// </summary>
@@ -674,37 +474,21 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function CopyAllocationLimits
-	
 	internal static unsafe std.AllocationLimits* CopyAllocationLimits( std.AllocationLimits* self, std.AllocationLimits* other )
 	{
 		return self;
 	}
 
-	#endregion
-
-	#region Function DeallocateNodeStoreNode
-	
 	internal static unsafe void DeallocateNodeStoreNode( std.NodeAllocator3* allocator, std.NodeStore._Node* _Ptr, uint count )
 	{
 		delete(_Ptr);
 	}
 
-	#endregion
-
-	#region Function DestroyNodeStoreNode
-	
 	internal static unsafe void DestroyNodeStoreNode( std.NodeAllocator3* allocator, std.NodeStore._Node* _Ptr )
 	{
 		FreeNodeStoreNodeValue( _Ptr );
 	}
 
-	#endregion
-
-	#region Function ConstructNodeListIteratorAt
-	
 	internal static unsafe std.NodeList2.NodeListIterator* ConstructNodeListIteratorAt( std.NodeList2.NodeListIterator* self, std.NodeStore._Node* _Pnode, std.NodeList2* _Plist )
 	{
 		hoo( (std.NodeList2.NodeListIteratorBase*)self, _Pnode, _Plist );
@@ -712,10 +496,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function GetNodeListIteratorPayload
-	
 	internal static unsafe Ogre.DataStreamNative* GetNodeListIteratorPayload( std.NodeList2.NodeListIterator* self )
 	{
 		Ogre.DataStreamNative* result = hqs( (std.NodeList2.NodeListIteratorBase*)self );
@@ -723,10 +503,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function AreNodeListIteratorBasesDifferent
-	
 	[return: MarshalAs( UnmanagedType.U1 )]
 	internal static unsafe bool AreNodeListIteratorBasesDifferent( std.NodeList2.NodeListIteratorBase* self, std.NodeList2.NodeListIteratorBase* _Right )
 	{
@@ -736,38 +512,22 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function AllocateNodeStoreNodes
-	
 	internal static unsafe std.NodeStore._Node* AllocateNodeStoreNodes( std.NodeAllocator3* allocator, uint _Count )
 	{
 		std.NodeStore._Node* ret = hrp( _Count, 0 );
 		return ret;
 	}
 
-	#endregion
-
-	#region Function ConstructPointerSlot
-	
 	internal static unsafe void ConstructPointerSlot( std.PointerAllocator* allocator, std.NodeStore._Node** _Ptr, std.NodeStore._Node** _Val )
 	{
 		ConstructNodeSlot( _Ptr, _Val );
 	}
 
-	#endregion
-
-	#region Function DestroyPointerSlot
-	
 	internal static unsafe void DestroyPointerSlot( std.PointerAllocator* allocator, std.NodeStore._Node** _Ptr )
 	{
 		DestroyNodeSlot2( _Ptr );
 	}
 
-	#endregion
-
-	#region Function GetNodeIteratorNode
-	
 	internal static unsafe std.NodeStore._Node* GetNodeIteratorNode( std.NodeList2.NodeListIteratorBase* self )
 	{
 		std.NodeStore._Node* ret = self->_Ptr;
@@ -775,10 +535,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function GetNodeValueSharedPtr
-	
 	internal static unsafe Ogre.DataStreamNative* GetNodeValueSharedPtr( std.NodeStore._Node* _Pnode )
 	{
 		// Points into the node itself, so it is valid only until the node is freed.
@@ -787,10 +543,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function GetNodeListMaxSize
-	
 	internal static unsafe uint GetNodeListMaxSize( std.NodeList2* self )
 	{
 		uint result = GetAllocationMaxSize( &self->_Alval );
@@ -798,10 +550,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function InitNodeStoreCore
-	
 	internal static unsafe std.NodeStoreCore* InitNodeStoreCore( std.NodeStoreCore* self, std.AllocationLimits* allocator )
 	{
 		afib( (std._Container_base_secure*)self );
@@ -809,10 +557,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function GetAllocationMaxSize
-	
 	internal static unsafe uint GetAllocationMaxSize( std.AllocationLimits* self )
 	{
 
@@ -825,19 +569,11 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function ConstructSharedPtrSlot
-	
 	internal static unsafe void ConstructSharedPtrSlot( std.AllocationLimits* allocator, Ogre.DataStreamNative* _Ptr, Ogre.DataStreamNative* _Val )
 	{
 		hrt( _Ptr, _Val );
 	}
 
-	#endregion
-
-	#region Function SwapDataStreamPointerSlots
-	
 	internal static unsafe void SwapDataStreamPointerSlots( Ogre.DataStream** _Left, Ogre.DataStream** _Right )
 	{
 		// The address check makes swapping a slot with itself a no-op.
@@ -849,10 +585,6 @@ internal partial class Module1
 		}
 	}
 
-	#endregion
-
-	#region Function SwapSharedPtrCounters
-	
 	internal static unsafe void SwapSharedPtrCounters( uint** _Left, uint** _Right )
 	{
 		if ( _Left != _Right )
@@ -863,10 +595,6 @@ internal partial class Module1
 		}
 	}
 
-	#endregion
-
-	#region Function SwapSharedPtrFreeMethods
-	
 	internal static unsafe void SwapSharedPtrFreeMethods( Ogre.SharedPtrFreeMethod* _Left, Ogre.SharedPtrFreeMethod* _Right )
 	{
 		if ( _Left != _Right )
@@ -877,10 +605,6 @@ internal partial class Module1
 		}
 	}
 
-	#endregion
-
-	#region Function AreSharedDataStreamsSame
-	
 	[return: MarshalAs( UnmanagedType.U1 )]
 	internal static unsafe bool AreSharedDataStreamsSame( Ogre.DataStreamNative* self, Ogre.DataStreamNative* other )
 	{
@@ -891,10 +615,6 @@ internal partial class Module1
 		return same;
 	}
 
-	#endregion
-
-	#region Function SwapNodeListPointers
-	
 	internal static unsafe void SwapNodeListPointers( std.NodeList2** _Left, std.NodeList2** _Right )
 	{
 		if ( _Left != _Right )
@@ -905,10 +625,6 @@ internal partial class Module1
 		}
 	}
 
-	#endregion
-
-	#region Function SwapMemoryStreamPointers
-	
 	internal static unsafe void SwapMemoryStreamPointers( Ogre.MemoryDataStream** _Left, Ogre.MemoryDataStream** _Right )
 	{
 		if ( _Left != _Right )
@@ -919,10 +635,6 @@ internal partial class Module1
 		}
 	}
 
-	#endregion
-
-	#region Function IsAllocatorEqual
-	
 	[return: MarshalAs( UnmanagedType.U1 )]
 	internal unsafe static bool IsAllocatorEqual( std.AllocationLimits* self, std.AllocationLimits* other )
 	{
@@ -932,28 +644,16 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function FreeNodeStoreNodeValue
-	
 	internal static unsafe void FreeNodeStoreNodeValue( std.NodeStore._Node* _Ptr )
 	{
 		ReleaseNodeStoreNode( _Ptr, 0u );
 	}
 
-	#endregion
-
-	#region Function InitPointerAllocator
-	
 	internal unsafe static std.PointerAllocator* InitPointerAllocator( std.PointerAllocator* self, std.AllocationLimits* allocator )
 	{
 		return self;
 	}
 
-	#endregion
-
-	#region Function ConstructNodeSlot
-	
 	internal static unsafe void ConstructNodeSlot( std.NodeStore._Node** _Ptr, std.NodeStore._Node** _Val )
 	{
 		// PlacementNew returns the address it is given, so slot is null only when _Ptr is null,
@@ -966,27 +666,15 @@ internal partial class Module1
 		}
 	}
 
-	#endregion
-
-	#region Function DestroyNodeSlot2
-	
 	internal static unsafe void DestroyNodeSlot2( std.NodeStore._Node** _Ptr )
 	{
 	}
 
-	#endregion
-
-	#region Function InitNodeAllocator
-	
 	internal static unsafe std.NodeAllocator3* InitNodeAllocator( std.NodeAllocator3* self, std.AllocationLimits* allocator )
 	{
 		return self;
 	}
 
-	#endregion
-
-	#region Function ReleaseNodeStoreNode
-	
 	/// <summary>
 	/// Same flag rule: bit 0 deletes the node after its shared pointer has been destroyed.
 	/// FreeNodeStoreNodeValue passes 0, so the node storage is kept for DeallocateNodeStoreNode.
@@ -1003,19 +691,11 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function DestroySharedPtrInNode
-	
 	internal static unsafe void DestroySharedPtrInNode( std.NodeStore._Node* self )
 	{
 		hnr( &self->_Myval );
 	}
 
-	#endregion
-
-	#region Function ReadSharedDataStreamPointer
-	
 	internal static unsafe Ogre.DataStream* ReadSharedDataStreamPointer( Ogre.DataStreamNative* self )
 	{
 		Ogre.DataStream* result = self->pRep;
@@ -1023,10 +703,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function InitIteratorCategory
-	
 	internal static unsafe std.bidirectional_iterator_tag* InitIteratorCategory( std.bidirectional_iterator_tag* self, std.NodeList2.NodeListIteratorBase* iterator )
 	{
 		std.bidirectional_iterator_tag* ret = self;
@@ -1034,10 +710,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function delete
-	
 	/// <summary>
 	/// Placement counterpart; it frees nothing.
 	/// </summary>
@@ -1045,10 +717,6 @@ internal partial class Module1
 	{
 	}
 
-	#endregion
-
-	#region Function PlacementNew
-	
 	/// <summary>
 	/// Nothing is allocated: size is ignored and the storage at _Where is reused.
 	/// </summary>
@@ -1059,10 +727,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function GetLogicErrorMessage
-	
 	internal static unsafe sbyte* GetLogicErrorMessage( std.logic_error* self )
 	{
 		sbyte* ret = afhu( &self->_Mywhat );
@@ -1070,10 +734,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function CopyIteratorBase
-	
 	internal unsafe static std._Iterator_base* CopyIteratorBase( std._Iterator_base* self, std._Iterator_base* _Right )
 	{
 		// Both fields are cleared before hsn, so self starts out attached to no container,
@@ -1085,10 +745,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function InitIteratorBase
-	
 	internal unsafe static std._Iterator_base* InitIteratorBase( std._Iterator_base* self )
 	{
 		// A null container and a null pointer mark an iterator that is bound to nothing.
@@ -1098,10 +754,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function SetNarrowString
-	
 	internal static unsafe void SetNarrowString( std.BasicString* ostr, string mstr )
 	   {
 	      // A null string throws before any unmanaged memory is allocated.
@@ -1118,55 +770,31 @@ internal partial class Module1
 	      Marshal.FreeHGlobal( ptr );
 	   }
 
-	#endregion
-
-	#region Function DestroyTreeRoot
-	
 	internal static unsafe void DestroyTreeRoot( std.TreeRoot* self )
 	{
 		DestroyTreeIterator( (std.HashTable.iterator*)self );
 	}
 
-	#endregion
-
-	#region Function DestroyTreeIterator
-	
 	internal static unsafe void DestroyTreeIterator( std.HashTable.iterator* self )
 	{
 		DestroyTreeConstIterator( (std.HashTable.const_iterator*)self );
 	}
 
-	#endregion
-
-	#region Function DestroyTreeConstIterator
-	
 	internal static unsafe void DestroyTreeConstIterator( std.HashTable.const_iterator* self )
 	{
 		DestroyTreeIteratorBase( (std.TreeIteratorBase2*)self );
 	}
 
-	#endregion
-
-	#region Function DestroyTreeIteratorBase
-	
 	internal static unsafe void DestroyTreeIteratorBase( std.TreeIteratorBase2* self )
 	{
 		DestroyTreeIteratorCore( (std.TreeIteratorCore2*)self );
 	}
 
-	#endregion
-
-	#region Function DestroyTreeIteratorCore
-	
 	internal static unsafe void DestroyTreeIteratorCore( std.TreeIteratorCore2* self )
 	{
 		hsk( (std._Iterator_base*)self );
 	}
 
-	#endregion
-
-	#region Function GetTreeNodeNilFlag
-	
 	internal static unsafe sbyte* GetTreeNodeNilFlag( std.TreeNodeHw._Node* _Pnode )
 	{
 		// Tree node layout by byte offset: left link at 0, parent link at 4, right link at 8,
@@ -1177,10 +805,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function GetTreeNodeString
-	
 	internal static unsafe std.BasicString* GetTreeNodeString( std.TreeNodeHw._Node* _Pnode )
 	{
 		std.BasicString* ret = GetTreeValueString( GetTreeNodeValueSlot( _Pnode ) );
@@ -1188,10 +812,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function GetTreeNodeLeftLink
-	
 	internal static unsafe std.TreeNodeHw._Node** GetTreeNodeLeftLink( std.TreeNodeHw._Node* _Pnode )
 	{
 		// Left link at byte 0. Adding 0 to the typed pointer leaves the address unchanged.
@@ -1200,10 +820,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function GetTreeNodeRightLink
-	
 	internal static unsafe std.TreeNodeHw._Node** GetTreeNodeRightLink( std.TreeNodeHw._Node* _Pnode )
 	{
 		std.TreeNodeHw._Node** ret = (std.TreeNodeHw._Node**)( (byte*)_Pnode + 8 );
@@ -1211,10 +827,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function GetTreeRootLink
-	
 	internal static unsafe std.TreeNodeHw._Node** GetTreeRootLink( std.HashTable* self )
 	{
 		// The root is kept in the head sentinel's parent link, not in a field of the tree itself.
@@ -1223,10 +835,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function GetTreeValueString
-	
 	internal static unsafe std.BasicString* GetTreeValueString( std.HrHeadBase* _Val )
 	{
 		// The string is taken to sit at the very start of the value slot, so the value pointer is
@@ -1234,10 +842,6 @@ internal partial class Module1
 		return (std.BasicString*)_Val;
 	}
 
-	#endregion
-
-	#region Function ConstructTreeIterator
-	
 	internal static unsafe std.HashTable.iterator* ConstructTreeIterator( std.HashTable.iterator* self, std.TreeNodeHw._Node* _Pnode, std.HashTable* _Plist )
 	{
 		htq( (std.HashTable.const_iterator*)self, _Pnode, _Plist );
@@ -1245,10 +849,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function InitTreeIterator
-	
 	internal static unsafe std.HashTable.iterator* InitTreeIterator( std.HashTable.iterator* self )
 	{
 		InitTreeConstIterator( (std.HashTable.const_iterator*)self );
@@ -1256,10 +856,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function GetTreeConstIteratorNode
-	
 	internal static unsafe std.TreeNodeHw._Node* GetTreeConstIteratorNode( std.HashTable.const_iterator* self )
 	{
 		std.TreeNodeHw._Node* ret = self->_Ptr;
@@ -1267,10 +863,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function CopyTreeIterator
-	
 	internal static unsafe std.HashTable.iterator* CopyTreeIterator( std.HashTable.iterator* self, std.HashTable.iterator* other )
 	{
 		htq( (std.HashTable.const_iterator*)self, (std.HashTable.const_iterator*)other );
@@ -1278,10 +870,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function CopyTreeIteratorBase
-	
 	internal static unsafe std.TreeIteratorBase2* CopyTreeIteratorBase( std.TreeIteratorBase2* self, std.TreeIteratorBase2* other )
 	{
 		CopyTreeIteratorCore( (std.TreeIteratorCore2*)self, (std.TreeIteratorCore2*)other );
@@ -1289,10 +877,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function CopyTreeIteratorCore
-	
 	internal static unsafe std.TreeIteratorCore2* CopyTreeIteratorCore( std.TreeIteratorCore2* self, std.TreeIteratorCore2* other )
 	{
 		CopyIteratorBase( (std._Iterator_base*)self, (std._Iterator_base*)other );
@@ -1300,10 +884,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function GetTreeNodeColorFlag
-	
 	internal static unsafe sbyte* GetTreeNodeColorFlag( std.TreeNodeHw._Node* _Pnode )
 	{
 		sbyte* ret = (sbyte*)( (byte*)_Pnode + 76 );
@@ -1311,10 +891,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function GetTreeNodeParentLink
-	
 	internal static unsafe std.TreeNodeHw._Node** GetTreeNodeParentLink( std.TreeNodeHw._Node* _Pnode )
 	{
 		std.TreeNodeHw._Node** ret = (std.TreeNodeHw._Node**)( (byte*)_Pnode + 4 );
@@ -1322,10 +898,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function GetTreeNodeValueSlot
-	
 	internal static unsafe std.HrHeadBase* GetTreeNodeValueSlot( std.TreeNodeHw._Node* _Pnode )
 	{
 		std.HrHeadBase* ret = (std.HrHeadBase*)( (byte*)_Pnode + 12 );
@@ -1333,10 +905,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function GetTreeMaxSize
-	
 	internal static unsafe uint GetTreeMaxSize( std.HashTable* self )
 	{
 		uint result = GetTreeSizeLimit( &self->_Mypair );
@@ -1344,10 +912,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function GetTreeHeadLeftLink
-	
 	internal static unsafe std.TreeNodeHw._Node** GetTreeHeadLeftLink( std.HashTable* self )
 	{
 		std.TreeNodeHw._Node** ret = GetTreeNodeLeftLink( self->_Myhead );
@@ -1355,10 +919,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function RotateTreeNodeLeft
-	
 	/// <summary>
 	/// Left rotation: the right child (pivot) takes _Wherenode's place, and _Wherenode becomes its
 	/// left child. The right child must not be the nil sentinel, since its links are read and
@@ -1399,10 +959,6 @@ internal partial class Module1
 		GetTreeNodeParentLink( _Wherenode )[ 0 ] = pivot;
 	}
 
-	#endregion
-
-	#region Function GetTreeHeadRightLink
-	
 	internal static unsafe std.TreeNodeHw._Node** GetTreeHeadRightLink( std.HashTable* self )
 	{
 		std.TreeNodeHw._Node** ret = GetTreeNodeRightLink( self->_Myhead );
@@ -1410,10 +966,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function RotateTreeNodeRight
-	
 	/// <summary>
 	/// Mirror image of RotateTreeNodeLeft: the left child (pivot) takes _Wherenode's place, and
 	/// _Wherenode becomes its right child. The left child must not be nil.
@@ -1449,10 +1001,6 @@ internal partial class Module1
 		GetTreeNodeParentLink( _Wherenode )[ 0 ] = pivot;
 	}
 
-	#endregion
-
-	#region Function InitTreeConstIterator
-	
 	internal static unsafe std.HashTable.const_iterator* InitTreeConstIterator( std.HashTable.const_iterator* self )
 	{
 		huh( self );
@@ -1460,10 +1008,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function InitTreeIteratorBase
-	
 	internal static unsafe std.TreeIteratorBase2* InitTreeIteratorBase( std.TreeIteratorBase2* self )
 	{
 		InitTreeIteratorCore( (std.TreeIteratorCore2*)self );
@@ -1471,10 +1015,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function InitTreeIteratorCore
-	
 	internal static unsafe std.TreeIteratorCore2* InitTreeIteratorCore( std.TreeIteratorCore2* self )
 	{
 		InitIteratorBase( (std._Iterator_base*)self );
@@ -1482,10 +1022,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function GetTreeSizeLimit
-	
 	internal static unsafe uint GetTreeSizeLimit( std.MapKeyRef* self )
 	{
 
@@ -1498,29 +1034,17 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function DeallocateTreeNode
-	
 	internal static unsafe void DeallocateTreeNode( std.TreeAllocator* allocator, std.TreeNodeHw._Node* _Ptr, uint count )
 	{
 		delete(_Ptr);
 	}
 
-	#endregion
-
-	#region Function AllocateTreeNodes
-	
 	internal static unsafe std.TreeNodeHw._Node* AllocateTreeNodes( std.TreeAllocator* allocator, uint _Count )
 	{
 		std.TreeNodeHw._Node* ret = hum( _Count, 0 );
 		return ret;
 	}
 
-	#endregion
-
-	#region Function GetTreeSuccessorNode
-	
 	/// <summary>
 	/// Follows right links while the next node is not nil. It returns the rightmost node of the
 	/// subtree rooted at _Pnode, or _Pnode itself when it has no right child. _Pnode must not be
@@ -1538,10 +1062,6 @@ internal partial class Module1
 		return ret;
 	}
 
-	#endregion
-
-	#region Function CompareNarrowStrings
-	
 	[return: MarshalAs( UnmanagedType.U1 )]
 	internal static unsafe bool CompareNarrowStrings( std.MapValueRef* self, std.BasicString* _Left, std.BasicString* _Right )
 	{
@@ -1549,10 +1069,6 @@ internal partial class Module1
 		return result;
 	}
 
-	#endregion
-
-	#region Function SetDebugIteratorFlag
-	
 	internal static unsafe std.BasicString._Has_debug_it* SetDebugIteratorFlag( std.BasicString._Has_debug_it* self, [MarshalAs( UnmanagedType.U1 )]bool _Val )
 	{
 		*(bool*)self = _Val;
@@ -1560,10 +1076,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function ReleaseTimer
-	
 	internal static unsafe void* ReleaseTimer( Ogre.Timer* self, uint flags )
 	{
 		afis( self );
@@ -1576,55 +1088,31 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-	
-	#region Function ReleaseAnyNumeric
-	
 	internal static unsafe void ReleaseAnyNumeric( Ogre.AnyNumeric* self )
 	{
 		hus( (Ogre.Any*)self );
 	}
 
-	#endregion
-
-	#region Function DestroyContainerIterator
-	
 	internal static unsafe void DestroyContainerIterator( std.ContainerCore.iterator* self )
 	{
 		DestroyContainerConstIterator( (std.ContainerCore.const_iterator*)self );
 	}
 
-	#endregion
-
-	#region Function DestroyContainerConstIterator
-	
 	internal static unsafe void DestroyContainerConstIterator( std.ContainerCore.const_iterator* self )
 	{
 		DestroyContainerIteratorBase( (std.ContainerIteratorBase*)self );
 	}
 
-	#endregion
-
-	#region Function DestroyContainerIteratorBase
-	
 	internal static unsafe void DestroyContainerIteratorBase( std.ContainerIteratorBase* self )
 	{
 		DestroyContainerIteratorCore( (std.ContainerIteratorCore*)self );
 	}
 
-	#endregion
-
-	#region Function DestroyContainerIteratorCore
-	
 	internal static unsafe void DestroyContainerIteratorCore( std.ContainerIteratorCore* self )
 	{
 		hsk( (std._Iterator_base*)self );
 	}
 
-	#endregion
-
-	#region Function FreeNodeHandleBase
-	
 	internal static unsafe void* FreeNodeHandleBase( std.NodeHandleBase* self, uint flags )
 	{
 		DestroyNodeHandleBase( self );
@@ -1637,10 +1125,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function AssignNodeHandleBase
-	
 	internal static unsafe std.NodeHandleBase* AssignNodeHandleBase( std.NodeHandleBase* self, std.NodeHandleBase* other )
 	{
 		AssignNodeHandle( (std.NodeHandle*)self, (std.NodeHandle*)other );
@@ -1648,10 +1132,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function FreeNodeHandleWrapper
-	
 	internal static unsafe void* FreeNodeHandleWrapper( std.NodeHandleWrapper* self, uint flags )
 	{
 		hxm( self );
@@ -1664,28 +1144,16 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function DestroyNodeHandleBase
-	
 	internal static unsafe void DestroyNodeHandleBase( std.NodeHandleBase* self )
 	{
 		DestroyNodeHandle( (std.NodeHandle*)self );
 	}
 
-	#endregion
-
-	#region Function DestroyNodeHandle
-	
 	internal static unsafe void DestroyNodeHandle( std.NodeHandle* self )
 	{
 		DestroyPairIterator( (std.MapContainer*)self );
 	}
 
-	#endregion
-
-	#region Function AssignNodeHandle
-	
 	internal static unsafe std.NodeHandle* AssignNodeHandle( std.NodeHandle* self, std.NodeHandle* other )
 	{
 		AssignPairIterator( (std.MapContainer*)self, (std.MapContainer*)other );
@@ -1695,10 +1163,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function CopyPairIterator
-	
 	internal static unsafe std.MapContainer* CopyPairIterator( std.MapContainer* self, std.MapContainer* other )
 	{
 		CopyPairIteratorBase( (std.MapIteratorBase2*)self, (std.MapIteratorBase2*)other );
@@ -1706,19 +1170,11 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function DestroyPairIterator
-	
 	internal static unsafe void DestroyPairIterator( std.MapContainer* self )
 	{
 		DestroyPairIteratorBase( (std.MapIteratorBase2*)self );
 	}
 
-	#endregion
-
-	#region Function AssignPairIterator
-	
 	internal static unsafe std.MapContainer* AssignPairIterator( std.MapContainer* self, std.MapContainer* other )
 	{
 		AssignPairIteratorBase( (std.MapIteratorBase2*)self, (std.MapIteratorBase2*)other );
@@ -1726,10 +1182,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function CopyPairIteratorBase
-	
 	internal unsafe static std.MapIteratorBase2* CopyPairIteratorBase( std.MapIteratorBase2* self, std.MapIteratorBase2* other )
 	{
 		CopyIteratorBase( (std._Iterator_base*)self, (std._Iterator_base*)other );
@@ -1737,19 +1189,11 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function DestroyPairIteratorBase
-	
 	internal static unsafe void DestroyPairIteratorBase( std.MapIteratorBase2* self )
 	{
 		hsk( (std._Iterator_base*)self );
 	}
 
-	#endregion
-
-	#region Function AssignPairIteratorBase
-	
 	internal static unsafe std.MapIteratorBase2* AssignPairIteratorBase( std.MapIteratorBase2* self, std.MapIteratorBase2* other )
 	{
 		hsn( (std._Iterator_base*)self, (std._Iterator_base*)other );
@@ -1757,10 +1201,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function FreeNodeHandle
-	
 	internal static unsafe void* FreeNodeHandle( std.NodeHandle* self, uint flags )
 	{
 		DestroyNodeHandle( self );
@@ -1773,10 +1213,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function FreeContainerIterator
-	
 	internal static unsafe void* FreeContainerIterator( std.ContainerCore.iterator* self, uint flags )
 	{
 		DestroyContainerIterator( self );
@@ -1789,10 +1225,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function AssignContainerIterator
-	
 	internal static unsafe std.ContainerCore.iterator* AssignContainerIterator( std.ContainerCore.iterator* self, std.ContainerCore.iterator* other )
 	{
 		AssignContainerConstIterator( (std.ContainerCore.const_iterator*)self, (std.ContainerCore.const_iterator*)other );
@@ -1800,10 +1232,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function AssignContainerHandle
-	
 	internal static unsafe std.ContainerHandle* AssignContainerHandle( std.ContainerHandle* self, std.ContainerHandle* other )
 	{
 		hwq( (std.ContainerCore*)self, (std.ContainerCore*)other );
@@ -1811,10 +1239,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function FreeContainerHandle
-	
 	internal static unsafe void* FreeContainerHandle( std.ContainerHandle* self, uint flags )
 	{
 		DestroyContainerHandle( self );
@@ -1827,10 +1251,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function FreeContainerConstIterator
-	
 	internal static unsafe void* FreeContainerConstIterator( std.ContainerCore.const_iterator* self, uint flags )
 	{
 		DestroyContainerConstIterator( self );
@@ -1843,10 +1263,6 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function AssignContainerConstIterator
-	
 	internal static unsafe std.ContainerCore.const_iterator* AssignContainerConstIterator( std.ContainerCore.const_iterator* self, std.ContainerCore.const_iterator* other )
 	{
 		CopyAssignListHandle( (std.ContainerIteratorBase*)self, (std.ContainerIteratorBase*)other );
@@ -1856,26 +1272,15 @@ internal partial class Module1
 		return self;
 	}
 
-	#endregion
-
-	#region Function DestroyContainerHandle
-	
 	internal static unsafe void DestroyContainerHandle( std.ContainerHandle* self )
 	{
 		hwp( (std.ContainerCore*)self );
 	}
 
-	#endregion
-
-	#region Function CopyContainerIteratorBase
-	
 	internal static unsafe std.ContainerIteratorBase* CopyContainerIteratorBase( std.ContainerIteratorBase* self, std.ContainerIteratorBase* other )
 	{
 		MoveAssignIterator( (std.ContainerIteratorCore*)self, (std.ContainerIteratorCore*)other );
 
 		return self;
 	}
-
-	#endregion
-	#endregion
 }
