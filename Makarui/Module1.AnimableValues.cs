@@ -309,7 +309,7 @@ partial class Module1
 	{
 		// Alloc without a type gives a Normal handle, which keeps t reachable until FreeGCHandle
 		// runs.
-		IntPtr handle = (IntPtr)GCHandle.Alloc((object)t);
+		IntPtr handle = (IntPtr)GCHandle.Alloc(t);
 		*(void**)self = handle.ToPointer();
 		return self;
 	}
@@ -414,7 +414,7 @@ partial class Module1
 	/// </summary>
 	unsafe internal static void DeallocateElements(std.AugStorage* self, std.BasicString* _Ptr, uint count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	unsafe internal static std.BasicString* AllocateElements(std.AugStorage* self, uint _Count)
@@ -613,7 +613,7 @@ partial class Module1
 
 	unsafe internal static void DeallocateTreeNode(std.TreeAllocator2* self, std.TreeBase3._Node* _Ptr, uint count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	unsafe internal static void DestroyTreeNode(std.TreeAllocator2* self, std.TreeBase3._Node* _Ptr)
@@ -859,7 +859,7 @@ partial class Module1
 
 	unsafe internal static void ConstructNodeLink(std.TreeBase3._Node** _Ptr, std.TreeBase3._Node** _Val)
 	{
-		std.TreeBase3._Node** link = (std.TreeBase3._Node**)PlacementNew(4u, (void*)_Ptr);
+		std.TreeBase3._Node** link = (std.TreeBase3._Node**)PlacementNew(4u, _Ptr);
 		// The link is written only when placement returns a non-null address.
 		if (link != null)
 		{
@@ -874,9 +874,9 @@ partial class Module1
 		// destroyed, and the memory is released separately through the deallocate helpers.
 		if ((flags & 1u) != 0u)
 		{
-			delete((void*)node);
+			delete(node);
 		}
-		return (void*)node;
+		return node;
 	}
 
 	unsafe internal static void ClearTreeNodeValue(std.TreeBase3._Node* node)
@@ -950,9 +950,9 @@ partial class Module1
 		// As in DeleteTreeNode, only bit 0 frees the memory after the string is destroyed.
 		if ((flags & 1u) != 0u)
 		{
-			delete((void*)element);
+			delete(element);
 		}
-		return (void*)element;
+		return element;
 	}
 
 	unsafe internal static void ConstructElement(std.AugStorage* self, std.BasicString* _Ptr, std.BasicString* _Val)

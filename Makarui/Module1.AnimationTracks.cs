@@ -847,7 +847,7 @@ internal partial class Module1
 	{
 		// Builds the slot in place at _Ptr with a 4-byte PlacementNew. When that yields null, nothing is
 		// stored.
-		aed._Node** ptr = (aed._Node**)PlacementNew((uint)4, (void*)_Ptr);
+		aed._Node** ptr = (aed._Node**)PlacementNew(4, _Ptr);
 		aed._Node** value;
 		if (ptr != null)
 		{
@@ -885,7 +885,7 @@ internal partial class Module1
 	{
 		// Same in-place 4-byte construction as ConstructQueueNodeAt. When PlacementNew yields null,
 		// nothing is stored.
-		aeh._Node** ptr = (aeh._Node**)PlacementNew((uint)4, (void*)_Ptr);
+		aeh._Node** ptr = (aeh._Node**)PlacementNew(4, _Ptr);
 		aeh._Node** value;
 		if (ptr != null)
 		{
@@ -1067,7 +1067,7 @@ internal partial class Module1
 	{
 		// Same in-place 4-byte construction as ConstructQueueNodeAt. When PlacementNew yields null,
 		// nothing is stored.
-		hw._Node** ptr = (hw._Node**)PlacementNew((uint)4, (void*)_Ptr);
+		hw._Node** ptr = (hw._Node**)PlacementNew(4, _Ptr);
 		hw._Node** value;
 		if (ptr != null)
 		{
@@ -1089,7 +1089,7 @@ internal partial class Module1
 	{
 		// Same in-place 4-byte construction as ConstructQueueNodeAt. When PlacementNew yields null,
 		// nothing is stored.
-		aec._Node** ptr = (aec._Node**)PlacementNew((uint)4, (void*)_Ptr);
+		aec._Node** ptr = (aec._Node**)PlacementNew(4, _Ptr);
 		aec._Node** value;
 		if (ptr != null)
 		{
@@ -1111,7 +1111,7 @@ internal partial class Module1
 	{
 		// Same in-place 4-byte construction as ConstructQueueNodeAt. When PlacementNew yields null,
 		// nothing is stored.
-		aee._Node** ptr = (aee._Node**)PlacementNew((uint)4, (void*)_Ptr);
+		aee._Node** ptr = (aee._Node**)PlacementNew(4, _Ptr);
 		aee._Node** value;
 		if (ptr != null)
 		{

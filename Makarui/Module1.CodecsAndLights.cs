@@ -1027,7 +1027,7 @@ internal partial class Module1
 
 	internal static unsafe Ogre.CompositionPass** AllocatePasses(std.PassAllocator* a, uint _Count)
 	{
-		return AllocatePassArray((uint)_Count, (sbyte*)null);
+		return AllocatePassArray(_Count, (sbyte*)null);
 	}
 
 	internal static unsafe std.PassIterator* ConstructPassIterator(std.PassIterator* a, Ogre.CompositionPass** _Ptr, std._Container_base_secure* _Pvector)

@@ -124,7 +124,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe ListenerReceiverHandle* AllocateReceiverHandle(ListenerReceiverHandle* a, Mogre.IResource_Listener_Receiver t)
   {
-    *(int*) a = (int) ((IntPtr) GCHandle.Alloc((object) t)).ToPointer();
+    *(int*) a = (int) ((IntPtr) GCHandle.Alloc(t)).ToPointer();
     return a;
   }
 

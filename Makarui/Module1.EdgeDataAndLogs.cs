@@ -93,9 +93,9 @@ internal partial class Module1
         vpf(stream);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)stream);
+            delete(stream);
         }
-        return (void*)stream;
+        return stream;
     }
 
     /// <summary>
@@ -107,9 +107,9 @@ internal partial class Module1
         agfg(log);
         if ((flags & 1u) != 0u)
         {
-            afhq((void*)log);
+            afhq(log);
         }
-        return (void*)log;
+        return log;
     }
 
     /// <summary>
@@ -704,7 +704,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe global::cgg* AllocateListenerHandle(global::cgg* handle, global::Mogre.ILogListener_Receiver receiver)
     {
-        global::System.IntPtr pointer = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc((object)receiver);
+        global::System.IntPtr pointer = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(receiver);
         *(void**)handle = pointer.ToPointer();
         return handle;
     }
@@ -941,7 +941,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateEdges(global::std.EdgeAllocator* allocator, global::Ogre.EdgeData.Edge* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe global::Ogre.EdgeData.Edge* AllocateEdges(global::std.EdgeAllocator* allocator, uint _Count)
@@ -1034,7 +1034,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateTriangles(global::std.TriangleAllocator* allocator, global::Ogre.EdgeData.Triangle* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe global::Ogre.EdgeData.Triangle* AllocateTriangles(global::std.TriangleAllocator* allocator, uint _Count)

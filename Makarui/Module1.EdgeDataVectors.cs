@@ -113,7 +113,7 @@ internal unsafe partial class Module1 {
         return allocator;
     }
     internal static unsafe void FreeGroups(std.EdgeGroupAllocator* allocator, Ogre.EdgeData.EdgeGroup* _Ptr, uint count) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     internal static unsafe Ogre.EdgeData.EdgeGroup* AllocateGroups(std.EdgeGroupAllocator* allocator, uint _Count) {
         return AllocateGroupArray(_Count, null);

@@ -90,9 +90,9 @@ internal partial class Module1
         ResetTreeIterator2(it);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)it);
+            delete(it);
         }
-        return (void*)it;
+        return it;
     }
 
     internal static unsafe std.Tree.iterator* AssignTreeIterator3(std.Tree.iterator* target, std.Tree.iterator* source)
@@ -112,9 +112,9 @@ internal partial class Module1
         ResetContainer(container);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)container);
+            delete(container);
         }
-        return (void*)container;
+        return container;
     }
 
     internal static unsafe void ResetTreeIterator2(std.Tree.iterator* it)
@@ -132,9 +132,9 @@ internal partial class Module1
         ResetTreeConstIterator2(it);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)it);
+            delete(it);
         }
-        return (void*)it;
+        return it;
     }
 
     internal static unsafe std.Tree.const_iterator* AssignTreeConstIterator2(std.Tree.const_iterator* target, std.Tree.const_iterator* source)
@@ -510,7 +510,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateNode(std.NodeAllocator2* allocator, TreeNode* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void DestroyNodeValue(std.NodeAllocator2* allocator, TreeNode* _Ptr)
@@ -648,7 +648,7 @@ internal partial class Module1
     {
         // Constructs one 4-byte node pointer in place in the given slot. The store is skipped when
         // PlacementNew yields null.
-        TreeNode** slot = (TreeNode**)PlacementNew(4u, (void*)_Ptr);
+        TreeNode** slot = (TreeNode**)PlacementNew(4u, _Ptr);
         if (slot != null)
         {
             *slot = *_Val;
@@ -664,9 +664,9 @@ internal partial class Module1
         ResetNodeValue(node);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)node);
+            delete(node);
         }
-        return (void*)node;
+        return node;
     }
 
     internal static unsafe void ResetNodeValue(TreeNode* node)

@@ -32,9 +32,9 @@ internal partial class Module1
         ReleaseListContainer(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -54,9 +54,9 @@ internal partial class Module1
         ReleaseListConstIterator(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -83,9 +83,9 @@ internal partial class Module1
         ReleaseTextureUnitState(self);
         if ((_Flags & 1u) != 0u)
         {
-            FreeAllocatedObject((void*)self);
+            FreeAllocatedObject(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -143,9 +143,9 @@ internal partial class Module1
         ReleaseIlluminationPass(self);
         if ((_Flags & 1u) != 0u)
         {
-            FreeAllocatedObject((void*)self);
+            FreeAllocatedObject(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -160,9 +160,9 @@ internal partial class Module1
         ReleaseQueueIterator2(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -188,9 +188,9 @@ internal partial class Module1
         ReleaseQueueContainer(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -210,9 +210,9 @@ internal partial class Module1
         ReleaseQueueConstIterator2(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -234,9 +234,9 @@ internal partial class Module1
         ReleaseBufferHandle(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -326,9 +326,9 @@ internal partial class Module1
         ReleaseTreeMapContainer(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -346,9 +346,9 @@ internal partial class Module1
         ReleaseIlluminationPassAllocator(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -420,9 +420,9 @@ internal partial class Module1
         ReleaseTreeNodeBase(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -432,9 +432,9 @@ internal partial class Module1
         ReleaseGpuDeviceNameRule(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -444,9 +444,9 @@ internal partial class Module1
         ReleaseGpuVendorRule(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -456,9 +456,9 @@ internal partial class Module1
         ReleaseAuxList(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -476,9 +476,9 @@ internal partial class Module1
         ReleaseGpuVendorRuleAllocator(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -498,9 +498,9 @@ internal partial class Module1
         ReleaseAuxNodeBase(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -522,9 +522,9 @@ internal partial class Module1
         ReleaseAuxTable(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -542,9 +542,9 @@ internal partial class Module1
         ReleaseGpuDeviceNameRuleAllocator(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -564,9 +564,9 @@ internal partial class Module1
         ReleaseAuxTableBase(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -588,9 +588,9 @@ internal partial class Module1
         ReleasePassObject(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -600,9 +600,9 @@ internal partial class Module1
         ReleaseAveObject(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -612,9 +612,9 @@ internal partial class Module1
         ReleaseAvgObject(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -624,9 +624,9 @@ internal partial class Module1
         ReleaseAviObject(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -639,9 +639,9 @@ internal partial class Module1
         ReleaseTechnique(self);
         if ((_Flags & 1u) != 0u)
         {
-            FreeAllocatedObject((void*)self);
+            FreeAllocatedObject(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -816,9 +816,9 @@ internal partial class Module1
         ReleaseConfigOption(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -828,9 +828,9 @@ internal partial class Module1
         ReleaseAvlIterator(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -856,9 +856,9 @@ internal partial class Module1
         ReleaseAvlContainer(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -935,9 +935,9 @@ internal partial class Module1
         ReleaseAvlConstIterator(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -947,9 +947,9 @@ internal partial class Module1
         ReleaseAvmObject(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -968,9 +968,9 @@ internal partial class Module1
         DecrementAvpIterator(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -996,9 +996,9 @@ internal partial class Module1
         ReleaseAvoContainer(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -1044,9 +1044,9 @@ internal partial class Module1
         DecrementAvpConstIterator(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -1056,9 +1056,9 @@ internal partial class Module1
         ReleaseAvrIterator(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -1084,9 +1084,9 @@ internal partial class Module1
         ReleaseAvqContainer(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     
@@ -1163,9 +1163,9 @@ internal partial class Module1
         ReleaseAvrConstIterator(self);
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)self);
+            delete(self);
         }
-        result = (void*)self;
+        result = self;
         return result;
     }
     

@@ -6,7 +6,7 @@ internal unsafe partial class Module1
 {
     internal static void DeallocateSections(std.SectionAllocator* allocator, Ogre.ManualObject.ManualObjectSection** pointer, uint count)
     {
-        delete((void*)pointer);
+        delete(pointer);
     }
 
     internal static Ogre.ManualObject.ManualObjectSection** AllocateSections(std.SectionAllocator* allocator, uint count)
@@ -376,7 +376,7 @@ internal unsafe partial class Module1
         DestroySubRange(value);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)value);
+            delete(value);
         }
         return value;
     }
@@ -392,7 +392,7 @@ internal unsafe partial class Module1
         DestroyVector3Vector(vector);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)vector);
+            delete(vector);
         }
         return vector;
     }
@@ -412,7 +412,7 @@ internal unsafe partial class Module1
         DestroyRangeBase(value);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)value);
+            delete(value);
         }
         return value;
     }
@@ -433,7 +433,7 @@ internal unsafe partial class Module1
         DestroyWrapper(wrapper);
         if ((flags & 1u) != 0u)
         {
-            delete((void*)wrapper);
+            delete(wrapper);
         }
         return wrapper;
     }
@@ -447,7 +447,7 @@ internal unsafe partial class Module1
         DestroySubMesh(subMesh);
         if ((flags & 1u) != 0u)
         {
-            FreeAllocated((void*)subMesh);
+            FreeAllocated(subMesh);
         }
         return subMesh;
     }
@@ -809,7 +809,7 @@ internal unsafe partial class Module1
 
     internal static void DeallocateVector3Storage(std.Vector3Allocator* allocator, Ogre.Vector3* pointer, uint count)
     {
-        delete((void*)pointer);
+        delete(pointer);
     }
 
     internal static Ogre.Vector3* AllocateVector3Storage(std.Vector3Allocator* allocator, uint count)

@@ -108,7 +108,7 @@ internal partial class Module1
     internal unsafe static bool SizeEquals(PlaneVector* a, PlaneVector* _Right)
     {
         rdr(a, _Right);
-        bool result = (int)(*(int*)((nint)a + 8)) == ((int)*(int*)((nint)_Right + 8));
+        bool result = *(int*)((nint)a + 8) == *(int*)((nint)_Right + 8);
         return result;
     }
 
@@ -193,10 +193,10 @@ internal partial class Module1
         DestroyWrapperFully(a);
         if ((b & 1U) != 0U)
         {
-            delete((void*)a);
+            delete(a);
         }
 
-        void* result = (void*)a;
+        void* result = a;
         return result;
     }
 
@@ -215,22 +215,22 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void AttachBillboardParticleRenderer(CLRObject* pClrObj)
     {
-        MapCLRObject(pClrObj, (object)new Mogre.BillboardParticleRenderer(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.BillboardParticleRenderer(pClrObj));
     }
 
     internal unsafe static void AttachBillboardSet(CLRObject* pClrObj)
     {
-        MapCLRObject(pClrObj, (object)new Mogre.BillboardSet(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.BillboardSet(pClrObj));
     }
 
     internal unsafe static void AttachBillboardSetFactory(CLRObject* pClrObj)
     {
-        MapCLRObject(pClrObj, (object)new Mogre.BillboardSetFactory(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.BillboardSetFactory(pClrObj));
     }
 
     internal unsafe static void AttachBone(CLRObject* pClrObj)
     {
-        MapCLRObject(pClrObj, (object)new Mogre.Bone(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.Bone(pClrObj));
     }
 
     internal unsafe static void* DeleteMapTreeIterator(MapTreeBase.iterator* a, uint b)
@@ -238,10 +238,10 @@ internal partial class Module1
         DestroyMapTreeIterator(a);
         if ((b & 1U) != 0U)
         {
-            delete((void*)a);
+            delete(a);
         }
 
-        void* result = (void*)a;
+        void* result = a;
         return result;
     }
 
@@ -264,10 +264,10 @@ internal partial class Module1
         DestroyMapTree(a);
         if ((b & 1U) != 0U)
         {
-            delete((void*)a);
+            delete(a);
         }
 
-        void* result = (void*)a;
+        void* result = a;
         return result;
     }
 
@@ -286,10 +286,10 @@ internal partial class Module1
         DestroyMapTreeConstIterator(a);
         if ((b & 1U) != 0U)
         {
-            delete((void*)a);
+            delete(a);
         }
 
-        void* result = (void*)a;
+        void* result = a;
         return result;
     }
 
@@ -310,10 +310,10 @@ internal partial class Module1
         DestroySetTreeIterator(a);
         if ((b & 1U) != 0U)
         {
-            delete((void*)a);
+            delete(a);
         }
 
-        void* result = (void*)a;
+        void* result = a;
         return result;
     }
 
@@ -336,10 +336,10 @@ internal partial class Module1
         DestroySetTreeWrapperBase(a);
         if ((b & 1U) != 0U)
         {
-            delete((void*)a);
+            delete(a);
         }
 
-        void* result = (void*)a;
+        void* result = a;
         return result;
     }
 
@@ -358,10 +358,10 @@ internal partial class Module1
         DestroySetTreeConstIterator(a);
         if ((b & 1U) != 0U)
         {
-            delete((void*)a);
+            delete(a);
         }
 
-        void* result = (void*)a;
+        void* result = a;
         return result;
     }
 
@@ -378,10 +378,10 @@ internal partial class Module1
         DestroyMogreListNode(a);
         if ((b & 1U) != 0U)
         {
-            delete((void*)a);
+            delete(a);
         }
 
-        void* result = (void*)a;
+        void* result = a;
         return result;
     }
 
@@ -390,10 +390,10 @@ internal partial class Module1
         DestroyMogreMapNode(a);
         if ((b & 1U) != 0U)
         {
-            delete((void*)a);
+            delete(a);
         }
 
-        void* result = (void*)a;
+        void* result = a;
         return result;
     }
 
@@ -511,12 +511,12 @@ internal partial class Module1
 
     internal unsafe static void AttachBorderPanelOverlayElement(CLRObject* pClrObj)
     {
-        MapCLRObject(pClrObj, (object)new Mogre.BorderPanelOverlayElement(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.BorderPanelOverlayElement(pClrObj));
     }
 
     internal unsafe static void AttachBorderRenderable(CLRObject* pClrObj)
     {
-        MapCLRObject(pClrObj, (object)new Mogre.BorderRenderable(pClrObj));
+        MapCLRObject(pClrObj, new Mogre.BorderRenderable(pClrObj));
     }
 
     /// <summary>
@@ -970,7 +970,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void DeallocateMapNode(NodeAllocator* a, blk._Node* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal unsafe static void ReleaseMapNodeMemory(NodeAllocator* a, blk._Node* _Ptr)
@@ -1170,7 +1170,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void DeallocateSetNode(LinkAllocator* a, bll._Node* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal unsafe static void ReleaseSetNodeMemory(LinkAllocator* a, bll._Node* _Ptr)

@@ -143,7 +143,7 @@ internal partial class Module1
 	{
 		Mogre.DDSCodec codec;
 		codec = new Mogre.DDSCodec(pClrObj);
-		MapCLRObject((CLRObject*)pClrObj, (object)codec);
+		MapCLRObject(pClrObj, codec);
 	}
 	internal static unsafe void DisposeVwResource(Ogre.vw* self)
 	{
@@ -161,7 +161,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	internal static unsafe std.IndexDataIterator* AssignCbw(std.IndexDataIterator* self, std.IndexDataIterator* other)
@@ -177,7 +177,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	internal static unsafe void ClearCbw(std.IndexDataIterator* self)
@@ -195,7 +195,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	/// <summary>
@@ -262,7 +262,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	internal static unsafe std.SubMeshIterator* AssignCbz(std.SubMeshIterator* self, std.SubMeshIterator* other)
@@ -278,7 +278,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	internal static unsafe void ClearCbz(std.SubMeshIterator* self)
@@ -296,7 +296,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	/// <summary>
@@ -317,7 +317,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	internal static unsafe std.SubMeshList.iterator* AssignCcbIterator(std.SubMeshList.iterator* self, std.SubMeshList.iterator* other)
@@ -339,7 +339,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	internal static unsafe void ClearCcbIterator(std.SubMeshList.iterator* self)
@@ -357,7 +357,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	/// <summary>
@@ -377,7 +377,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	internal static unsafe std.IndexVectorIterator* AssignVv2(std.IndexVectorIterator* self, std.IndexVectorIterator* other)
@@ -393,7 +393,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	internal static unsafe void* DeleteVxWithFlag(std.IndexVectorIteratorBase* self, uint flags)
@@ -403,7 +403,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	/// <summary>
@@ -423,7 +423,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	internal static unsafe std.IndexTree.IndexTreeValue* AssignCcf(std.IndexTree.IndexTreeValue* self, std.IndexTree.IndexTreeValue* other)
@@ -445,7 +445,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	internal static unsafe void ClearCcf(std.IndexTree.IndexTreeValue* self)
@@ -463,7 +463,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	/// <summary>
@@ -483,7 +483,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	internal static unsafe void* DeleteCcjWithFlag(Mogre.ccj* self, uint flags)
@@ -493,7 +493,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	internal static unsafe void* DeleteCckWithFlag(Mogre.cck* self, uint flags)
@@ -503,7 +503,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 	[System.Runtime.CompilerServices.SpecialName]
@@ -665,7 +665,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = (void*)self;
+		void* result = self;
 		return result;
 	}
 
@@ -677,7 +677,7 @@ internal partial class Module1
 	{
 		Mogre.DistanceLodStrategy strategy;
 		strategy = new Mogre.DistanceLodStrategy(pClrObj);
-		MapCLRObject((CLRObject*)pClrObj, (object)strategy);
+		MapCLRObject(pClrObj, strategy);
 	}
 
 	/// <summary>

@@ -32,7 +32,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FreeNode(std.dgk* self, std.dfz._Node* _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     internal static unsafe void EraseNode(std.dgk* self, std.dfz._Node* _Ptr)
     {
@@ -55,7 +55,7 @@ internal partial class Module1
     internal static unsafe bool IsNotEqualConstIterator(std.SequenceContainer.const_iterator* self, std.SequenceContainer.const_iterator* _Right)
     {
         int flag;
-        if (!IsEqualConstIterator((std.SequenceContainer.const_iterator*)(self), _Right))
+        if (!IsEqualConstIterator(self, _Right))
         {
             flag = 1;
         }
@@ -83,7 +83,7 @@ internal partial class Module1
     internal static unsafe bool IsNotEqualMapIterator(std.dez.dfa* self, std.dez.dfa* _Right)
     {
         int flag;
-        if (!IsEqualMapIterator((std.dez.dfa*)(self), _Right))
+        if (!IsEqualMapIterator(self, _Right))
         {
             flag = 1;
         }
@@ -259,9 +259,9 @@ internal partial class Module1
     {
         std.dfz._Node** node;
         std.dfz._Node** result;
-        void* place = (void*)(_Ptr);
+        void* place = _Ptr;
         node = (std.dfz._Node**)PlacementNew(4u, place);
-        if ((void*)node != null)
+        if (node != null)
         {
             *(int*)node = *(int*)_Val;
             result = node;
@@ -290,9 +290,9 @@ internal partial class Module1
     {
         std.akg._Node** node;
         std.akg._Node** result;
-        void* place = (void*)(_Ptr);
+        void* place = _Ptr;
         node = (std.akg._Node**)PlacementNew(4u, place);
-        if ((void*)node != null)
+        if (node != null)
         {
             *(int*)node = *(int*)_Val;
             result = node;
@@ -312,9 +312,9 @@ internal partial class Module1
         ClearListNodeValue(node);
         if ((flags & 1) != 0)
         {
-            delete((void*)node);
+            delete(node);
         }
-        void* result = (void*)node;
+        void* result = node;
         return result;
     }
     /// <summary>
@@ -326,9 +326,9 @@ internal partial class Module1
         ClearMapNodeValue(node);
         if ((flags & 1) != 0)
         {
-            delete((void*)node);
+            delete(node);
         }
-        void* result = (void*)node;
+        void* result = node;
         return result;
     }
     internal static unsafe void ClearListNodeValue(std.akg._Node* node)
@@ -388,32 +388,32 @@ internal partial class Module1
     }
     internal static unsafe std.bvx* GetAqsIteratorBvx(std.aqs.iterator* self)
     {
-        std.bvx* value = IteratorToBvx((std.aqs.iterator*)(self));
+        std.bvx* value = IteratorToBvx(self);
         return value;
     }
     internal static unsafe std.bvx* GetAqsConstIteratorBvx(std.aqs.const_iterator* self)
     {
-        std.bvx* value = ConstIteratorToBvx((std.aqs.const_iterator*)(self));
+        std.bvx* value = ConstIteratorToBvx(self);
         return value;
     }
     internal static unsafe std.bun* GetBsoBun(std.bsm.bso* self)
     {
-        std.bun* value = BsoToBun((std.bsm.bso*)(self));
+        std.bun* value = BsoToBun(self);
         return value;
     }
     internal static unsafe std.bun* GetBsnBun(std.bsm.bsn* self)
     {
-        std.bun* value = BsnToBun((std.bsm.bsn*)(self));
+        std.bun* value = BsnToBun(self);
         return value;
     }
     internal static unsafe std.buv* GetBssBuv(std.bsq.bss* self)
     {
-        std.buv* value = BssToBuv((std.bsq.bss*)(self));
+        std.buv* value = BssToBuv(self);
         return value;
     }
     internal static unsafe std.buv* GetBsrBuv(std.bsq.bsr* self)
     {
-        std.buv* value = BsrToBuv((std.bsq.bsr*)(self));
+        std.buv* value = BsrToBuv(self);
         return value;
     }
     /// <summary>
@@ -443,7 +443,7 @@ internal partial class Module1
     internal static unsafe bool IsLessUlong(std.btf* self, ulong* _Left, ulong* _Right)
     {
         int flag;
-        if ((ulong)((long)*(ulong*)_Left) < (ulong)((long)*(ulong*)_Right))
+        if ((ulong)((long)*_Left) < (ulong)((long)*_Right))
         {
             flag = 1;
         }
@@ -493,7 +493,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe float GetBtsLoadFactor(stdext.bts* self)
     {
-        float factor = (float)((double)(float)(double)GetBtsSize((stdext.bts*)(self)) / (double)(float)(double)GetBtsCount((stdext.bts*)(self)));
+        float factor = (float)((double)(float)(double)GetBtsSize(self) / (double)(float)(double)GetBtsCount(self));
         return factor;
     }
     /// <summary>
@@ -511,7 +511,7 @@ internal partial class Module1
     }
     internal static unsafe float GetBttLoadFactor(stdext.btt* self)
     {
-        float factor = (float)((double)(float)(double)GetBttSize((stdext.btt*)(self)) / (double)(float)(double)GetBttCount((stdext.btt*)(self)));
+        float factor = (float)((double)(float)(double)GetBttSize(self) / (double)(float)(double)GetBttCount(self));
         return factor;
     }
     internal static unsafe float GetBttMaxLoadFactor(stdext.btt* self)
@@ -541,7 +541,7 @@ internal partial class Module1
     }
     internal static unsafe ulong GetUlongValue(ulong* value)
     {
-        ulong result = (ulong)((long)(*(ulong*)value));
+        ulong result = (ulong)((long)(*value));
         return result;
     }
     internal static unsafe ulong IdentityUlong(ulong value)
@@ -600,9 +600,9 @@ internal partial class Module1
         ClearDhd(self);
         if ((flags & 1) != 0)
         {
-            delete((void*)self);
+            delete(self);
         }
-        void* result = (void*)self;
+        void* result = self;
         return result;
     }
     internal static unsafe std.dhd* AssignDhd(std.dhd* self, std.dhd* other)
@@ -616,9 +616,9 @@ internal partial class Module1
         DestroyDhc(self);
         if ((flags & 1) != 0)
         {
-            delete((void*)self);
+            delete(self);
         }
-        void* result = (void*)self;
+        void* result = self;
         return result;
     }
     internal static unsafe void ClearDhd(std.dhd* self)
@@ -635,9 +635,9 @@ internal partial class Module1
         ClearDhe(self);
         if ((flags & 1) != 0)
         {
-            delete((void*)self);
+            delete(self);
         }
-        void* result = (void*)self;
+        void* result = self;
         return result;
     }
     internal static unsafe std.dhe* AssignDhe(std.dhe* self, std.dhe* other)
@@ -652,9 +652,9 @@ internal partial class Module1
         ClearDhf(self);
         if ((flags & 1) != 0)
         {
-            delete((void*)self);
+            delete(self);
         }
-        void* result = (void*)self;
+        void* result = self;
         return result;
     }
     [System.Runtime.CompilerServices.SpecialName]
@@ -708,7 +708,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RegisterRibbonTrail(CLRObject* pClrObj)
     {
-        MapCLRObject(pClrObj, new Mogre.RibbonTrail((CLRObject*)(pClrObj)));
+        MapCLRObject(pClrObj, new Mogre.RibbonTrail(pClrObj));
     }
     /// <summary>
     /// Does the same for RibbonTrailFactory: the new managed object's handle is written into
@@ -716,7 +716,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RegisterRibbonTrailFactory(CLRObject* pClrObj)
     {
-        MapCLRObject(pClrObj, new Mogre.RibbonTrailFactory((CLRObject*)(pClrObj)));
+        MapCLRObject(pClrObj, new Mogre.RibbonTrailFactory(pClrObj));
     }
     /// <summary>
     /// Copy-assigns one node-pointer vector into another. The layout used throughout is the
@@ -730,32 +730,32 @@ internal partial class Module1
         std.dhc* result;
         // Self-assignment is skipped entirely. Without this check, the reallocating branch would
         // free the buffer it is about to read from.
-        if ((void*)self != (void*)_Right)
+        if (self != _Right)
         {
             // Every iterator into this vector is orphaned before any element moves. Its contents
             // or buffer may change below, so old iterators must not keep pointing into it.
             OrphanAllIterators((std._Container_base_secure*)(self));
             // An empty source clears this vector but keeps its buffer.
-            if (GetDhcSize((std.dhc*)(_Right)) == 0)
+            if (GetDhcSize(_Right) == 0)
             {
-                EraseAllDhc((std.dhc*)(self));
+                EraseAllDhc(self);
             }
-            else if (GetDhcSize((std.dhc*)(_Right)) <= GetDhcSize((std.dhc*)(self)))
+            else if (GetDhcSize(_Right) <= GetDhcSize(self))
             {
                 // The source fits within the current size. Its elements are copied over the front,
                 // and the surplus tail from newLast to the old last is destroyed.
                 Ogre.Node** newLast = CopyNodePtrs(*(Ogre.Node***)((int)_Right + 8), *(Ogre.Node***)((int)_Right + 12), *(Ogre.Node***)((int)self + 8));
-                DestroyDhcRange((std.dhc*)(self), newLast, *(Ogre.Node***)((int)self + 12));
-                *(int*)((int)self + 12) = *(int*)((int)self + 8) + (int)GetDhcSize((std.dhc*)(_Right)) * 4;
+                DestroyDhcRange(self, newLast, *(Ogre.Node***)((int)self + 12));
+                *(int*)((int)self + 12) = *(int*)((int)self + 8) + (int)GetDhcSize(_Right) * 4;
             }
-            else if (GetDhcSize((std.dhc*)(_Right)) <= GetDhcCapacity((std.dhc*)(self)))
+            else if (GetDhcSize(_Right) <= GetDhcCapacity(self))
             {
                 // The source is larger than the current size but fits the capacity. middle is the
                 // source element at this vector's current size. The prefix up to middle overwrites
                 // existing slots, and the rest is constructed after the old last.
-                middle = (Ogre.Node**)(*(int*)((int)_Right + 8) + (int)(GetDhcSize((std.dhc*)(self)) * 4));
+                middle = (Ogre.Node**)(*(int*)((int)_Right + 8) + (int)(GetDhcSize(self) * 4));
                 CopyNodePtrs(*(Ogre.Node***)((int)_Right + 8), middle, *(Ogre.Node***)((int)self + 8));
-                *(Ogre.Node***)((int)self + 12) = InsertDhcAt((std.dhc*)(self), middle, *(Ogre.Node***)((int)_Right + 12), *(Ogre.Node***)((int)self + 12));
+                *(Ogre.Node***)((int)self + 12) = InsertDhcAt(self, middle, *(Ogre.Node***)((int)_Right + 12), *(Ogre.Node***)((int)self + 12));
             }
             else
             {
@@ -764,16 +764,16 @@ internal partial class Module1
                 // exists, meaning first is non-zero.
                 if (*(int*)((int)self + 8) != 0)
                 {
-                    DestroyDhcRange((std.dhc*)(self), *(Ogre.Node***)((int)self + 8), *(Ogre.Node***)((int)self + 12));
+                    DestroyDhcRange(self, *(Ogre.Node***)((int)self + 8), *(Ogre.Node***)((int)self + 12));
                     // The count passed to deallocate is the capacity in elements, (end - first) >>
                     // 2, not the size.
                     DeallocateDhoNodes((std.dho*)((int)self + 4), *(Ogre.Node***)((int)self + 8), (uint)(*(int*)((int)self + 16) - *(int*)((int)self + 8) >> 2));
                 }
                 // ReserveDhc zeroes first, last and end before allocating. If it returns false,
                 // which happens only for a zero count, the vector is left empty.
-                if (ReserveDhc((std.dhc*)(self), GetDhcSize((std.dhc*)(_Right))))
+                if (ReserveDhc(self, GetDhcSize(_Right)))
                 {
-                    *(Ogre.Node***)((int)self + 12) = InsertDhcAt((std.dhc*)(self), *(Ogre.Node***)((int)_Right + 8), *(Ogre.Node***)((int)_Right + 12), *(Ogre.Node***)((int)self + 8));
+                    *(Ogre.Node***)((int)self + 12) = InsertDhcAt(self, *(Ogre.Node***)((int)_Right + 8), *(Ogre.Node***)((int)_Right + 12), *(Ogre.Node***)((int)self + 8));
                 }
             }
         }
@@ -812,7 +812,7 @@ internal partial class Module1
     internal static unsafe bool IsDhcEmpty(std.dhc* self)
     {
         int flag;
-        if (GetDhcSize((std.dhc*)(self)) == 0)
+        if (GetDhcSize(self) == 0)
         {
             flag = 1;
         }
@@ -852,7 +852,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEqualDhe(std.dhe* self, std.dhe* _Right)
     {
-        CheckDheCompatible((std.dhe*)(self), _Right);
+        CheckDheCompatible(self, _Right);
         int flag;
         if (*(int*)((int)self + 8) == *(int*)((int)_Right + 8))
         {
@@ -927,7 +927,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateDhoNodes(std.dho* self, Ogre.Node** _Ptr, uint count)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     internal static unsafe Ogre.Node** AllocateDhoNodes(std.dho* self, uint _Count)
     {
@@ -960,7 +960,7 @@ internal partial class Module1
         {
             // Requests above the allocator's maximum element count raise a length error instead of
             // allocating.
-            if (GetDhcAllocatorSize((std.dhc*)(self)) < _Capacity)
+            if (GetDhcAllocatorSize(self) < _Capacity)
             {
                 ThrowLengthError();
             }
@@ -989,7 +989,7 @@ internal partial class Module1
             // Iterators are orphaned before the buffer is freed so that none of them refers to
             // released memory.
             OrphanAllIterators((std._Container_base_secure*)(self));
-            DestroyDhcRange((std.dhc*)(self), *(Ogre.Node***)((int)self + 8), *(Ogre.Node***)((int)self + 12));
+            DestroyDhcRange(self, *(Ogre.Node***)((int)self + 8), *(Ogre.Node***)((int)self + 12));
             DeallocateDhoNodes((std.dho*)((int)self + 4), *(Ogre.Node***)((int)self + 8), (uint)(*(int*)((int)self + 16) - *(int*)((int)self + 8) >> 2));
         }
         *(int*)((int)self + 8) = 0;
@@ -1024,7 +1024,7 @@ internal partial class Module1
     internal static unsafe int DistanceDhe(std.dhe* self, std.dhe* _Right)
     {
         // Both iterators are first checked to belong to the same container.
-        CheckDheCompatible((std.dhe*)(self), _Right);
+        CheckDheCompatible(self, _Right);
         int distance = *(int*)((int)self + 8) - *(int*)((int)_Right + 8) >> 2;
         return distance;
     }
@@ -1032,7 +1032,7 @@ internal partial class Module1
     internal static unsafe bool IsNotEqualDhe(std.dhe* self, std.dhe* _Right)
     {
         int flag;
-        if (!IsEqualDhe((std.dhe*)(self), _Right))
+        if (!IsEqualDhe(self, _Right))
         {
             flag = 1;
         }
@@ -1050,7 +1050,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsLessDhe(std.dhe* self, std.dhe* _Right)
     {
-        CheckDheCompatible((std.dhe*)(self), _Right);
+        CheckDheCompatible(self, _Right);
         int flag;
         if ((uint)(*(int*)((int)self + 8)) < (uint)(*(int*)((int)_Right + 8)))
         {
@@ -1089,12 +1089,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.dhd* OffsetDhdNegative(std.dhd* self, int _Off)
     {
-        std.dhd* result = OffsetDhd((std.dhd*)(self), -_Off);
+        std.dhd* result = OffsetDhd(self, -_Off);
         return result;
     }
     internal static unsafe std.dhe* OffsetDheNegative(std.dhe* self, int _Off)
     {
-        std.dhe* result = OffsetDhe((std.dhe*)(self), -_Off);
+        std.dhe* result = OffsetDhe(self, -_Off);
         return result;
     }
     internal static unsafe Ogre.Node** InsertDhcAt(std.dhc* self, Ogre.Node** _First, Ogre.Node** _Last, Ogre.Node** _Ptr)
@@ -1113,7 +1113,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void SwapNodePtrs(Ogre.Node*** _Left, Ogre.Node*** _Right)
     {
-        if ((void*)_Left != (void*)_Right)
+        if (_Left != _Right)
         {
             Ogre.Node** temp = *_Left;
             *_Left = *_Right;

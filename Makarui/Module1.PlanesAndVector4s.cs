@@ -166,9 +166,9 @@ internal partial class Module1
     internal static unsafe void* FreeValueNode(std.ValueNodeTree._Node* @this, uint __flags)
     {
         ReleaseValueNode(@this);
-        if ((__flags & (uint)1) != 0)
+        if ((__flags & 1) != 0)
         {
-            delete((void*)@this);
+            delete(@this);
         }
         void* result = @this;
         return result;
@@ -177,9 +177,9 @@ internal partial class Module1
     internal static unsafe void* FreeLinkNode(std.LinkNodeTree._Node* @this, uint __flags)
     {
         ReleaseLinkNode(@this);
-        if ((__flags & (uint)1) != 0)
+        if ((__flags & 1) != 0)
         {
-            delete((void*)@this);
+            delete(@this);
         }
         void* result = @this;
         return result;
@@ -201,9 +201,9 @@ internal partial class Module1
     internal static unsafe void* FreeRangeItem(std.RangeList.RawNode* @this, uint __flags)
     {
         ReleaseRangeItem(@this);
-        if ((__flags & (uint)1) != 0)
+        if ((__flags & 1) != 0)
         {
-            delete((void*)@this);
+            delete(@this);
         }
         void* result = @this;
         return result;
@@ -230,9 +230,9 @@ internal partial class Module1
     internal static unsafe void* FreeNodeSet(stdext.NodeSet* @this, uint __flags)
     {
         ReleaseNodeSet(@this);
-        if ((__flags & (uint)1) != 0)
+        if ((__flags & 1) != 0)
         {
-            delete((void*)@this);
+            delete(@this);
         }
         void* result = @this;
         return result;
@@ -251,9 +251,9 @@ internal partial class Module1
     internal static unsafe void* FreeRangeIterable(std.RangeList.RangeIterable* @this, uint __flags)
     {
         ReleaseRangeIterable(@this);
-        if ((__flags & (uint)1) != 0)
+        if ((__flags & 1) != 0)
         {
-            delete((void*)@this);
+            delete(@this);
         }
         void* result = @this;
         return result;
@@ -277,9 +277,9 @@ internal partial class Module1
     internal static unsafe void* FreeMogreObject(Mogre.MogreObject* @this, uint __flags)
     {
         ReleaseMogreObject(@this);
-        if ((__flags & (uint)1) != 0)
+        if ((__flags & 1) != 0)
         {
-            delete((void*)@this);
+            delete(@this);
         }
         void* result = @this;
         return result;
@@ -382,7 +382,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool RangeIterablesEqual(std.RangeList.RangeIterable* @this, std.RangeList.RangeIterable* _Right)
     {
-        CheckRangeIterablesCompat((std.RangeList.RangeIterable*)@this, (std.RangeList.RangeIterable*)_Right);
+        CheckRangeIterablesCompat(@this, _Right);
         bool result = *(int*)((nint)@this + 8) == *(int*)((nint)_Right + 8);
         return result;
     }
@@ -716,7 +716,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FreeVectorNode(std.VectorNodeMap* @this, std.VectorNodeBase._Node* _Ptr, uint _0)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe void DestroyVectorNode(std.VectorNodeMap* @this, std.VectorNodeBase._Node* _Ptr)
@@ -795,7 +795,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FreeVector4Block(std.Vector4Allocator* @this, Ogre.Vector4* _Ptr, uint _0)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe Ogre.Vector4* AllocateVector4Block(std.Vector4Allocator* @this, uint _Count)
@@ -854,7 +854,7 @@ internal partial class Module1
 
     internal static unsafe void FreeRangeBlock(std.AllocatorBase* @this, std.RangeList.RawNode* _Ptr, uint _0)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     /// <summary>
@@ -862,7 +862,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint GetVector4MaxSize(std.Vector4Allocator* _0)
     {
-        uint temp = (uint)268435455;
+        uint temp = 268435455;
         uint result;
         if (0u < temp)
         {
@@ -974,7 +974,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint GetRangeAllocatorMax(std.AllocatorBase* _0)
     {
-        uint temp = (uint)357913941;
+        uint temp = 357913941;
         uint result;
         if (0u < temp)
         {
@@ -1081,9 +1081,9 @@ internal partial class Module1
     internal static unsafe void* FreeVectorNodeStorage(std.VectorNodeBase._Node* @this, uint __flags)
     {
         ReleaseVectorNodeStorage(@this);
-        if ((__flags & (uint)1) != 0)
+        if ((__flags & 1) != 0)
         {
-            delete((void*)@this);
+            delete(@this);
         }
         void* result = @this;
         return result;
@@ -1210,7 +1210,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint GetAllocatorMaxSize(std.AknAllocator* _0)
     {
-        uint temp = (uint)119304647;
+        uint temp = 119304647;
         uint result;
         if (0u < temp)
         {

@@ -149,7 +149,7 @@ internal unsafe partial class Module1
     internal static uint GetTreeSize(std.TreeMap* a)
     {
         // The element count is kept at offset 24 of the tree object.
-        uint returnValue = *(uint*)((byte*)a + (int)24);
+        uint returnValue = *(uint*)((byte*)a + 24);
         return returnValue;
     }
 
@@ -167,16 +167,16 @@ internal unsafe partial class Module1
         // Nodes are freed starting from the head's left link before any head link is rewritten,
         // because the rewrites below overwrite that link.
         DestroyTreeNodes(a, *GetTreeLeftMostLink(a));
-        *GetTreeLeftMostLink(a) = *(std.cmo._Node**)((byte*)a + (int)20);
+        *GetTreeLeftMostLink(a) = *(std.cmo._Node**)((byte*)a + 20);
         *((uint*)((byte*)a + 24)) = 0U;
-        *GetTreeRootLink(a) = *(std.cmo._Node**)((byte*)a + (int)20);
-        *GetTreeRightMostLink(a) = *(std.cmo._Node**)((byte*)a + (int)20);
+        *GetTreeRootLink(a) = *(std.cmo._Node**)((byte*)a + 20);
+        *GetTreeRightMostLink(a) = *(std.cmo._Node**)((byte*)a + 20);
     }
 
     internal static uint GetTreeSize(std.TreeSet* a)
     {
         // The element count of the set is kept at offset 24.
-        uint returnValue = *(uint*)((byte*)a + (int)24);
+        uint returnValue = *(uint*)((byte*)a + 24);
         return returnValue;
     }
 
@@ -193,10 +193,10 @@ internal unsafe partial class Module1
         xvk(a, a, 0);
         // Nodes are freed from the head's left link before that link is overwritten below.
         DestroySetNodes(a, *GetSetLeftMostLink(a));
-        *GetSetLeftMostLink(a) = *(std.cmq._Node**)((byte*)a + (int)20);
+        *GetSetLeftMostLink(a) = *(std.cmq._Node**)((byte*)a + 20);
         *((uint*)((byte*)a + 24)) = 0U;
-        *GetSetRootLink(a) = *(std.cmq._Node**)((byte*)a + (int)20);
-        *GetSetRightMostLink(a) = *(std.cmq._Node**)((byte*)a + (int)20);
+        *GetSetRootLink(a) = *(std.cmq._Node**)((byte*)a + 20);
+        *GetSetRightMostLink(a) = *(std.cmq._Node**)((byte*)a + 20);
     }
 
     /// <summary>
@@ -223,9 +223,9 @@ internal unsafe partial class Module1
                 // them, and the leftover tail from v4 to last is destroyed.
                 if (GetVectorSize(_Right) <= GetVectorSize(a))
                 {
-                    v4 = xzj(*((Ogre.RenderOperation***)((byte*)_Right + (int)8)), *((Ogre.RenderOperation***)((byte*)_Right + (int)12)), *((Ogre.RenderOperation***)((byte*)a + (int)8)));
-                    DestroyVectorRange(a, v4, *((Ogre.RenderOperation***)((byte*)a + (int)12)));
-                    *((Ogre.RenderOperation***)((byte*)a + (int)12)) = *((Ogre.RenderOperation***)((byte*)a + (int)8)) + (int)GetVectorSize(_Right);
+                    v4 = xzj(*((Ogre.RenderOperation***)((byte*)_Right + 8)), *((Ogre.RenderOperation***)((byte*)_Right + 12)), *((Ogre.RenderOperation***)((byte*)a + 8)));
+                    DestroyVectorRange(a, v4, *((Ogre.RenderOperation***)((byte*)a + 12)));
+                    *((Ogre.RenderOperation***)((byte*)a + 12)) = *((Ogre.RenderOperation***)((byte*)a + 8)) + (int)GetVectorSize(_Right);
                 }
                 else
                 {
@@ -236,28 +236,28 @@ internal unsafe partial class Module1
                     {
                         // v4 marks the point in the source where the target's existing elements
                         // run out. For example, a target size of 3 puts v4 at source first + 3.
-                        v4 = *((Ogre.RenderOperation***)((byte*)_Right + (int)8)) + GetVectorSize(a);
-                        xzj(*((Ogre.RenderOperation***)((byte*)_Right + (int)8)), v4, *((Ogre.RenderOperation***)((byte*)a + (int)8)));
-                        *((Ogre.RenderOperation***)((byte*)a + (int)12)) = xzk(a, v4, *((Ogre.RenderOperation***)((byte*)_Right + (int)12)), *((Ogre.RenderOperation***)((byte*)a + (int)12)));
+                        v4 = *((Ogre.RenderOperation***)((byte*)_Right + 8)) + GetVectorSize(a);
+                        xzj(*((Ogre.RenderOperation***)((byte*)_Right + 8)), v4, *((Ogre.RenderOperation***)((byte*)a + 8)));
+                        *((Ogre.RenderOperation***)((byte*)a + 12)) = xzk(a, v4, *((Ogre.RenderOperation***)((byte*)_Right + 12)), *((Ogre.RenderOperation***)((byte*)a + 12)));
                     }
                     else
                     {
                         // Case 3: the capacity is too small. Old storage is destroyed and freed
                         // before new storage is reserved, so the vector owns only one block at a
                         // time.
-                        if (*((Ogre.RenderOperation***)((byte*)a + (int)8)) != null)
+                        if (*((Ogre.RenderOperation***)((byte*)a + 8)) != null)
                         {
-                            DestroyVectorRange(a, *((Ogre.RenderOperation***)((byte*)a + (int)8)), *((Ogre.RenderOperation***)((byte*)a + (int)12)));
+                            DestroyVectorRange(a, *((Ogre.RenderOperation***)((byte*)a + 8)), *((Ogre.RenderOperation***)((byte*)a + 12)));
                             // The block size in elements is (end - first) >> 2. For example, 32
                             // bytes gives 8 pointers.
-                            FreeVectorBlock((std.VectorAllocator*)((byte*)a + (int)4), *((Ogre.RenderOperation***)((byte*)a + (int)8)), (uint)((int)(*(Ogre.RenderOperation***)((byte*)a + (int)16))
-                                - (int)(*(Ogre.RenderOperation***)((byte*)a + (int)8))) >> 2);
+                            FreeVectorBlock((std.VectorAllocator*)((byte*)a + 4), *((Ogre.RenderOperation***)((byte*)a + 8)), (uint)((int)(*(Ogre.RenderOperation***)((byte*)a + 16))
+                                - (int)(*(Ogre.RenderOperation***)((byte*)a + 8))) >> 2);
                         }
                         // ReserveVector has already nulled the pointers. If it returns false, the
                         // vector stays empty.
                         if (ReserveVector(a, GetVectorSize(_Right)))
                         {
-                            *((Ogre.RenderOperation***)((byte*)a + (int)12)) = xzk(a, *((Ogre.RenderOperation***)((byte*)_Right + (int)8)), *((Ogre.RenderOperation***)((byte*)_Right + (int)12)), *((Ogre.RenderOperation***)((byte*)a + (int)8)));
+                            *((Ogre.RenderOperation***)((byte*)a + 12)) = xzk(a, *((Ogre.RenderOperation***)((byte*)_Right + 8)), *((Ogre.RenderOperation***)((byte*)_Right + 12)), *((Ogre.RenderOperation***)((byte*)a + 8)));
                         }
                     }
                 }
@@ -273,14 +273,14 @@ internal unsafe partial class Module1
     internal static uint GetVectorCapacity(std.VectorStorage* a)
     {
         int v13;
-        if (*((Ogre.RenderOperation***)((byte*)a + (int)8)) == null)
+        if (*((Ogre.RenderOperation***)((byte*)a + 8)) == null)
         {
             v13 = 0;
         }
         else
         {
             // Capacity is (end - first) >> 2. For example, 40 bytes gives 10 slots.
-            v13 = (int)(*(Ogre.RenderOperation***)((byte*)a + (int)16)) - (int)(*(Ogre.RenderOperation***)((byte*)a + (int)8)) >> 2;
+            v13 = (int)(*(Ogre.RenderOperation***)((byte*)a + 16)) - (int)(*(Ogre.RenderOperation***)((byte*)a + 8)) >> 2;
         }
         uint returnValue = (uint)v13;
         return returnValue;
@@ -290,7 +290,7 @@ internal unsafe partial class Module1
     {
         // Size is (last - first) >> 2. For example, 12 bytes gives 3 elements. With null pointers,
         // this gives 0.
-        uint returnValue = (uint)((int)(*(Ogre.RenderOperation***)((byte*)a + (int)12)) - (int)(*(Ogre.RenderOperation***)((byte*)a + (int)8))) >> 2;
+        uint returnValue = (uint)((int)(*(Ogre.RenderOperation***)((byte*)a + 12)) - (int)(*(Ogre.RenderOperation***)((byte*)a + 8))) >> 2;
         return returnValue;
     }
 
@@ -361,7 +361,7 @@ internal unsafe partial class Module1
     internal static ushort GetRenderIndex(Ogre.clt* a)
     {
         // Reads the ushort key through the map iterator stored at offset 12.
-        ushort returnValue = *(ushort*)GetIteratorValue((std.TreeMap.iterator*)((byte*)a + (int)12));
+        ushort returnValue = *(ushort*)GetIteratorValue((std.TreeMap.iterator*)((byte*)a + 12));
         return returnValue;
     }
 
@@ -369,7 +369,7 @@ internal unsafe partial class Module1
     internal static bool AreRangesEqual(Ogre.clv* a)
     {
         // The iterators at offsets 12 and 24 are compared. The result is true when they differ.
-        bool returnValue = AreIteratorsDiffer((std.TreeMap.const_iterator*)((byte*)a + (int)12), (std.TreeMap.const_iterator*)((byte*)a + (int)24));
+        bool returnValue = AreIteratorsDiffer((std.TreeMap.const_iterator*)((byte*)a + 12), (std.TreeMap.const_iterator*)((byte*)a + 24));
         return returnValue;
     }
 
@@ -448,7 +448,7 @@ internal unsafe partial class Module1
     {
         xxc(a, _Right);
         // After xxc runs, only the ints at offset 8 of the two objects are compared.
-        bool returnValue = *(int*)((byte*)a + (int)8) == *(int*)((byte*)_Right + (int)8);
+        bool returnValue = *(int*)((byte*)a + 8) == *(int*)((byte*)_Right + 8);
         return returnValue;
     }
 
@@ -461,14 +461,14 @@ internal unsafe partial class Module1
     internal static uint GetNodeValue(Ogre.clu* a)
     {
         // Reads the uint key through the set iterator stored at offset 12.
-        uint returnValue = *(uint*)GetSetIteratorValue((std.TreeSet.iterator*)((byte*)a + (int)12));
+        uint returnValue = *(uint*)GetSetIteratorValue((std.TreeSet.iterator*)((byte*)a + 12));
         return returnValue;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool AreNodeRangesEqual(Ogre.clw* a)
     {
-        bool returnValue = xws((std.TreeSet.const_iterator*)((byte*)a + (int)12), (std.TreeSet.const_iterator*)((byte*)a + (int)24));
+        bool returnValue = xws((std.TreeSet.const_iterator*)((byte*)a + 12), (std.TreeSet.const_iterator*)((byte*)a + 24));
         return returnValue;
     }
 
@@ -478,7 +478,7 @@ internal unsafe partial class Module1
     internal static std.cmb* MakeInstancedPair(std.cmb* a, ushort* _Val1, Ogre.InstancedGeometry.InstancedObject** _Val2)
     {
         *(ushort*)a = *_Val1;
-        *(Ogre.InstancedGeometry.InstancedObject**)((byte*)a + (int)4) = *_Val2;
+        *(Ogre.InstancedGeometry.InstancedObject**)((byte*)a + 4) = *_Val2;
         return a;
     }
 
@@ -489,7 +489,7 @@ internal unsafe partial class Module1
         uint* _Val1, Ogre.InstancedGeometry.BatchInstance** _Val2)
     {
         *(uint*)a = *_Val1;
-        *(Ogre.InstancedGeometry.BatchInstance**)((byte*)a + (int)4) = *_Val2;
+        *(Ogre.InstancedGeometry.BatchInstance**)((byte*)a + 4) = *_Val2;
         return a;
     }
 
@@ -619,7 +619,7 @@ internal unsafe partial class Module1
 
     internal static std.BasicString* CopyRangeForward(std.iw* a, std.BasicString* _Ptr, uint _Count, std.BasicString* _Val)
     {
-        xzr(_Ptr, _Count, _Val, (std.jy*)((byte*)a + (int)4));
+        xzr(_Ptr, _Count, _Val, (std.jy*)((byte*)a + 4));
         // The return value points past the filled range, at 32 bytes per element. For example,
         // _Count 2 advances the pointer by 64 bytes.
         std.BasicString* returnValue = (std.BasicString*)((byte*)_Ptr + (int)(32 * _Count));
@@ -629,7 +629,7 @@ internal unsafe partial class Module1
     internal static sbyte* GetMapNodeColorPtr(std.cmo._Node* _Pnode)
     {
         // The color byte is at offset 20 in a node. The three links occupy offsets 0, 4 and 8.
-        sbyte* returnValue = (sbyte*)((byte*)_Pnode + (int)20);
+        sbyte* returnValue = (sbyte*)((byte*)_Pnode + 20);
         return returnValue;
     }
 
@@ -637,7 +637,7 @@ internal unsafe partial class Module1
     {
         // The sentinel flag is at offset 21. Nonzero marks the head or nil node. Every tree loop
         // here stops on this flag.
-        sbyte* returnValue = (sbyte*)((byte*)_Pnode + (int)21);
+        sbyte* returnValue = (sbyte*)((byte*)_Pnode + 21);
         return returnValue;
     }
 
@@ -656,19 +656,19 @@ internal unsafe partial class Module1
 
     internal static std.cmo._Node** GetNodeLeftLink(std.cmo._Node* _Pnode)
     {
-        std.cmo._Node** returnValue = (std.cmo._Node**)((byte*)_Pnode + (int)4);
+        std.cmo._Node** returnValue = (std.cmo._Node**)((byte*)_Pnode + 4);
         return returnValue;
     }
 
     internal static std.cmo._Node** GetNodeRightLink(std.cmo._Node* _Pnode)
     {
-        std.cmo._Node** returnValue = (std.cmo._Node**)((byte*)_Pnode + (int)8);
+        std.cmo._Node** returnValue = (std.cmo._Node**)((byte*)_Pnode + 8);
         return returnValue;
     }
 
     internal static void CopyTreeFrom(std.TreeMap* a, std.TreeMap* _Right)
     {
-        *GetTreeLeftMostLink(a) = xtw(a, *GetTreeLeftMostLink(_Right), *(std.cmo._Node**)((byte*)a + (int)20));
+        *GetTreeLeftMostLink(a) = xtw(a, *GetTreeLeftMostLink(_Right), *(std.cmo._Node**)((byte*)a + 20));
         *((uint*)((byte*)a + 24)) = GetTreeSize(_Right);
         // If the copy produced only the sentinel, the head's other links point back at the head.
         // This is the empty form that ResetTree also produces.
@@ -679,8 +679,8 @@ internal unsafe partial class Module1
         }
         else
         {
-            *GetTreeRootLink(a) = *(std.cmo._Node**)((byte*)a + (int)20);
-            *GetTreeRightMostLink(a) = *(std.cmo._Node**)((byte*)a + (int)20);
+            *GetTreeRootLink(a) = *(std.cmo._Node**)((byte*)a + 20);
+            *GetTreeRightMostLink(a) = *(std.cmo._Node**)((byte*)a + 20);
         }
     }
 
@@ -703,15 +703,15 @@ internal unsafe partial class Module1
             v3 = *GetNodeParentLink(v3);
             // The node's contents are destroyed first and its block is freed afterwards. Running
             // these in the other order would touch freed memory.
-            DestroyTreeNodeAllocation((std.TreeNodeAllocator*)((byte*)a + (int)8), _Rootnode);
-            FreeTreeNodeBlock((std.TreeNodeAllocator*)((byte*)a + (int)8), _Rootnode, 1);
+            DestroyTreeNodeAllocation((std.TreeNodeAllocator*)((byte*)a + 8), _Rootnode);
+            FreeTreeNodeBlock((std.TreeNodeAllocator*)((byte*)a + 8), _Rootnode, 1);
         }
     }
 
     internal static std.cmo._Node** GetTreeRootLink(std.TreeMap* a)
     {
         // The head node pointer is at offset 20. This link is stored in the head.
-        std.cmo._Node** returnValue = GetNodeParentLink(*(std.cmo._Node**)((byte*)a + (int)20));
+        std.cmo._Node** returnValue = GetNodeParentLink(*(std.cmo._Node**)((byte*)a + 20));
         return returnValue;
     }
 
@@ -768,13 +768,13 @@ internal unsafe partial class Module1
 
     internal static std.cmo._Node** GetTreeRightMostLink(std.TreeMap* a)
     {
-        std.cmo._Node** returnValue = GetNodeRightLink(*(std.cmo._Node**)((byte*)a + (int)20));
+        std.cmo._Node** returnValue = GetNodeRightLink(*(std.cmo._Node**)((byte*)a + 20));
         return returnValue;
     }
 
     internal static std.cmo._Node** GetTreeLeftMostLink(std.TreeMap* a)
     {
-        std.cmo._Node** returnValue = GetNodeLeftLink(*(std.cmo._Node**)((byte*)a + (int)20));
+        std.cmo._Node** returnValue = GetNodeLeftLink(*(std.cmo._Node**)((byte*)a + 20));
         return returnValue;
     }
 
@@ -832,13 +832,13 @@ internal unsafe partial class Module1
 
     internal static sbyte* GetSetNodeColorPtr(std.cmq._Node* _Pnode)
     {
-        sbyte* returnValue = (sbyte*)((byte*)_Pnode + (int)20);
+        sbyte* returnValue = (sbyte*)((byte*)_Pnode + 20);
         return returnValue;
     }
 
     internal static sbyte* GetSetNodeIsNilPtr(std.cmq._Node* _Pnode)
     {
-        sbyte* returnValue = (sbyte*)((byte*)_Pnode + (int)21);
+        sbyte* returnValue = (sbyte*)((byte*)_Pnode + 21);
         return returnValue;
     }
 
@@ -856,19 +856,19 @@ internal unsafe partial class Module1
 
     internal static std.cmq._Node** GetSetNodeLeftLink(std.cmq._Node* _Pnode)
     {
-        std.cmq._Node** returnValue = (std.cmq._Node**)((byte*)_Pnode + (int)4);
+        std.cmq._Node** returnValue = (std.cmq._Node**)((byte*)_Pnode + 4);
         return returnValue;
     }
 
     internal static std.cmq._Node** GetSetNodeRightLink(std.cmq._Node* _Pnode)
     {
-        std.cmq._Node** returnValue = (std.cmq._Node**)((byte*)_Pnode + (int)8);
+        std.cmq._Node** returnValue = (std.cmq._Node**)((byte*)_Pnode + 8);
         return returnValue;
     }
 
     internal static void CopyTreeFrom(std.TreeSet* a, std.TreeSet* _Right)
     {
-        *GetSetLeftMostLink(a) = xuy(a, *GetSetLeftMostLink(_Right), *(std.cmq._Node**)((byte*)a + (int)20));
+        *GetSetLeftMostLink(a) = xuy(a, *GetSetLeftMostLink(_Right), *(std.cmq._Node**)((byte*)a + 20));
         *((uint*)((byte*)a + 24)) = GetTreeSize(_Right);
         // If only the sentinel was produced, the head links refer back to the head.
         if (*GetSetNodeIsNilPtr(*GetSetLeftMostLink(a)) is 0)
@@ -878,8 +878,8 @@ internal unsafe partial class Module1
         }
         else
         {
-            *GetSetRootLink(a) = *(std.cmq._Node**)((byte*)a + (int)20);
-            *GetSetRightMostLink(a) = *(std.cmq._Node**)((byte*)a + (int)20);
+            *GetSetRootLink(a) = *(std.cmq._Node**)((byte*)a + 20);
+            *GetSetRightMostLink(a) = *(std.cmq._Node**)((byte*)a + 20);
         }
     }
 
@@ -898,14 +898,14 @@ internal unsafe partial class Module1
             DestroySetNodes(a, *GetSetNodeRightLink(v3));
             // The next node is read before the current one is freed.
             v3 = *GetSetNodeParentLink(v3);
-            DestroySetNodeAllocation((std.TreeSetNodeAllocator*)((byte*)a + (int)8), _Rootnode);
-            FreeSetNodeBlock((std.TreeSetNodeAllocator*)((byte*)a + (int)8), _Rootnode, 1);
+            DestroySetNodeAllocation((std.TreeSetNodeAllocator*)((byte*)a + 8), _Rootnode);
+            FreeSetNodeBlock((std.TreeSetNodeAllocator*)((byte*)a + 8), _Rootnode, 1);
         }
     }
 
     internal static std.cmq._Node** GetSetRootLink(std.TreeSet* a)
     {
-        std.cmq._Node** returnValue = GetSetNodeParentLink(*(std.cmq._Node**)((byte*)a + (int)20));
+        std.cmq._Node** returnValue = GetSetNodeParentLink(*(std.cmq._Node**)((byte*)a + 20));
         return returnValue;
     }
 
@@ -961,13 +961,13 @@ internal unsafe partial class Module1
 
     internal static std.cmq._Node** GetSetRightMostLink(std.TreeSet* a)
     {
-        std.cmq._Node** returnValue = GetSetNodeRightLink(*(std.cmq._Node**)((byte*)a + (int)20));
+        std.cmq._Node** returnValue = GetSetNodeRightLink(*(std.cmq._Node**)((byte*)a + 20));
         return returnValue;
     }
 
     internal static std.cmq._Node** GetSetLeftMostLink(std.TreeSet* a)
     {
-        std.cmq._Node** returnValue = GetSetNodeLeftLink(*(std.cmq._Node**)((byte*)a + (int)20));
+        std.cmq._Node** returnValue = GetSetNodeLeftLink(*(std.cmq._Node**)((byte*)a + 20));
         return returnValue;
     }
 
@@ -1025,7 +1025,7 @@ internal unsafe partial class Module1
 
     internal static uint GetVectorReserved(std.VectorStorage* a)
     {
-        uint returnValue = xxw((std.VectorAllocator*)((byte*)a + (int)4));
+        uint returnValue = xxw((std.VectorAllocator*)((byte*)a + 4));
         return returnValue;
     }
 
@@ -1035,9 +1035,9 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool ReserveVector(std.VectorStorage* a, uint _Capacity)
     {
-        *((Ogre.RenderOperation***)((byte*)a + (int)8)) = null;
-        *((Ogre.RenderOperation***)((byte*)a + (int)12)) = null;
-        *((Ogre.RenderOperation***)((byte*)a + (int)16)) = null;
+        *((Ogre.RenderOperation***)((byte*)a + 8)) = null;
+        *((Ogre.RenderOperation***)((byte*)a + 12)) = null;
+        *((Ogre.RenderOperation***)((byte*)a + 16)) = null;
         bool returnValue;
         // A zero request allocates nothing and returns false. Callers then skip filling.
         if (_Capacity is 0U)
@@ -1054,9 +1054,9 @@ internal unsafe partial class Module1
             }
             else
             {
-                *((Ogre.RenderOperation***)((byte*)a + (int)8)) = AllocateVectorBlock((std.VectorAllocator*)((byte*)a + (int)4), _Capacity);
-                *((Ogre.RenderOperation***)((byte*)a + (int)12)) = *((Ogre.RenderOperation***)((byte*)a + (int)8));
-                *((Ogre.RenderOperation***)((byte*)a + (int)16)) = *((Ogre.RenderOperation***)((byte*)a + (int)8)) + _Capacity;
+                *((Ogre.RenderOperation***)((byte*)a + 8)) = AllocateVectorBlock((std.VectorAllocator*)((byte*)a + 4), _Capacity);
+                *((Ogre.RenderOperation***)((byte*)a + 12)) = *((Ogre.RenderOperation***)((byte*)a + 8));
+                *((Ogre.RenderOperation***)((byte*)a + 16)) = *((Ogre.RenderOperation***)((byte*)a + 8)) + _Capacity;
             }
             returnValue = true;
         }
@@ -1065,27 +1065,27 @@ internal unsafe partial class Module1
 
     internal static void DestroyVectorRange(std.VectorStorage* a, Ogre.RenderOperation** _First, Ogre.RenderOperation** _Last)
     {
-        xzv(_First, _Last, (std.VectorAllocator*)((byte*)a + (int)4));
+        xzv(_First, _Last, (std.VectorAllocator*)((byte*)a + 4));
     }
 
     internal static void ClearVector(std.VectorStorage* a)
     {
         // Only a vector that owns storage is destroyed and freed.
-        if (*((Ogre.RenderOperation***)((byte*)a + (int)8)) != null)
+        if (*((Ogre.RenderOperation***)((byte*)a + 8)) != null)
         {
             afjf((std._Container_base_secure*)a);
-            DestroyVectorRange(a, *((Ogre.RenderOperation***)((byte*)a + (int)8)), *((Ogre.RenderOperation***)((byte*)a + (int)12)));
-            FreeVectorBlock((std.VectorAllocator*)((byte*)a + (int)4), *((Ogre.RenderOperation***)((byte*)a + (int)8)), (uint)((int)(*(Ogre.RenderOperation***)((byte*)a + (int)16))
-                - (int)(*(Ogre.RenderOperation***)((byte*)a + (int)8))) >> 2);
+            DestroyVectorRange(a, *((Ogre.RenderOperation***)((byte*)a + 8)), *((Ogre.RenderOperation***)((byte*)a + 12)));
+            FreeVectorBlock((std.VectorAllocator*)((byte*)a + 4), *((Ogre.RenderOperation***)((byte*)a + 8)), (uint)((int)(*(Ogre.RenderOperation***)((byte*)a + 16))
+                - (int)(*(Ogre.RenderOperation***)((byte*)a + 8))) >> 2);
         }
-        *((Ogre.RenderOperation***)((byte*)a + (int)8)) = null;
-        *((Ogre.RenderOperation***)((byte*)a + (int)12)) = null;
-        *((Ogre.RenderOperation***)((byte*)a + (int)16)) = null;
+        *((Ogre.RenderOperation***)((byte*)a + 8)) = null;
+        *((Ogre.RenderOperation***)((byte*)a + 12)) = null;
+        *((Ogre.RenderOperation***)((byte*)a + 16)) = null;
     }
 
     internal static Ogre.RenderOperation** FillVectorRange(std.VectorStorage* a, Ogre.RenderOperation** _Ptr, uint _Count, Ogre.RenderOperation** _Val)
     {
-        xzz(_Ptr, _Count, _Val, (std.VectorAllocator*)((byte*)a + (int)4));
+        xzz(_Ptr, _Count, _Val, (std.VectorAllocator*)((byte*)a + 4));
         // The return value points just past the filled range, at 4 bytes per element. For example,
         // 3 elements advance the pointer by 12 bytes.
         Ogre.RenderOperation** returnValue = (Ogre.RenderOperation**)((byte*)_Ptr + (int)(4 * _Count));
@@ -1128,7 +1128,7 @@ internal unsafe partial class Module1
         ibh(a, _Right);
         // The byte distance at offset 8 is shifted right by 5, which assumes 32-byte elements. For
         // example, a distance of 96 bytes gives 3.
-        int returnValue = *(int*)((byte*)a + (int)8) - *(int*)((byte*)_Right + (int)8) >> 5;
+        int returnValue = *(int*)((byte*)a + 8) - *(int*)((byte*)_Right + 8) >> 5;
         return returnValue;
     }
 

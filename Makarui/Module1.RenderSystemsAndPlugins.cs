@@ -142,7 +142,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeallocateNode(std.djv* self, std.djm._Node* _Ptr, uint __unnamed001)
     {
-        delete((void*)(_Ptr));
+        delete(_Ptr);
     }
 
     /// <summary>
@@ -151,7 +151,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DestroyAndFreeNode(std.djv* self, std.djm._Node* _Ptr)
     {
-        ReleaseNode((std.djm._Node*)(_Ptr));
+        ReleaseNode(_Ptr);
     }
 
     /// <summary>
@@ -244,7 +244,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateElements(std.djc* self, Ogre.SceneManagerMetaData** _Ptr, uint __unnamed001)
     {
-        delete((void*)(_Ptr));
+        delete(_Ptr);
     }
 
     /// <summary>
@@ -321,7 +321,7 @@ internal partial class Module1
     internal static unsafe Ogre.RenderSystem** UninitializedFillRenderSystems(std.dil* self, Ogre.RenderSystem** _Ptr, uint _Count, Ogre.RenderSystem** _Val)
     {
         Ogre.RenderSystem** end;
-        acpx((Ogre.RenderSystem**)(_Ptr), (uint)(_Count), _Val, (std.djf*)((nint)self + 4));
+        acpx(_Ptr, _Count, _Val, (std.djf*)((nint)self + 4));
         end = _Ptr + _Count;
         return end;
     }
@@ -346,7 +346,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateRenderSystems(std.djf* self, Ogre.RenderSystem** _Ptr, uint __unnamed001)
     {
-        delete((void*)(_Ptr));
+        delete(_Ptr);
     }
 
     internal static unsafe Ogre.RenderSystem** AllocateRenderSystems(std.djf* self, uint _Count)
@@ -419,7 +419,7 @@ internal partial class Module1
     internal static unsafe Ogre.Plugin** UninitializedFillPlugins(std.dii* self, Ogre.Plugin** _Ptr, uint _Count, Ogre.Plugin** _Val)
     {
         Ogre.Plugin** end;
-        acqe((Ogre.Plugin**)(_Ptr), (uint)(_Count), _Val, (std.dji*)((nint)self + 4));
+        acqe(_Ptr, _Count, _Val, (std.dji*)((nint)self + 4));
         end = _Ptr + _Count;
         return end;
     }
@@ -444,7 +444,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocatePlugins(std.dji* self, Ogre.Plugin** _Ptr, uint __unnamed001)
     {
-        delete((void*)(_Ptr));
+        delete(_Ptr);
     }
 
     internal static unsafe Ogre.Plugin** AllocatePlugins(std.dji* self, uint _Count)
@@ -467,7 +467,7 @@ internal partial class Module1
     internal static unsafe bool IteratorNotEqual(std.dia.const_iterator* self, std.dia.const_iterator* _Right)
     {
         bool flag;
-        if (!aciv((std.dia.const_iterator*)(self), (std.dia.const_iterator*)(_Right)))
+        if (!aciv(self, _Right))
         {
             flag = true;
         }
@@ -492,7 +492,7 @@ internal partial class Module1
 
     internal static unsafe std.dic* InitSceneVectorIterator(std.dic* self, Ogre.SceneManagerMetaData** _Ptr, std._Container_base_secure* _Pvector)
     {
-        acea((std.did*)(self), (Ogre.SceneManagerMetaData**)(_Ptr), (std._Container_base_secure*)(_Pvector));
+        acea((std.did*)(self), _Ptr, _Pvector);
         return self;
     }
 
@@ -545,7 +545,7 @@ internal partial class Module1
 
     internal static unsafe std.dij* InitPluginIterator(std.dij* self, Ogre.Plugin** _Ptr, std._Container_base_secure* _Pvector)
     {
-        acff((std.dik*)(self), (Ogre.Plugin**)(_Ptr), (std._Container_base_secure*)(_Pvector));
+        acff((std.dik*)(self), _Ptr, _Pvector);
         return self;
     }
 
@@ -609,7 +609,7 @@ internal partial class Module1
 
     internal static unsafe std.dim* InitRenderIterator(std.dim* self, Ogre.RenderSystem** _Ptr, std._Container_base_secure* _Pvector)
     {
-        acfu((std.din*)(self), (Ogre.RenderSystem**)(_Ptr), (std._Container_base_secure*)(_Pvector));
+        acfu((std.din*)(self), _Ptr, _Pvector);
         return self;
     }
 
@@ -679,9 +679,9 @@ internal partial class Module1
     {
         *(int*)((nint)self + 20) = (int)(acol((std.dia*)(self)));
         *ackl((std.djm._Node*)(*(int*)((nint)self + 20))) = 1;
-        *(int*)RootSlot((std.dia*)(self)) = *(int*)((nint)self + 20);
+        *(int*)RootSlot(self) = *(int*)((nint)self + 20);
         *(int*)ackt((std.dia*)(self)) = *(int*)((nint)self + 20);
-        *(int*)HeadLeftSlot((std.dia*)(self)) = *(int*)((nint)self + 20);
+        *(int*)HeadLeftSlot(self) = *(int*)((nint)self + 20);
         *(int*)((nint)self + 24) = 0;
     }
 
@@ -695,7 +695,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseNodeHandle(std.djz* self, std.djm._Node** _Ptr)
     {
-        ReleaseNodeSlot((std.djm._Node**)(_Ptr));
+        ReleaseNodeSlot(_Ptr);
     }
 
     internal static unsafe std.djw* InitBaseFromAllocator(std.djw* self, std.djc* other)
@@ -784,7 +784,7 @@ internal partial class Module1
     internal static unsafe std.dij* RetreatPluginIterator(std.dij* self, int _Off)
     {
         std.dij* result;
-        result = AdvancePluginIterator((std.dij*)(self), -_Off);
+        result = AdvancePluginIterator(self, -_Off);
         return result;
     }
 
@@ -794,21 +794,21 @@ internal partial class Module1
     internal static unsafe std.dik* RetreatPluginCursor(std.dik* self, int _Off)
     {
         std.dik* result;
-        result = acof((std.dik*)(self), -_Off);
+        result = acof(self, -_Off);
         return result;
     }
 
     internal static unsafe std.dim* RetreatRenderIterator(std.dim* self, int _Off)
     {
         std.dim* result;
-        result = AdvanceRenderIterator((std.dim*)(self), -_Off);
+        result = AdvanceRenderIterator(self, -_Off);
         return result;
     }
 
     internal static unsafe std.din* RetreatRenderCursor(std.din* self, int _Off)
     {
         std.din* result;
-        result = acoi((std.din*)(self), -_Off);
+        result = acoi(self, -_Off);
         return result;
     }
 
@@ -832,7 +832,7 @@ internal partial class Module1
 
     internal static unsafe void CopyNodePointer(std.djz* self, std.djm._Node** _Ptr, std.djm._Node** _Val)
     {
-        CopyNodeValue((std.djm._Node**)(_Ptr), (std.djm._Node**)(_Val));
+        CopyNodeValue(_Ptr, _Val);
     }
 
     internal static unsafe void DestroyValueBase(std.dka* self)
@@ -963,7 +963,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseNode(std.djm._Node* _Ptr)
     {
-        ReleaseNodeMemory((std.djm._Node*)(_Ptr), 0u);
+        ReleaseNodeMemory(_Ptr, 0u);
     }
 
     internal static unsafe Ogre.RenderSystem** CopyRenderSystemRange(std.dil* self, Ogre.RenderSystem** _First, Ogre.RenderSystem** _Last, Ogre.RenderSystem** _Ptr)
@@ -1009,7 +1009,7 @@ internal partial class Module1
     {
         std.djm._Node** storage;
         std.djm._Node** constructed;
-        void* place = (void*)_Ptr;
+        void* place = _Ptr;
         storage = (std.djm._Node**)(PlacementNew(4u, place));
         if (storage != null)
         {
@@ -1028,13 +1028,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ReleaseNodeMemory(std.djm._Node* node, uint _Flags)
     {
-        DestroyNodeValueBase((std.djm._Node*)(node));
+        DestroyNodeValueBase(node);
         if ((_Flags & 1u) != 0U)
         {
-            delete((void*)(node));
+            delete(node);
         }
         void* result;
-        result = (void*)node;
+        result = node;
         return result;
     }
 

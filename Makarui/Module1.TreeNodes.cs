@@ -243,7 +243,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void DeleteTreeNode(std.bid* a, std.NodeListBep._Node* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     internal static void FreeTreeNodeStorage(std.bid* a, std.NodeListBep._Node* _Ptr)
     {
