@@ -794,8 +794,7 @@ partial class Module1
 
 	unsafe internal static Mogre.StringVector ConvertToStringVector(std.NodeHandleWrapper* value)
 	{
-		Mogre.StringVector result = value;
-		return result;
+		return value;
 	}
 
 	unsafe internal static std.BasicString* RelocateVectorRange(std.NodeHandleWrapper* self, std.BasicString* _First, std.BasicString* _Last, std.BasicString* _Ptr)

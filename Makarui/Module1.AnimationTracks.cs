@@ -54,8 +54,7 @@ internal partial class Module1
 		// Moves the cursor through lru by _Off and returns the same pointer, so calls can be
 		// chained.
 		lru((AleHandle*)self, _Off);
-		AkyHandle* result = self;
-		return result;
+		return self;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -314,8 +313,7 @@ internal partial class Module1
 
 	internal static ushort PassThroughUShort(ushort value)
 	{
-		ushort result = value;
-		return result;
+		return value;
 	}
 
 	internal static unsafe yr* AssignTimedPair(yr* self, zw* _Right)

@@ -25,14 +25,12 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.random_access_iterator_tag* GetRawBufferIteratorCategory(std.random_access_iterator_tag* a, std.RawBuffer* b)
 	{
-		std.random_access_iterator_tag* result = a;
-		return result;
+		return a;
 	}
 
 	internal static unsafe std.random_access_iterator_tag* GetRawNodeIteratorCategory(std.random_access_iterator_tag* a, std.RawList.RawNode** b)
 	{
-		std.random_access_iterator_tag* result = a;
-		return result;
+		return a;
 	}
 
 	internal static unsafe void CopyRawBufferChars(std.RawBuffer* a, char* b, uint c)
@@ -558,8 +556,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool PassThroughBool([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool value)
 	{
-		bool result = value;
-		return result;
+		return value;
 	}
 
 	internal static unsafe Mogre.RenderWindow ToManagedRenderWindow(Ogre.RenderWindow** value)
@@ -586,26 +583,22 @@ internal partial class Module1
 
 	internal static unsafe std.bidirectional_iterator_tag* GetHashTableIteratorCategory(std.bidirectional_iterator_tag* a, std.HashTable.iterator* b)
 	{
-		std.bidirectional_iterator_tag* result = a;
-		return result;
+		return a;
 	}
 
 	internal static unsafe std.bidirectional_iterator_tag* GetHashTableConstIteratorCategory(std.bidirectional_iterator_tag* a, std.HashTable.const_iterator* b)
 	{
-		std.bidirectional_iterator_tag* result = a;
-		return result;
+		return a;
 	}
 
 	internal static unsafe std.bidirectional_iterator_tag* GetLightTreeIteratorCategory(std.bidirectional_iterator_tag* a, std.LightRedBlackTree.iterator* b)
 	{
-		std.bidirectional_iterator_tag* result = a;
-		return result;
+		return a;
 	}
 
 	internal static unsafe std.bidirectional_iterator_tag* GetLightTreeConstIteratorCategory(std.bidirectional_iterator_tag* a, std.LightRedBlackTree.const_iterator* b)
 	{
-		std.bidirectional_iterator_tag* result = a;
-		return result;
+		return a;
 	}
 
 	internal static unsafe void UninitializedFillRenderWindowsScalar(Ogre.RenderWindow** _First, uint _Count, Ogre.RenderWindow** _Val, std.RenderWindowAllocator* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)

@@ -35,8 +35,7 @@ internal partial class Module1
     internal static unsafe global::std.buy* ResetContainer(global::std.buy* self)
     {
         toe((global::std.bve*)self);
-        global::std.buy* result = self;
-        return result;
+        return self;
     }
     internal static unsafe global::std.bsq.bss* GetBlockHead(global::std.bvb* self)
     {
@@ -48,8 +47,7 @@ internal partial class Module1
     internal static unsafe global::std.bvb* ResetBlock(global::std.bvb* self)
     {
         tog((global::std.bvg*)self);
-        global::std.bvb* result = self;
-        return result;
+        return self;
     }
     internal static unsafe void ConstructSlot(global::std.bui* self, global::std.bun* _Ptr, global::std.bun* _Val)
     {
@@ -88,8 +86,7 @@ internal partial class Module1
             result = count;
         else
             result = 1U;
-        uint maxSize = result;
-        return maxSize;
+        return result;
     }
     /// <summary>
     /// Same rule as ComputeMaxSize with a smaller fixed count. The result is never zero.
@@ -102,8 +99,7 @@ internal partial class Module1
             result = count;
         else
             result = 1U;
-        uint maxSize = result;
-        return maxSize;
+        return result;
     }
     internal static unsafe global::Ogre.CompositionTechnique** CopyCompositionTechniques(global::Ogre.CompositionTechnique** _First, global::Ogre.CompositionTechnique** _Last, global::Ogre.CompositionTechnique** _Dest, global::std.NativeBlock* _Al, global::std._Undefined_move_tag _UFirst, global::std._Range_checked_iterator_tag _UDest)
     {
@@ -151,40 +147,33 @@ internal partial class Module1
     internal static unsafe global::stdext.bsl* AssignTable(global::stdext.bsl* self, global::stdext.bsl* _V)
     {
         tde((global::stdext.bts*)self, (global::stdext.bts*)_V);
-        global::stdext.bsl* result = self;
-        return result;
+        return self;
     }
     internal static unsafe global::std.bui* ReturnVectorRef(global::stdext.bts* self, global::std.bui* _Right)
     {
         LinkVectorAt((global::std.bsm*)((long)self + 8), _Right);
-        global::std.bui* result = _Right;
-        return result;
+        return _Right;
     }
     internal static unsafe global::std.bui* LinkVectorAt(global::std.bsm* self, global::std.bui* _Right)
     {
         AssignBui(_Right, (global::std.bui*)((long)self + 12));
-        global::std.bui* result = _Right;
-        return result;
+        return _Right;
     }
     internal static unsafe global::std.random_access_iterator_tag* IteratorTagFromContainer(global::std.random_access_iterator_tag* self, global::std.buy* _Right)
     {
-        global::std.random_access_iterator_tag* result = self;
-        return result;
+        return self;
     }
     internal static unsafe global::std.random_access_iterator_tag* IteratorTagFromBlock(global::std.random_access_iterator_tag* self, global::std.bvb* _Right)
     {
-        global::std.random_access_iterator_tag* result = self;
-        return result;
+        return self;
     }
     internal static unsafe global::std.random_access_iterator_tag* IteratorTagFromNodeRef(global::std.random_access_iterator_tag* self, global::std.bsm.bso** _Right)
     {
-        global::std.random_access_iterator_tag* result = self;
-        return result;
+        return self;
     }
     internal static unsafe global::std.random_access_iterator_tag* IteratorTagFromEntryRef(global::std.random_access_iterator_tag* self, global::std.bsq.bss** _Right)
     {
-        global::std.random_access_iterator_tag* result = self;
-        return result;
+        return self;
     }
     /// <summary>
     /// Writes the same *_Val into _Count consecutive slots. A zero _Count writes nothing, and
@@ -215,8 +204,7 @@ internal partial class Module1
     internal static unsafe global::std.bwe* AssignHandle(global::std.bwe* self, global::std.bwe* _Right)
     {
         AssignHandleBase((global::std.bwf*)self, (global::std.bwf*)_Right);
-        global::std.bwe* result = self;
-        return result;
+        return self;
     }
     internal static unsafe void* DestroyVectorAndFree(global::std.bwd* self, uint flags)
     {
@@ -248,8 +236,7 @@ internal partial class Module1
     {
         CopyIteratorBase((global::std.bwp*)self, (global::std.bwp*)_Right);
         *(int*)((long)self + 8) = *(int*)((long)_Right + 8);
-        global::std.bwf* result = self;
-        return result;
+        return self;
     }
     internal static unsafe void* DestroyRenderHandle(global::Mogre.bwg* self, uint flags)
     {
@@ -270,8 +257,7 @@ internal partial class Module1
     internal static unsafe global::std.bwp* CopyIteratorBase(global::std.bwp* self, global::std.bwp* _Right)
     {
         CopyIterator((global::std.bwq*)self, (global::std.bwq*)_Right);
-        global::std.bwp* result = self;
-        return result;
+        return self;
     }
     internal static unsafe void ReleaseRenderHandle(global::Mogre.bwg* self)
     {
@@ -289,8 +275,7 @@ internal partial class Module1
     internal static unsafe global::std.bwq* CopyIterator(global::std.bwq* self, global::std.bwq* _Right)
     {
         hsn((global::std._Iterator_base*)self, (global::std._Iterator_base*)_Right);
-        global::std.bwq* result = self;
-        return result;
+        return self;
     }
     internal static unsafe void ReleaseCompositorHandle(global::Ogre.bwh* self)
     {
@@ -310,14 +295,12 @@ internal partial class Module1
     internal static unsafe global::std.bwj.iterator* AssignIteratorRange(global::std.bwj.iterator* self, global::std.bwj.iterator* _Right)
     {
         AssignConstIterator2((global::std.bwj.const_iterator*)self, (global::std.bwj.const_iterator*)_Right);
-        global::std.bwj.iterator* result = self;
-        return result;
+        return self;
     }
     internal static unsafe global::std.bwi* AssignList(global::std.bwi* self, global::std.bwi* _Right)
     {
         ttd((global::std.bwj*)self, (global::std.bwj*)_Right);
-        global::std.bwi* result = self;
-        return result;
+        return self;
     }
     internal static unsafe void* DestroyListAndFree(global::std.bwi* self, uint flags)
     {
@@ -348,8 +331,7 @@ internal partial class Module1
     {
         CopyListNode((global::std.bwt*)self, (global::std.bwt*)_Right);
         *(int*)((long)self + 8) = *(int*)((long)_Right + 8);
-        global::std.bwj.const_iterator* result = self;
-        return result;
+        return self;
     }
     internal static unsafe void ReleaseList(global::std.bwi* self)
     {
@@ -367,8 +349,7 @@ internal partial class Module1
     internal static unsafe global::std.bwt* CopyListNode(global::std.bwt* self, global::std.bwt* _Right)
     {
         CopyListBaseNode((global::std.bwu*)self, (global::std.bwu*)_Right);
-        global::std.bwt* result = self;
-        return result;
+        return self;
     }
     internal static unsafe global::std.bwu* AssignListBaseNode(global::std.bwu* self, global::std.bwu* _Right)
     {
@@ -382,8 +363,7 @@ internal partial class Module1
     internal static unsafe global::std.bwu* CopyListBaseNode(global::std.bwu* self, global::std.bwu* _Right)
     {
         hsn((global::std._Iterator_base*)self, (global::std._Iterator_base*)_Right);
-        global::std.bwu* result = self;
-        return result;
+        return self;
     }
     internal static unsafe global::std.bwe* AssignHandleVector(global::std.bwe* self, global::std.bwe* _Right)
     {
@@ -455,8 +435,7 @@ internal partial class Module1
                     *myLast = twz(self, rightFirst, rightLast, *myFirst);
             }
         }
-        global::std.bwd* result = self;
-        return result;
+        return self;
     }
     /// <summary>
     /// Returns the capacity (end minus first), not the element count. It is 0 when there is no
@@ -510,14 +489,12 @@ internal partial class Module1
     internal static unsafe global::std.bwe* ReleaseHandleVector(global::std.bwe* self)
     {
         tss((global::std.bwf*)self);
-        global::std.bwe* result = self;
-        return result;
+        return self;
     }
     internal static unsafe global::std.bwe* DestroyHandleVector(global::std.bwe* self)
     {
         tst((global::std.bwf*)self);
-        global::std.bwe* result = self;
-        return result;
+        return self;
     }
     /// <summary>
     /// Two handles are equal when their position ints at offset 8 match. tuv is called first with
@@ -553,8 +530,7 @@ internal partial class Module1
         // never collected.
         IntPtr handle = (IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t);
         *(void**)self = handle.ToPointer();
-        bwz* result = self;
-        return result;
+        return self;
     }
     [global::System.Diagnostics.DebuggerStepThrough]
     internal static unsafe void FreeListenerHandle(bwz* self)
@@ -607,26 +583,22 @@ internal partial class Module1
     internal static unsafe global::std.bwj.iterator* PreviousListIterator(global::std.bwj.iterator* self)
     {
         PreviousConstIterator((global::std.bwj.const_iterator*)self);
-        global::std.bwj.iterator* result = self;
-        return result;
+        return self;
     }
     internal static unsafe global::std.bwj.iterator* NextListIterator(global::std.bwj.iterator* self)
     {
         NextConstIterator((global::std.bwj.const_iterator*)self);
-        global::std.bwj.iterator* result = self;
-        return result;
+        return self;
     }
     internal static unsafe global::std.bwj.const_iterator* PreviousConstIterator(global::std.bwj.const_iterator* self)
     {
         tvu(self);
-        global::std.bwj.const_iterator* result = self;
-        return result;
+        return self;
     }
     internal static unsafe global::std.bwj.const_iterator* NextConstIterator(global::std.bwj.const_iterator* self)
     {
         tvt(self);
-        global::std.bwj.const_iterator* result = self;
-        return result;
+        return self;
     }
     internal static unsafe void ReleaseContainerBase(global::std.bxh* self)
     {
@@ -680,8 +652,7 @@ internal partial class Module1
     }
     internal static unsafe global::std.bxc* AssignNodeAllocator(global::std.bxc* self, global::std.bxc* other)
     {
-        global::std.bxc* result = self;
-        return result;
+        return self;
     }
     internal static unsafe uint GetVectorAllocatedCount(global::std.bwd* self)
     {
@@ -763,13 +734,11 @@ internal partial class Module1
     }
     internal static unsafe global::std.bxf* GetAllocatorSelf(global::std.bxf* target)
     {
-        global::std.bxf* result = target;
-        return result;
+        return target;
     }
     internal static unsafe global::std.bxf* AssignAllocator(global::std.bxf* target, global::std.bxf* other)
     {
-        global::std.bxf* result = target;
-        return result;
+        return target;
     }
     /// <summary>
     /// The block is released with delete whatever count is passed.
@@ -792,14 +761,12 @@ internal partial class Module1
     internal static unsafe global::std.bwe* ConstructHandleVectorFrom(global::std.bwe* target, global::Ogre.CompositorInstance** _Ptr, global::std._Container_base_secure* _Pvector)
     {
         tqi((global::std.bwf*)target, _Ptr, _Pvector);
-        global::std.bwe* result = target;
-        return result;
+        return target;
     }
     internal static unsafe global::std.bwe* OffsetHandleVector(global::std.bwe* target, int _Off)
     {
         twf((global::std.bwf*)target, _Off);
-        global::std.bwe* result = target;
-        return result;
+        return target;
     }
     /// <summary>
     /// The int at offset 8 is a byte address. Shifting the difference right by 2 turns bytes into
@@ -939,8 +906,7 @@ internal partial class Module1
     {
         while (*GetNodeIsNilPtr(*GetNodeRightPtr(_Pnode)) == 0)
             _Pnode = *GetNodeRightPtr(_Pnode);
-        global::std.bxm._Node* result = _Pnode;
-        return result;
+        return _Pnode;
     }
     /// <summary>
     /// Follows left links until the left child is nil and returns that node. _Pnode itself must not
@@ -950,8 +916,7 @@ internal partial class Module1
     {
         while (*GetNodeIsNilPtr(*GetNodeLeftPtr(_Pnode)) == 0)
             _Pnode = *GetNodeLeftPtr(_Pnode);
-        global::std.bxm._Node* result = _Pnode;
-        return result;
+        return _Pnode;
     }
     internal static unsafe global::std.bxm._Node** GetListHeadRightPtr(global::std.bwj* self)
     {
@@ -998,8 +963,7 @@ internal partial class Module1
     }
     internal static unsafe global::std.bxt* GetAllocatorSelfAlt(global::std.bxt* target)
     {
-        global::std.bxt* result = target;
-        return result;
+        return target;
     }
     internal static unsafe void DeallocateTreeNode(global::std.bya* self, global::std.bxm._Node* _Ptr, uint count)
     {
@@ -1041,8 +1005,7 @@ internal partial class Module1
     internal static unsafe global::std.byb* AssignByteIterator(global::std.byb* self, global::std.byb* _Right)
     {
         twa((global::std.byc*)self, (global::std.byc*)_Right);
-        global::std.byb* result = self;
-        return result;
+        return self;
     }
     internal static unsafe void ReleaseByteIterator(global::std.byb* self)
     {

@@ -319,16 +319,13 @@ internal unsafe partial class Module1 {
     /// copying the element.
     /// </summary>
     internal static unsafe Mogre.EdgeData.Triangle_NativePtr ToTriangleNativePtr(Ogre.EdgeData.Triangle* value) {
-        Mogre.EdgeData.Triangle_NativePtr nativePtr = value;
-        return nativePtr;
+        return value;
     }
     internal static unsafe Mogre.EdgeData.Edge_NativePtr ToEdgeNativePtr(Ogre.EdgeData.Edge* value) {
-        Mogre.EdgeData.Edge_NativePtr nativePtr = value;
-        return nativePtr;
+        return value;
     }
     internal static unsafe Mogre.EdgeData.EdgeGroup_NativePtr ToEdgeGroupNativePtr(Ogre.EdgeData.EdgeGroup* value) {
-        Mogre.EdgeData.EdgeGroup_NativePtr nativePtr = value;
-        return nativePtr;
+        return value;
     }
     /// <summary>
     /// This copy-constructs [_First, _Last) into the raw storage at _Ptr and returns the address

@@ -90,15 +90,13 @@ internal partial class Module1
     internal unsafe static PlaneVectorIterator* ClearWrapper(PlaneVectorIterator* a)
     {
         rdn((PlaneVector*)a);
-        PlaneVectorIterator* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static PlaneVectorIterator* ResetWrapper(PlaneVectorIterator* a)
     {
         rdp((PlaneVector*)a);
-        PlaneVectorIterator* result = a;
-        return result;
+        return a;
     }
 
     /// <summary>
@@ -115,15 +113,13 @@ internal partial class Module1
     internal unsafe static PlaneSeqBase* AssignIteratorBase(PlaneSeqBase* a, PlaneSeqBase* b)
     {
         hsn((_Iterator_base*)a, (_Iterator_base*)b);
-        PlaneSeqBase* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static PlaneSeq* AssignBidirectionalIterator(PlaneSeq* a, PlaneSeq* b)
     {
         AssignIteratorBase((PlaneSeqBase*)a, (PlaneSeqBase*)b);
-        PlaneSeq* result = a;
-        return result;
+        return a;
     }
 
     /// <summary>
@@ -134,15 +130,13 @@ internal partial class Module1
     {
         AssignBidirectionalIterator((PlaneSeq*)a, (PlaneSeq*)b);
         *(int*)((nint)a + 8) = *(int*)((nint)b + 8);
-        PlaneVector* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static PlaneVectorIterator* AssignWrapper(PlaneVectorIterator* a, PlaneVectorIterator* b)
     {
         AssignVectorCore((PlaneVector*)a, (PlaneVector*)b);
-        PlaneVectorIterator* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static PlaneSeqBase* IncrementIteratorBase(PlaneSeqBase* a)
@@ -196,8 +190,7 @@ internal partial class Module1
             delete(a);
         }
 
-        void* result = a;
-        return result;
+        return a;
     }
 
     /// <summary>
@@ -241,22 +234,19 @@ internal partial class Module1
             delete(a);
         }
 
-        void* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static MapTreeBase.iterator* AssignMapTreeIterator(MapTreeBase.iterator* a, MapTreeBase.iterator* b)
     {
         AssignMapTreeConstIterator((MapTreeBase.const_iterator*)a, (MapTreeBase.const_iterator*)b);
-        MapTreeBase.iterator* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static MapTree* AssignMapTree(MapTree* a, MapTree* b)
     {
         rgg((MapTreeBase*)a, (MapTreeBase*)b);
-        MapTree* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static void* DeleteMapTree(MapTree* a, uint b)
@@ -267,8 +257,7 @@ internal partial class Module1
             delete(a);
         }
 
-        void* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static void DestroyMapTreeIterator(MapTreeBase.iterator* a)
@@ -289,8 +278,7 @@ internal partial class Module1
             delete(a);
         }
 
-        void* result = a;
-        return result;
+        return a;
     }
 
     /// <summary>
@@ -301,8 +289,7 @@ internal partial class Module1
     {
         AssignMapNodeIterator((MapNodeBase2*)a, (MapNodeBase2*)b);
         *(int*)((nint)a + 8) = *(int*)((nint)b + 8);
-        MapTreeBase.const_iterator* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static void* DeleteSetTreeIterator(SetTree2.iterator* a, uint b)
@@ -313,22 +300,19 @@ internal partial class Module1
             delete(a);
         }
 
-        void* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static SetTree2.iterator* AssignSetTreeIterator(SetTree2.iterator* a, SetTree2.iterator* b)
     {
         AssignSetTreeConstIterator((SetTree2.const_iterator*)a, (SetTree2.const_iterator*)b);
-        SetTree2.iterator* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static SetTreeWrapper* AssignSetTreeWrapper(SetTreeWrapper* a, SetTreeWrapper* b)
     {
         rgp((SetTree2*)a, (SetTree2*)b);
-        SetTreeWrapper* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static void* DeleteSetTreeWrapper(SetTreeWrapper* a, uint b)
@@ -339,8 +323,7 @@ internal partial class Module1
             delete(a);
         }
 
-        void* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static void DestroySetTreeIterator(SetTree2.iterator* a)
@@ -361,16 +344,14 @@ internal partial class Module1
             delete(a);
         }
 
-        void* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static SetTree2.const_iterator* AssignSetTreeConstIterator(SetTree2.const_iterator* a, SetTree2.const_iterator* b)
     {
         AssignSetNodeIterator((SetNodeBase*)a, (SetNodeBase*)b);
         *(int*)((nint)a + 8) = *(int*)((nint)b + 8);
-        SetTree2.const_iterator* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static void* DeleteMogreListIterator(Mogre.bkt* a, uint b)
@@ -381,8 +362,7 @@ internal partial class Module1
             delete(a);
         }
 
-        void* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static void* DeleteMogreMapIterator(Mogre.bkv* a, uint b)
@@ -393,8 +373,7 @@ internal partial class Module1
             delete(a);
         }
 
-        void* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static void DestroyMapTree(MapTree* a)
@@ -416,8 +395,7 @@ internal partial class Module1
     internal unsafe static MapNodeBase2* AssignMapNodeIterator(MapNodeBase2* a, MapNodeBase2* b)
     {
         AssignLaBase((std.bla*)a, (std.bla*)b);
-        MapNodeBase2* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static void DestroySetTreeWrapperBase(SetTreeWrapper* a)
@@ -439,8 +417,7 @@ internal partial class Module1
     internal unsafe static SetNodeBase* AssignSetNodeIterator(SetNodeBase* a, SetNodeBase* b)
     {
         AssignBlb((std.blb*)a, (std.blb*)b);
-        SetNodeBase* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static void DestroyMogreListNode(Mogre.bkt* a)
@@ -467,8 +444,7 @@ internal partial class Module1
     internal unsafe static bla* AssignLaBase(bla* a, bla* b)
     {
         hsn((_Iterator_base*)a, (_Iterator_base*)b);
-        bla* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static blb* OperatorAssignBlb(blb* a, blb* b)
@@ -485,8 +461,7 @@ internal partial class Module1
     internal unsafe static blb* AssignBlb(blb* a, blb* b)
     {
         hsn((_Iterator_base*)a, (_Iterator_base*)b);
-        blb* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static void DestroyOgreBku(Ogre.bku* a)
@@ -585,29 +560,25 @@ internal partial class Module1
     internal unsafe static MapTreeBase.iterator* PostIncrementMapTreeIterator(MapTreeBase.iterator* a)
     {
         IncrementMapTreeConstIterator((MapTreeBase.const_iterator*)a);
-        MapTreeBase.iterator* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static MapTreeBase.iterator* PostDecrementMapTreeIterator(MapTreeBase.iterator* a)
     {
         DecrementMapTreeConstIterator((MapTreeBase.const_iterator*)a);
-        MapTreeBase.iterator* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static MapTreeBase.const_iterator* IncrementMapTreeConstIterator(MapTreeBase.const_iterator* a)
     {
         rjt(a);
-        MapTreeBase.const_iterator* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static MapTreeBase.const_iterator* DecrementMapTreeConstIterator(MapTreeBase.const_iterator* a)
     {
         rjs(a);
-        MapTreeBase.const_iterator* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static SetTree2.iterator* IncrementSetTreeIterator(SetTree2.iterator* a)
@@ -619,29 +590,25 @@ internal partial class Module1
     internal unsafe static SetTree2.iterator* PostIncrementSetTreeIterator(SetTree2.iterator* a)
     {
         IncrementSetTreeConstIterator((SetTree2.const_iterator*)a);
-        SetTree2.iterator* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static SetTree2.iterator* PostDecrementSetTreeIterator(SetTree2.iterator* a)
     {
         DecrementSetTreeConstIterator((SetTree2.const_iterator*)a);
-        SetTree2.iterator* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static SetTree2.const_iterator* IncrementSetTreeConstIterator(SetTree2.const_iterator* a)
     {
         rjx(a);
-        SetTree2.const_iterator* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static SetTree2.const_iterator* DecrementSetTreeConstIterator(SetTree2.const_iterator* a)
     {
         rjw(a);
-        SetTree2.const_iterator* result = a;
-        return result;
+        return a;
     }
 
     internal unsafe static Mogre.bkt* AssignMogreListIterator(Mogre.bkt* a, Ogre.bku* iter)
@@ -892,8 +859,7 @@ internal partial class Module1
             _Pnode = *MapNodeThirdLink(_Pnode);
         }
 
-        blk._Node* result = _Pnode;
-        return result;
+        return _Pnode;
     }
 
     /// <summary>
@@ -907,8 +873,7 @@ internal partial class Module1
             _Pnode = *MapNodeFirstLink(_Pnode);
         }
 
-        blk._Node* result = _Pnode;
-        return result;
+        return _Pnode;
     }
 
     internal unsafe static blk._Node** MapTreeRightmostSlot(MapTreeBase* a)
@@ -1097,8 +1062,7 @@ internal partial class Module1
             _Pnode = *SetNodeThirdLink(_Pnode);
         }
 
-        bll._Node* result = _Pnode;
-        return result;
+        return _Pnode;
     }
 
     internal unsafe static bll._Node* SetTreeMinimumNode(bll._Node* _Pnode)
@@ -1108,8 +1072,7 @@ internal partial class Module1
             _Pnode = *SetNodeFirstLink(_Pnode);
         }
 
-        bll._Node* result = _Pnode;
-        return result;
+        return _Pnode;
     }
 
     internal unsafe static bll._Node** SetTreeRightmostSlot(SetTree2* a)

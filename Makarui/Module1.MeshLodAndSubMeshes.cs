@@ -6,18 +6,15 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.bidirectional_iterator_tag* ReturnFirstIteratorPointer(std.bidirectional_iterator_tag* tag, std.bzw.const_iterator* iterator)
 	{
-		std.bidirectional_iterator_tag* result = tag;
-		return result;
+		return tag;
 	}
 	internal static unsafe std.bidirectional_iterator_tag* ReturnFirstIteratorPointerMutable(std.bidirectional_iterator_tag* tag, std.bzu.iterator* iterator)
 	{
-		std.bidirectional_iterator_tag* result = tag;
-		return result;
+		return tag;
 	}
 	internal static unsafe std.bidirectional_iterator_tag* ReturnFirstIteratorPointerConst(std.bidirectional_iterator_tag* tag, std.bzu.const_iterator* iterator)
 	{
-		std.bidirectional_iterator_tag* result = tag;
-		return result;
+		return tag;
 	}
 	/// <summary>
 	/// This copies field by field in layout order: a string at +0, a string at +32, a vector at
@@ -30,8 +27,7 @@ internal partial class Module1
 		afik((std.BasicString*)((nint)self + 32), (std.BasicString*)((nint)other + 32));
 		AssignVector((std.NodeHandleWrapper*)((nint)self + 64), (std.NodeHandleWrapper*)((nint)other + 64));
 		*((byte*)((nint)self + 84)) = *((byte*)((nint)other + 84));
-		Ogre._ConfigOption* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void ClearIteratorHolder(std.cbq* self)
 	{
@@ -40,20 +36,17 @@ internal partial class Module1
 	internal static unsafe std.biy* IteratorToValuePointer(std.AvlBase.iterator* self)
 	{
 		std.biy* value=IteratorToValuePointerDirect(self);
-		std.biy* result = value;
-		return result;
+		return value;
 	}
 	internal static unsafe std.biy* ConstIteratorToValuePointer(std.AvlBase.const_iterator* self)
 	{
 		std.biy* value=upj(self);
-		std.biy* result = value;
-		return result;
+		return value;
 	}
 	internal static unsafe std.BasicString* NodeToValuePointer(std.NodeListBep._Node* _Pnode)
 	{
 		std.BasicString* value=ValueToPointer(NodeValueAccessorM(_Pnode));
-		std.BasicString* result = value;
-		return result;
+		return value;
 	}
 	/// <summary>
 	/// This is a pure reinterpretation of the pointer, and no data is copied.
@@ -66,8 +59,7 @@ internal partial class Module1
 	internal static unsafe std.biy* IteratorToValuePointerDirect(std.AvlBase.iterator* self)
 	{
 		std.biy* value=upj((std.AvlBase.const_iterator*)self);
-		std.biy* result = value;
-		return result;
+		return value;
 	}
 	/// <summary>
 	/// The max size is computed from the field at +16.
@@ -75,8 +67,7 @@ internal partial class Module1
 	internal static unsafe uint GetVectorMaxSize(std.AvlBase* self)
 	{
 		uint maxSize=ComputeMaxSizeLimit((std.bhw*)((nint)self + 16));
-		uint result = maxSize;
-		return result;
+		return maxSize;
 	}
 	/// <summary>
 	/// maxCount is a positive constant, so the limit returned is always 35791394. The else branch
@@ -94,8 +85,7 @@ internal partial class Module1
 		{
 			limit = 1;
 		}
-		uint result = limit;
-		return result;
+		return limit;
 	}
 	/// <summary>
 	/// The conversion to the managed handle happens through the implicit operator of
@@ -104,21 +94,18 @@ internal partial class Module1
 	internal static unsafe Mogre.ConfigOption_NativePtr ToConfigOptionNativePtr(Ogre._ConfigOption* value)
 	{
 		Mogre.ConfigOption_NativePtr converted=value;
-		Mogre.ConfigOption_NativePtr result = converted;
-		return result;
+		return converted;
 	}
 	/// <summary>
 	/// The tag is returned unchanged, and the iterator argument is not used.
 	/// </summary>
 	internal static unsafe std.bidirectional_iterator_tag* ReturnFirstIteratorPointerFromIterator(std.bidirectional_iterator_tag* tag, std.AvlBase.iterator* iterator)
 	{
-		std.bidirectional_iterator_tag* result = tag;
-		return result;
+		return tag;
 	}
 	internal static unsafe std.bidirectional_iterator_tag* ReturnFirstIteratorPointerFromConstIterator(std.bidirectional_iterator_tag* tag, std.AvlBase.const_iterator* iterator)
 	{
-		std.bidirectional_iterator_tag* result = tag;
-		return result;
+		return tag;
 	}
 	/// <summary>
 	/// The work is forwarded to uqg with the count and value unchanged.
@@ -133,8 +120,7 @@ internal partial class Module1
 	internal static unsafe Mogre.DataStreamPtr ToDataStreamPtr(Ogre.DataStreamNative* value)
 	{
 		Mogre.DataStreamPtr converted=(Mogre.DataStreamPtr)value;
-		Mogre.DataStreamPtr result = converted;
-		return result;
+		return converted;
 	}
 	/// <summary>
 	/// A managed DDSCodec wrapper is built for pClrObj, and the pair is recorded with MapCLRObject.
@@ -161,14 +147,12 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe std.IndexDataIterator* AssignCbw(std.IndexDataIterator* self, std.IndexDataIterator* other)
 	{
 		AssignCbx((std.IndexDataIteratorBase*)self, (std.IndexDataIteratorBase*)other);
-		std.IndexDataIterator* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void* DeleteCbvWithFlag(std.IndexDataVectorHeader* self, uint flags)
 	{
@@ -177,8 +161,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void ClearCbw(std.IndexDataIterator* self)
 	{
@@ -195,8 +178,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	/// <summary>
 	/// The base part is assigned first, and then the int at +8 is copied separately. Both are
@@ -206,8 +188,7 @@ internal partial class Module1
 	{
 		AssignCct((std.cct*)self, (std.cct*)other);
 		((int*)((nint)self + 8))[0] = ((int*)((nint)other + 8))[0];
-		std.IndexDataIteratorBase* result = self;
-		return result;
+		return self;
 	}
 	/// <summary>
 	/// The copy goes down through CcuOperator to CopyIteratorBase, and self is returned so calls
@@ -226,8 +207,7 @@ internal partial class Module1
 	internal static unsafe std.cct* AssignCct(std.cct* self, std.cct* other)
 	{
 		AssignCcu((std.IteratorCursor*)self, (std.IteratorCursor*)other);
-		std.cct* result = self;
-		return result;
+		return self;
 	}
 	/// <summary>
 	/// The _Iterator_base part is copied, and self is returned for chaining.
@@ -251,8 +231,7 @@ internal partial class Module1
 	internal static unsafe std.IteratorCursor* AssignCcu(std.IteratorCursor* self, std.IteratorCursor* other)
 	{
 		hsn((std._Iterator_base*)self, (std._Iterator_base*)other);
-		std.IteratorCursor* result = self;
-		return result;
+		return self;
 	}
 
 	internal static unsafe void* DeleteCbzWithFlag(std.SubMeshIterator* self, uint flags)
@@ -262,14 +241,12 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe std.SubMeshIterator* AssignCbz(std.SubMeshIterator* self, std.SubMeshIterator* other)
 	{
 		AssignCcg((std.SubMeshConstIterator*)self, (std.SubMeshConstIterator*)other);
-		std.SubMeshIterator* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void* DeleteCbyWithFlag(std.MeshLodVectorHeader* self, uint flags)
 	{
@@ -278,8 +255,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void ClearCbz(std.SubMeshIterator* self)
 	{
@@ -296,8 +272,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	/// <summary>
 	/// The node part is copied, then the int at +8. Leaving out either step would give a copy that
@@ -307,8 +282,7 @@ internal partial class Module1
 	{
 		AssignCcv((std.SubMeshIteratorNode*)self, (std.SubMeshIteratorNode*)other);
 		((int*)((nint)self + 8))[0] = ((int*)((nint)other + 8))[0];
-		std.SubMeshConstIterator* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void* DeleteCcbIteratorWithFlag(std.SubMeshList.iterator* self, uint flags)
 	{
@@ -317,20 +291,17 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe std.SubMeshList.iterator* AssignCcbIterator(std.SubMeshList.iterator* self, std.SubMeshList.iterator* other)
 	{
 		AssignCcbConstIterator((std.SubMeshList.const_iterator*)self, (std.SubMeshList.const_iterator*)other);
-		std.SubMeshList.iterator* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe std.cca* AssignCca(std.cca* self, std.cca* other)
 	{
 		uuo((std.SubMeshList*)self, (std.SubMeshList*)other);
-		std.cca* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void* DeleteCcaWithFlag(std.cca* self, uint flags)
 	{
@@ -339,8 +310,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void ClearCcbIterator(std.SubMeshList.iterator* self)
 	{
@@ -357,8 +327,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	/// <summary>
 	/// The base part is assigned, then the int at +8 is copied.
@@ -367,8 +336,7 @@ internal partial class Module1
 	{
 		AssignCcw((std.SubMeshNodeIterator*)self, (std.SubMeshNodeIterator*)other);
 		((int*)((nint)self + 8))[0] = ((int*)((nint)other + 8))[0];
-		std.SubMeshList.const_iterator* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void* DeleteVvWithFlag(std.IndexVectorIterator* self, uint flags)
 	{
@@ -377,14 +345,12 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe std.IndexVectorIterator* AssignVv2(std.IndexVectorIterator* self, std.IndexVectorIterator* other)
 	{
 		AssignVx((std.IndexVectorIteratorBase*)self, (std.IndexVectorIteratorBase*)other);
-		std.IndexVectorIterator* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void* DeleteZiWithFlag(std.SubMeshVectorHeader* self, uint flags)
 	{
@@ -393,8 +359,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void* DeleteVxWithFlag(std.IndexVectorIteratorBase* self, uint flags)
 	{
@@ -403,8 +368,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	/// <summary>
 	/// The holder part is assigned, then the int at +8 is copied.
@@ -413,8 +377,7 @@ internal partial class Module1
 	{
 		AssignVz2((std.vz*)self, (std.vz*)other);
 		((int*)((nint)self + 8))[0] = ((int*)((nint)other + 8))[0];
-		std.IndexVectorIteratorBase* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void* DeleteCcfWithFlag(std.IndexTree.IndexTreeValue* self, uint flags)
 	{
@@ -423,20 +386,17 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe std.IndexTree.IndexTreeValue* AssignCcf(std.IndexTree.IndexTreeValue* self, std.IndexTree.IndexTreeValue* other)
 	{
 		AssignCce((std.IndexTree.IndexTreeIterator*)self, (std.IndexTree.IndexTreeIterator*)other);
-		std.IndexTree.IndexTreeValue* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe stdext.ccc* AssignCcc(stdext.ccc* self, stdext.ccc* other)
 	{
 		AssignCdf((stdext.HashTable*)self, (stdext.HashTable*)other);
-		stdext.ccc* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void* DeleteCccWithFlag(stdext.ccc* self, uint flags)
 	{
@@ -445,8 +405,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void ClearCcf(std.IndexTree.IndexTreeValue* self)
 	{
@@ -463,8 +422,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	/// <summary>
 	/// The collection base is assigned, then the int at +8 is copied.
@@ -473,8 +431,7 @@ internal partial class Module1
 	{
 		AssignCcx((std.ConstCollectionBase*)self, (std.ConstCollectionBase*)other);
 		((int*)((nint)self + 8))[0] = ((int*)((nint)other + 8))[0];
-		std.IndexTree.IndexTreeIterator* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void* DeleteCchWithFlag(Mogre.cch* self, uint flags)
 	{
@@ -483,8 +440,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void* DeleteCcjWithFlag(Mogre.ccj* self, uint flags)
 	{
@@ -493,8 +449,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void* DeleteCckWithFlag(Mogre.cck* self, uint flags)
 	{
@@ -503,8 +458,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 	[System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe std.SubMeshIteratorNode* CcvOperator(std.SubMeshIteratorNode* self, std.SubMeshIteratorNode* other)
@@ -520,8 +474,7 @@ internal partial class Module1
 	internal static unsafe std.SubMeshIteratorNode* AssignCcv(std.SubMeshIteratorNode* self, std.SubMeshIteratorNode* other)
 	{
 		AssignCcy((std.SubMeshIteratorBase*)self, (std.SubMeshIteratorBase*)other);
-		std.SubMeshIteratorNode* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void ClearCca(std.cca* self)
 	{
@@ -540,14 +493,12 @@ internal partial class Module1
 	internal static unsafe std.SubMeshNodeIterator* AssignCcw(std.SubMeshNodeIterator* self, std.SubMeshNodeIterator* other)
 	{
 		AssignCcz((std.SubMeshNodeBase*)self, (std.SubMeshNodeBase*)other);
-		std.SubMeshNodeIterator* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe std.vz* AssignVz2(std.vz* self, std.vz* other)
 	{
 		AssignWb2((std.IteratorBaseHolder*)self, (std.IteratorBaseHolder*)other);
-		std.vz* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void ClearCcc(stdext.ccc* self)
 	{
@@ -566,8 +517,7 @@ internal partial class Module1
 	internal static unsafe std.ConstCollectionBase* AssignCcx(std.ConstCollectionBase* self, std.ConstCollectionBase* other)
 	{
 		AssignCda((std.SubMeshCursorBase*)self, (std.SubMeshCursorBase*)other);
-		std.ConstCollectionBase* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void ClearCch(Mogre.cch* self)
 	{
@@ -597,8 +547,7 @@ internal partial class Module1
 	internal static unsafe std.SubMeshIteratorBase* AssignCcy(std.SubMeshIteratorBase* self, std.SubMeshIteratorBase* other)
 	{
 		hsn((std._Iterator_base*)self, (std._Iterator_base*)other);
-		std.SubMeshIteratorBase* result = self;
-		return result;
+		return self;
 	}
 	[System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe std.SubMeshNodeBase* CczOperator(std.SubMeshNodeBase* self, std.SubMeshNodeBase* other)
@@ -613,8 +562,7 @@ internal partial class Module1
 	internal static unsafe std.SubMeshNodeBase* AssignCcz(std.SubMeshNodeBase* self, std.SubMeshNodeBase* other)
 	{
 		hsn((std._Iterator_base*)self, (std._Iterator_base*)other);
-		std.SubMeshNodeBase* result = self;
-		return result;
+		return self;
 	}
 	/// <summary>
 	/// The holder is assigned through hsn on its _Iterator_base, with no extra field copied.
@@ -622,8 +570,7 @@ internal partial class Module1
 	internal static unsafe std.IteratorBaseHolder* AssignWb2(std.IteratorBaseHolder* self, std.IteratorBaseHolder* other)
 	{
 		hsn((std._Iterator_base*)self, (std._Iterator_base*)other);
-		std.IteratorBaseHolder* result = self;
-		return result;
+		return self;
 	}
 	[System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe std.SubMeshCursorBase* CdaOperator(std.SubMeshCursorBase* self, std.SubMeshCursorBase* other)
@@ -638,8 +585,7 @@ internal partial class Module1
 	internal static unsafe std.SubMeshCursorBase* AssignCda(std.SubMeshCursorBase* self, std.SubMeshCursorBase* other)
 	{
 		hsn((std._Iterator_base*)self, (std._Iterator_base*)other);
-		std.SubMeshCursorBase* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe void ClearCci(Ogre.MeshLodUsageIterator* self)
 	{
@@ -665,8 +611,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* result = self;
-		return result;
+		return self;
 	}
 
 	/// <summary>
@@ -795,22 +740,19 @@ internal partial class Module1
 		{
 			uyg(self, _Right);
 		}
-		stdext.HashTable* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe uint GetCdfSize(stdext.HashTable* self)
 	{
 		// Size and emptiness are both delegated to the tree stored at +8 in this object.
 		uint size=GetTreeSize((std.IndexTree*)((nint)self + 8));
-		uint result = size;
-		return result;
+		return size;
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IsCdfEmpty(stdext.HashTable* self)
 	{
 		bool isEmpty=IsTreeEmpty((std.IndexTree*)((nint)self + 8));
-		bool result = isEmpty;
-		return result;
+		return isEmpty;
 	}
 	/// <summary>
 	/// The tree at +8 is cleared before uyi runs with 8.
@@ -960,14 +902,12 @@ internal partial class Module1
 	internal static unsafe std.IndexVectorIterator* ResetVv(std.IndexVectorIterator* self)
 	{
 		uvl((std.IndexVectorIteratorBase*)self);
-		std.IndexVectorIterator* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe std.IndexVectorIterator* ClearVv(std.IndexVectorIterator* self)
 	{
 		uvm((std.IndexVectorIteratorBase*)self);
-		std.IndexVectorIterator* result = self;
-		return result;
+		return self;
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IsVxEqual(std.IndexVectorIteratorBase* self, std.IndexVectorIteratorBase* _Right)
@@ -1081,14 +1021,12 @@ internal partial class Module1
 	internal static unsafe std.IndexDataIterator* ResetCbw(std.IndexDataIterator* self)
 	{
 		uwg((std.IndexDataIteratorBase*)self);
-		std.IndexDataIterator* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe std.IndexDataIterator* ClearCbwHandle(std.IndexDataIterator* self)
 	{
 		uwh((std.IndexDataIteratorBase*)self);
-		std.IndexDataIterator* result = self;
-		return result;
+		return self;
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IsCbxEqual(std.IndexDataIteratorBase* self, std.IndexDataIteratorBase* _Right)
@@ -1114,14 +1052,12 @@ internal partial class Module1
 	internal static unsafe std.SubMeshIterator* ClearCbzHandle(std.SubMeshIterator* self)
 	{
 		uwn((std.SubMeshConstIterator*)self);
-		std.SubMeshIterator* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe std.SubMeshIterator* ResetCbzHandle(std.SubMeshIterator* self)
 	{
 		uwo((std.SubMeshConstIterator*)self);
-		std.SubMeshIterator* result = self;
-		return result;
+		return self;
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IsCcgEqual(std.SubMeshConstIterator* self, std.SubMeshConstIterator* _Right)
@@ -1147,27 +1083,23 @@ internal partial class Module1
 	internal static unsafe std.SubMeshList.iterator* ClearCcbIteratorHandle(std.SubMeshList.iterator* self)
 	{
 		ClearCcbConstIteratorHandle((std.SubMeshList.const_iterator*)self);
-		std.SubMeshList.iterator* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe std.SubMeshList.iterator* ResetCcbIteratorHandle(std.SubMeshList.iterator* self)
 	{
 		ResetCcbConstIteratorHandle((std.SubMeshList.const_iterator*)self);
-		std.SubMeshList.iterator* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe std.SubMeshList.const_iterator* ClearCcbConstIteratorHandle(std.SubMeshList.const_iterator* self)
 	{
 		vbh(self);
-		std.SubMeshList.const_iterator* result = self;
-		return result;
+		return self;
 	}
 
 	internal static unsafe std.SubMeshList.const_iterator* ResetCcbConstIteratorHandle(std.SubMeshList.const_iterator* self)
 	{
 		vbg(self);
-		std.SubMeshList.const_iterator* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe std.IndexTree.IndexTreeValue* ResetCcfOperator(std.IndexTree.IndexTreeValue* self)
 	{
@@ -1177,14 +1109,12 @@ internal partial class Module1
 	internal static unsafe std.IndexTree.IndexTreeValue* ResetCcf(std.IndexTree.IndexTreeValue* self)
 	{
 		uwz((std.IndexTree.IndexTreeIterator*)self);
-		std.IndexTree.IndexTreeValue* result = self;
-		return result;
+		return self;
 	}
 	internal static unsafe std.IndexTree.IndexTreeValue* ClearCcfHandle(std.IndexTree.IndexTreeValue* self)
 	{
 		uxa((std.IndexTree.IndexTreeIterator*)self);
-		std.IndexTree.IndexTreeValue* result = self;
-		return result;
+		return self;
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IsCceEqual(std.IndexTree.IndexTreeIterator* self, std.IndexTree.IndexTreeIterator* _Right)

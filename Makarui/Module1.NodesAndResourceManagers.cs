@@ -165,8 +165,7 @@ internal partial class Module1
         {
             clamped = 1;
         }
-        uint result = clamped;
-        return result;
+        return clamped;
     }
     internal static unsafe std.akg._Node* AllocateListNodes(std.dgi* self, uint _Count)
     {
@@ -203,8 +202,7 @@ internal partial class Module1
         {
             clamped = 1;
         }
-        uint result = clamped;
-        return result;
+        return clamped;
     }
     internal static unsafe std.dgh* InitAllocatorHolder(std.dgh* self, std.dgb* other)
     {
@@ -213,8 +211,7 @@ internal partial class Module1
     }
     internal static unsafe Mogre.ResourceGroupManager.ResourceDeclaration_NativePtr WrapDeclarationPtr(Ogre.ResourceGroupManager.ResourceDeclaration* value)
     {
-        Mogre.ResourceGroupManager.ResourceDeclaration_NativePtr wrapped = value;
-        return wrapped;
+        return value;
     }
     internal static unsafe Mogre.ResourceManager WrapManagerPtrPtr(Ogre.ResourceManager** value)
     {
@@ -237,8 +234,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AlwaysEqualDfs(std.dfs* self, std.dfs* other)
     {
-        bool result = true;
-        return result;
+        return true;
     }
     internal static unsafe void DestroyMapNode(std.dfz._Node* _Ptr)
     {
@@ -314,8 +310,7 @@ internal partial class Module1
         {
             delete(node);
         }
-        void* result = node;
-        return result;
+        return node;
     }
     /// <summary>
     /// Same flag rule as the list version: bit 0 requests that the node memory be freed after the
@@ -328,8 +323,7 @@ internal partial class Module1
         {
             delete(node);
         }
-        void* result = node;
-        return result;
+        return node;
     }
     internal static unsafe void ClearListNodeValue(std.akg._Node* node)
     {
@@ -346,18 +340,15 @@ internal partial class Module1
     }
     internal static unsafe std.bidirectional_iterator_tag* ToBidirectionalTag(std.bidirectional_iterator_tag* tag, std.SequenceContainer.iterator* iterator)
     {
-        std.bidirectional_iterator_tag* result = tag;
-        return result;
+        return tag;
     }
     internal static unsafe std.bidirectional_iterator_tag* ToConstBidirectionalTag(std.bidirectional_iterator_tag* tag, std.SequenceContainer.const_iterator* iterator)
     {
-        std.bidirectional_iterator_tag* result = tag;
-        return result;
+        return tag;
     }
     internal static unsafe std.bidirectional_iterator_tag* ToMapBidirectionalTag(std.bidirectional_iterator_tag* tag, std.dez.dfa* iterator)
     {
-        std.bidirectional_iterator_tag* result = tag;
-        return result;
+        return tag;
     }
     internal static unsafe void DestroyBsoHolder(std.dgp* self)
     {
@@ -531,13 +522,11 @@ internal partial class Module1
         {
             clamped = 1;
         }
-        uint result = clamped;
-        return result;
+        return clamped;
     }
     internal static unsafe Mogre.ResourceManager.ResourceMap WrapResourceMap(stdext.bsl* value)
     {
-        Mogre.ResourceManager.ResourceMap wrapped = value;
-        return wrapped;
+        return value;
     }
     internal static unsafe ulong GetUlongValue(ulong* value)
     {
@@ -546,8 +535,7 @@ internal partial class Module1
     }
     internal static unsafe ulong IdentityUlong(ulong value)
     {
-        ulong result = value;
-        return result;
+        return value;
     }
     /// <summary>
     /// Assigns a pair in place: the 64-bit key is copied first, then the value at +8 is copied with
@@ -562,34 +550,28 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AlwaysEqualBui(std.bui* self, std.bui* other)
     {
-        bool result = true;
-        return result;
+        return true;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AlwaysEqualBuq(std.buq* self, std.buq* other)
     {
-        bool result = true;
-        return result;
+        return true;
     }
     internal static unsafe std.bidirectional_iterator_tag* ToAqsBidirectionalTag(std.bidirectional_iterator_tag* tag, std.aqs.iterator* iterator)
     {
-        std.bidirectional_iterator_tag* result = tag;
-        return result;
+        return tag;
     }
     internal static unsafe std.bidirectional_iterator_tag* ToAqsConstBidirectionalTag(std.bidirectional_iterator_tag* tag, std.aqs.const_iterator* iterator)
     {
-        std.bidirectional_iterator_tag* result = tag;
-        return result;
+        return tag;
     }
     internal static unsafe std.bidirectional_iterator_tag* ToBsoBidirectionalTag(std.bidirectional_iterator_tag* tag, std.bsm.bso* iterator)
     {
-        std.bidirectional_iterator_tag* result = tag;
-        return result;
+        return tag;
     }
     internal static unsafe std.bidirectional_iterator_tag* ToBssBidirectionalTag(std.bidirectional_iterator_tag* tag, std.bsq.bss* iterator)
     {
-        std.bidirectional_iterator_tag* result = tag;
-        return result;
+        return tag;
     }
     /// <summary>
     /// The flag rule is the same here: the object is cleared first, and its memory is released only
@@ -602,14 +584,12 @@ internal partial class Module1
         {
             delete(self);
         }
-        void* result = self;
-        return result;
+        return self;
     }
     internal static unsafe std.dhd* AssignDhd(std.dhd* self, std.dhd* other)
     {
         AssignDhe((std.dhe*)(self), (std.dhe*)(other));
-        std.dhd* result = self;
-        return result;
+        return self;
     }
     internal static unsafe void* DeleteDhcWithFlag(std.dhc* self, uint flags)
     {
@@ -618,8 +598,7 @@ internal partial class Module1
         {
             delete(self);
         }
-        void* result = self;
-        return result;
+        return self;
     }
     internal static unsafe void ClearDhd(std.dhd* self)
     {
@@ -637,15 +616,13 @@ internal partial class Module1
         {
             delete(self);
         }
-        void* result = self;
-        return result;
+        return self;
     }
     internal static unsafe std.dhe* AssignDhe(std.dhe* self, std.dhe* other)
     {
         CopyDhh((std.dhh*)(self), (std.dhh*)(other));
         *(int*)((int)self + 8) = *(int*)((int)other + 8);
-        std.dhe* result = self;
-        return result;
+        return self;
     }
     internal static unsafe void* DeleteDhfWithFlag(Mogre.dhf* self, uint flags)
     {
@@ -654,8 +631,7 @@ internal partial class Module1
         {
             delete(self);
         }
-        void* result = self;
-        return result;
+        return self;
     }
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe std.dhh* AssignDhh(std.dhh* self, std.dhh* other)
@@ -670,8 +646,7 @@ internal partial class Module1
     internal static unsafe std.dhh* CopyDhh(std.dhh* self, std.dhh* other)
     {
         CopyDhi((std.dhi*)(self), (std.dhi*)(other));
-        std.dhh* result = self;
-        return result;
+        return self;
     }
     internal static unsafe void ClearDhf(Mogre.dhf* self)
     {
@@ -690,8 +665,7 @@ internal partial class Module1
     internal static unsafe std.dhi* CopyDhi(std.dhi* self, std.dhi* other)
     {
         CopyIteratorBase((std._Iterator_base*)(self), (std._Iterator_base*)(other));
-        std.dhi* result = self;
-        return result;
+        return self;
     }
     internal static unsafe void ClearDhg(Ogre.dhg* self)
     {
@@ -840,14 +814,12 @@ internal partial class Module1
     internal static unsafe std.dhd* IncrementDhd(std.dhd* self)
     {
         IncrementDhe((std.dhe*)(self));
-        std.dhd* result = self;
-        return result;
+        return self;
     }
     internal static unsafe std.dhd* DecrementDhd(std.dhd* self)
     {
         DecrementDhe((std.dhe*)(self));
-        std.dhd* result = self;
-        return result;
+        return self;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsEqualDhe(std.dhe* self, std.dhe* _Right)
@@ -1014,8 +986,7 @@ internal partial class Module1
     internal static unsafe std.dhd* OffsetDhd(std.dhd* self, int _Off)
     {
         OffsetDhe((std.dhe*)(self), _Off);
-        std.dhd* result = self;
-        return result;
+        return self;
     }
     /// <summary>
     /// Returns the element distance between two iterators of the same vector. The byte difference
@@ -1080,8 +1051,7 @@ internal partial class Module1
         {
             clamped = 1;
         }
-        uint result = clamped;
-        return result;
+        return clamped;
     }
     /// <summary>
     /// Moves the iterator backwards by negating the offset. An offset of int.MinValue cannot be
@@ -1105,8 +1075,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AlwaysEqualDho(std.dho* self, std.dho* other)
     {
-        bool result = true;
-        return result;
+        return true;
     }
     /// <summary>
     /// Exchanges two buffer pointers. If both arguments are the same slot, nothing happens.
@@ -1128,13 +1097,11 @@ internal partial class Module1
     internal static unsafe Ogre.Node** GetNodePtrValue(Ogre.Node*** _It)
     {
         Ogre.Node** value = GetUncheckedNodePtr(_It, new std._Unchanged_checked_iterator_base_type_tag());
-        Ogre.Node** result = value;
-        return result;
+        return value;
     }
     internal static unsafe std.random_access_iterator_tag* ToRandomAccessTag(std.random_access_iterator_tag* tag, Ogre.Node*** first, Ogre.Node*** last)
     {
-        std.random_access_iterator_tag* result = tag;
-        return result;
+        return tag;
     }
     internal static unsafe std._Scalar_ptr_iterator_tag ToScalarPtrTag(Ogre.Node*** first, Ogre.Node*** last)
     {

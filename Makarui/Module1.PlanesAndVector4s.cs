@@ -170,8 +170,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        void* result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe void* FreeLinkNode(std.LinkNodeTree._Node* @this, uint __flags)
@@ -181,8 +180,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        void* result = @this;
-        return result;
+        return @this;
     }
 
     /// <summary>
@@ -205,22 +203,19 @@ internal partial class Module1
         {
             delete(@this);
         }
-        void* result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe std.RangeList.RawNode* AssignRangeItem(std.RangeList.RawNode* @this, std.RangeList.RawNode* _Right)
     {
         AssignRangeIterable((std.RangeList.RangeIterable*)@this, (std.RangeList.RangeIterable*)_Right);
-        std.RangeList.RawNode* result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe stdext.NodeSet* AssignNodeSet(stdext.NodeSet* @this, stdext.NodeSet* _Right)
     {
         AssignNodeTree((stdext.NodeTree*)@this, (stdext.NodeTree*)_Right);
-        stdext.NodeSet* result = @this;
-        return result;
+        return @this;
     }
 
     /// <summary>
@@ -234,8 +229,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        void* result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe void ReleaseRangeItem(std.RangeList.RawNode* @this)
@@ -255,8 +249,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        void* result = @this;
-        return result;
+        return @this;
     }
 
     /// <summary>
@@ -266,8 +259,7 @@ internal partial class Module1
     {
         CopyAssignDequeStorage((std.DequeStorage*)@this, (std.DequeStorage*)_Right);
         *(int*)((nint)@this + 8) = *(int*)((nint)_Right + 8);
-        std.RangeList.RangeIterable* result = @this;
-        return result;
+        return @this;
     }
 
     /// <summary>
@@ -281,8 +273,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        void* result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe void ReleaseNodeSet(stdext.NodeSet* @this)
@@ -329,8 +320,7 @@ internal partial class Module1
         {
             CopyNodeTree(@this, _Right);
         }
-        stdext.NodeTree* result = @this;
-        return result;
+        return @this;
     }
 
     /// <summary>
@@ -368,15 +358,13 @@ internal partial class Module1
     internal static unsafe std.RangeList.RawNode* AdvanceRangeItem(std.RangeList.RawNode* @this)
     {
         IncrementRangeIterable((std.RangeList.RangeIterable*)@this);
-        std.RangeList.RawNode* result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe std.RangeList.RawNode* RetreatRangeItem(std.RangeList.RawNode* @this)
     {
         DecrementRangeIterable((std.RangeList.RangeIterable*)@this);
-        std.RangeList.RawNode* result = @this;
-        return result;
+        return @this;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -467,8 +455,7 @@ internal partial class Module1
             uint middle = ((uint)(*(int*)((nint)@this + 52)) >> 1) + 1;
             hashVal = hashVal - middle;
         }
-        uint result = hashVal;
-        return result;
+        return hashVal;
     }
 
     internal static unsafe std.BasicString* GetValueHolder(std.AmzHeadBase* _Val)
@@ -934,8 +921,7 @@ internal partial class Module1
     internal static unsafe std.RawBuffer* OffsetVectorIterator(std.RawBuffer* @this, int _Off)
     {
         AdvanceVectorIteratorBase((std.VectorIteratorBase*)@this, _Off);
-        std.RawBuffer* result = @this;
-        return result;
+        return @this;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1085,8 +1071,7 @@ internal partial class Module1
         {
             delete(@this);
         }
-        void* result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe void ReleaseVectorNodeStorage(std.VectorNodeBase._Node* @this)
@@ -1112,14 +1097,12 @@ internal partial class Module1
 
     internal static unsafe std.bidirectional_iterator_tag* GetBidirectionalTag(std.bidirectional_iterator_tag* _0, std.RangeList.RangeIterable* _1)
     {
-        std.bidirectional_iterator_tag* result = _0;
-        return result;
+        return _0;
     }
 
     internal static unsafe std._Nonscalar_ptr_iterator_tag GetNonscalarPtrTag(Ogre.Vector4** first, Ogre.Vector4** _1)
     {
-        std._Nonscalar_ptr_iterator_tag result = default;
-        return result;
+        return default;
     }
 
     internal static unsafe void DestroyVector4Elements(Ogre.Vector4* _First, Ogre.Vector4* _Last, std.Vector4Allocator* _Al, std._Nonscalar_ptr_iterator_tag _3)
@@ -1140,14 +1123,12 @@ internal partial class Module1
 
     internal static unsafe std.random_access_iterator_tag* GetRandomAccessTag(std.random_access_iterator_tag* _0, std.RangeList.RawNode** _1, std.RangeList.RawNode** _2)
     {
-        std.random_access_iterator_tag* result = _0;
-        return result;
+        return _0;
     }
 
     internal static unsafe std._Nonscalar_ptr_iterator_tag GetRangeNonscalarTag(std.RangeList.RawNode** first, std.RangeList.RawNode** _1)
     {
-        std._Nonscalar_ptr_iterator_tag result = default;
-        return result;
+        return default;
     }
 
     internal static unsafe void DestroyRangeElements(std.RangeList.RawNode* _First, std.RangeList.RawNode* _Last, std.AllocatorBase* _Al, std._Nonscalar_ptr_iterator_tag _3)
@@ -1162,8 +1143,7 @@ internal partial class Module1
 
     internal static unsafe std._Undefined_move_tag GetUndefinedMoveTag(std.RangeList.RawNode** param0)
     {
-        std._Undefined_move_tag result = default;
-        return result;
+        return default;
     }
 
     internal static unsafe void ConstructRangeItem(std.AllocatorBase* @this, std.RangeList.RawNode* _Ptr, std.RangeList.RawNode* _Val)
@@ -1190,8 +1170,7 @@ internal partial class Module1
     internal static unsafe std.RawBuffer* AdvanceVectorIterator(std.RawBuffer* @this)
     {
         IncrementVectorIteratorBase((std.VectorIteratorBase*)@this);
-        std.RawBuffer* result = @this;
-        return result;
+        return @this;
     }
 
     internal static unsafe void ConstructValueHolder(std.AknAllocator* @this, std.AmzHeadBase* _Ptr, std.AmzHeadBase* _Val)

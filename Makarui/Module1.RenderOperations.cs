@@ -38,8 +38,7 @@ internal unsafe partial class Module1
     internal static std.clq* ExchangeBaseIterator(std.clq* a, std.clq* b)
     {
         hsn((std._Iterator_base*)a, (std._Iterator_base*)b);
-        std.clq* returnValue = a;
-        return returnValue;
+        return a;
     }
 
     internal static void DestroyRenderList(Ogre.cle* a)
@@ -62,8 +61,7 @@ internal unsafe partial class Module1
     internal static std.clr* ExchangeRangeIterator(std.clr* a, std.clr* b)
     {
         hsn((std._Iterator_base*)a, (std._Iterator_base*)b);
-        std.clr* returnValue = a;
-        return returnValue;
+        return a;
     }
 
     [SpecialName]
@@ -81,8 +79,7 @@ internal unsafe partial class Module1
     internal static std.cls* ExchangeListIterator(std.cls* a, std.cls* b)
     {
         hsn((std._Iterator_base*)a, (std._Iterator_base*)b);
-        std.cls* returnValue = a;
-        return returnValue;
+        return a;
     }
 
     internal static void DestroyNodeHolder(Ogre.clh* a)
@@ -321,15 +318,13 @@ internal unsafe partial class Module1
     internal static std.TreeMap.iterator* StepForwardIterator(std.TreeMap.iterator* a)
     {
         StepForwardConstIterator((std.TreeMap.const_iterator*)a);
-        std.TreeMap.iterator* returnValue = a;
-        return returnValue;
+        return a;
     }
 
     internal static std.TreeMap.iterator* StepBackIterator(std.TreeMap.iterator* a)
     {
         StepBackConstIterator((std.TreeMap.const_iterator*)a);
-        std.TreeMap.iterator* returnValue = a;
-        return returnValue;
+        return a;
     }
 
     internal static std.clz* GetConstIteratorValue(std.TreeMap.const_iterator* a)
@@ -341,15 +336,13 @@ internal unsafe partial class Module1
     internal static std.TreeMap.const_iterator* StepForwardConstIterator(std.TreeMap.const_iterator* a)
     {
         xwo(a);
-        std.TreeMap.const_iterator* returnValue = a;
-        return returnValue;
+        return a;
     }
 
     internal static std.TreeMap.const_iterator* StepBackConstIterator(std.TreeMap.const_iterator* a)
     {
         xwn(a);
-        std.TreeMap.const_iterator* returnValue = a;
-        return returnValue;
+        return a;
     }
 
     internal static Mogre.cld* AssignRenderListFrom(Mogre.cld* a, Ogre.cle* iter)
@@ -388,15 +381,13 @@ internal unsafe partial class Module1
     internal static std.TreeSet.iterator* StepForwardSetIterator(std.TreeSet.iterator* a)
     {
         StepForwardSetConst((std.TreeSet.const_iterator*)a);
-        std.TreeSet.iterator* returnValue = a;
-        return returnValue;
+        return a;
     }
 
     internal static std.TreeSet.iterator* StepBackSetIterator(std.TreeSet.iterator* a)
     {
         StepBackSetConst((std.TreeSet.const_iterator*)a);
-        std.TreeSet.iterator* result = a;
-        return result;
+        return a;
     }
 
     internal static std.cma* GetSetConstValue(std.TreeSet.const_iterator* a)
@@ -408,15 +399,13 @@ internal unsafe partial class Module1
     internal static std.TreeSet.const_iterator* StepForwardSetConst(std.TreeSet.const_iterator* a)
     {
         xwu(a);
-        std.TreeSet.const_iterator* returnValue = a;
-        return returnValue;
+        return a;
     }
 
     internal static std.TreeSet.const_iterator* StepBackSetConst(std.TreeSet.const_iterator* a)
     {
         xwt(a);
-        std.TreeSet.const_iterator* returnValue = a;
-        return returnValue;
+        return a;
     }
 
     internal static std.ckz* ClearBufferList(std.ckz* a)
@@ -752,8 +741,7 @@ internal unsafe partial class Module1
         {
             _Pnode = *GetNodeRightLink(_Pnode);
         }
-        std.cmo._Node* returnValue = _Pnode;
-        return returnValue;
+        return _Pnode;
     }
 
     internal static std.cmo._Node* GetNodeMaximum(std.cmo._Node* _Pnode)
@@ -762,8 +750,7 @@ internal unsafe partial class Module1
         {
             _Pnode = *GetNodeParentLink(_Pnode);
         }
-        std.cmo._Node* returnValue = _Pnode;
-        return returnValue;
+        return _Pnode;
     }
 
     internal static std.cmo._Node** GetTreeRightMostLink(std.TreeMap* a)
@@ -945,8 +932,7 @@ internal unsafe partial class Module1
         {
             _Pnode = *GetSetNodeRightLink(_Pnode);
         }
-        std.cmq._Node* returnValue = _Pnode;
-        return returnValue;
+        return _Pnode;
     }
 
     internal static std.cmq._Node* GetSetNodeMinimum(std.cmq._Node* _Pnode)
@@ -955,8 +941,7 @@ internal unsafe partial class Module1
         {
             _Pnode = *GetSetNodeParentLink(_Pnode);
         }
-        std.cmq._Node* returnValue = _Pnode;
-        return returnValue;
+        return _Pnode;
     }
 
     internal static std.cmq._Node** GetSetRightMostLink(std.TreeSet* a)

@@ -893,8 +893,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AllocatorsAlwaysEqual(std.djc* self, std.djc* other)
     {
-        bool result = true;
-        return result;
+        return true;
     }
 
     /// <summary>
@@ -920,8 +919,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool RenderAllocatorsEqual(std.djf* self, std.djf* other)
     {
-        bool result = true;
-        return result;
+        return true;
     }
 
     internal static unsafe void SwapRenderSlots(Ogre.RenderSystem*** _Left, Ogre.RenderSystem*** _Right)
@@ -944,8 +942,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool PluginAllocatorsEqual(std.dji* self, std.dji* other)
     {
-        bool result = true;
-        return result;
+        return true;
     }
 
     internal static unsafe void SwapPluginSlots(Ogre.Plugin*** _Left, Ogre.Plugin*** _Right)
@@ -1056,15 +1053,13 @@ internal partial class Module1
 
     internal static unsafe std.random_access_iterator_tag* SceneRandomAccessTag(std.random_access_iterator_tag* tag, Ogre.SceneManagerMetaData*** first, Ogre.SceneManagerMetaData*** last)
     {
-        std.random_access_iterator_tag* result = tag;
-        return result;
+        return tag;
     }
 
     internal static unsafe std._Scalar_ptr_iterator_tag SceneScalarPtrTag(Ogre.SceneManagerMetaData*** first, Ogre.SceneManagerMetaData*** last)
     {
         std._Scalar_ptr_iterator_tag _Unnamed;
-        std._Scalar_ptr_iterator_tag result = _Unnamed;
-        return result;
+        return _Unnamed;
     }
 
     internal static unsafe Ogre.RenderSystem** UncheckedRenderSystemElement(Ogre.RenderSystem*** _It)
@@ -1077,15 +1072,13 @@ internal partial class Module1
 
     internal static unsafe std.random_access_iterator_tag* RenderRandomAccessTag(std.random_access_iterator_tag* tag, Ogre.RenderSystem*** first, Ogre.RenderSystem*** last)
     {
-        std.random_access_iterator_tag* result = tag;
-        return result;
+        return tag;
     }
 
     internal static unsafe std._Scalar_ptr_iterator_tag RenderScalarPtrTag(Ogre.RenderSystem*** first, Ogre.RenderSystem*** last)
     {
         std._Scalar_ptr_iterator_tag _Unnamed;
-        std._Scalar_ptr_iterator_tag result = _Unnamed;
-        return result;
+        return _Unnamed;
     }
 
     internal static unsafe Ogre.Plugin** UncheckedPluginElement(Ogre.Plugin*** _It)
@@ -1098,15 +1091,13 @@ internal partial class Module1
 
     internal static unsafe std.random_access_iterator_tag* PluginRandomAccessTag(std.random_access_iterator_tag* tag, Ogre.Plugin*** first, Ogre.Plugin*** last)
     {
-        std.random_access_iterator_tag* result = tag;
-        return result;
+        return tag;
     }
 
     internal static unsafe std._Scalar_ptr_iterator_tag PluginScalarPtrTag(Ogre.Plugin*** first, Ogre.Plugin*** last)
     {
         std._Scalar_ptr_iterator_tag _Unnamed;
-        std._Scalar_ptr_iterator_tag result = _Unnamed;
-        return result;
+        return _Unnamed;
     }
 
     /// <summary>
@@ -1126,8 +1117,7 @@ internal partial class Module1
     internal static unsafe std._Undefined_move_tag RenderMoveTag(Ogre.RenderSystem*** iterator)
     {
         std._Undefined_move_tag _Unnamed;
-        std._Undefined_move_tag result = _Unnamed;
-        return result;
+        return _Unnamed;
     }
 
     /// <summary>
@@ -1148,8 +1138,7 @@ internal partial class Module1
     internal static unsafe std._Undefined_move_tag PluginMoveTag(Ogre.Plugin*** iterator)
     {
         std._Undefined_move_tag _Unnamed;
-        std._Undefined_move_tag result = _Unnamed;
-        return result;
+        return _Unnamed;
     }
 
     /// <summary>
@@ -1170,8 +1159,7 @@ internal partial class Module1
     internal static unsafe std._Undefined_move_tag SceneMoveTag(Ogre.SceneManagerMetaData*** iterator)
     {
         std._Undefined_move_tag _Unnamed;
-        std._Undefined_move_tag result = _Unnamed;
-        return result;
+        return _Unnamed;
     }
 
     internal static unsafe Ogre.RenderSystem** UncheckedRenderSystemElementAt(Ogre.RenderSystem*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
@@ -1191,15 +1179,13 @@ internal partial class Module1
     internal static unsafe std._Scalar_ptr_iterator_tag SceneScalarTagFor(std.did* iterator, Ogre.SceneManagerMetaData*** element)
     {
         std._Scalar_ptr_iterator_tag _Unnamed;
-        std._Scalar_ptr_iterator_tag result = _Unnamed;
-        return result;
+        return _Unnamed;
     }
 
     internal static unsafe std._Scalar_ptr_iterator_tag RenderScalarTagFor(std.din* iterator, Ogre.RenderSystem*** element)
     {
         std._Scalar_ptr_iterator_tag _Unnamed;
-        std._Scalar_ptr_iterator_tag result = _Unnamed;
-        return result;
+        return _Unnamed;
     }
 
     /// <summary>
@@ -1215,8 +1201,7 @@ internal partial class Module1
     internal static unsafe std._Scalar_ptr_iterator_tag PluginScalarTagFor(std.dik* iterator, Ogre.Plugin*** element)
     {
         std._Scalar_ptr_iterator_tag _Unnamed;
-        std._Scalar_ptr_iterator_tag result = _Unnamed;
-        return result;
+        return _Unnamed;
     }
 
     /// <summary>
@@ -1243,33 +1228,28 @@ internal partial class Module1
 
     internal static unsafe std.random_access_iterator_tag* SceneIteratorTag(std.random_access_iterator_tag* tag, Ogre.SceneManagerMetaData*** iterator)
     {
-        std.random_access_iterator_tag* result = tag;
-        return result;
+        return tag;
     }
 
     internal static unsafe std.random_access_iterator_tag* RenderIteratorTag(std.random_access_iterator_tag* tag, Ogre.RenderSystem*** iterator)
     {
-        std.random_access_iterator_tag* result = tag;
-        return result;
+        return tag;
     }
 
     internal static unsafe std.random_access_iterator_tag* PluginIteratorTag(std.random_access_iterator_tag* tag, Ogre.Plugin*** iterator)
     {
-        std.random_access_iterator_tag* result = tag;
-        return result;
+        return tag;
     }
 
     internal static unsafe std._Scalar_ptr_iterator_tag SceneScalarIteratorTag(std.dic* iterator, Ogre.SceneManagerMetaData*** element)
     {
         std._Scalar_ptr_iterator_tag _Unnamed;
-        std._Scalar_ptr_iterator_tag result = _Unnamed;
-        return result;
+        return _Unnamed;
     }
 
     internal static unsafe std._Scalar_ptr_iterator_tag RenderScalarIteratorTag(std.dim* iterator, Ogre.RenderSystem*** element)
     {
         std._Scalar_ptr_iterator_tag _Unnamed;
-        std._Scalar_ptr_iterator_tag result = _Unnamed;
-        return result;
+        return _Unnamed;
     }
 }

@@ -9,8 +9,7 @@ internal unsafe partial class Module1
     internal static std.AuxTable* AdvanceIteratorByOffset(std.AuxTable* a, int _Off)
     {
         qbj((std.AuxTableBase*)a, _Off);
-        std.AuxTable* ptr = a;
-        return ptr;
+        return a;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsIteratorNotEqual(std.AuxTableBase* a, std.AuxTableBase* _Right)
@@ -173,8 +172,7 @@ internal unsafe partial class Module1
         {
             _Pnode = *NodeRightPtr(_Pnode);
         }
-        std.NodeListBep._Node* result = _Pnode;
-        return result;
+        return _Pnode;
     }
     /// <summary>
     /// Mirror of FindSubtreeMaximum along left links, with the same precondition.
@@ -185,8 +183,7 @@ internal unsafe partial class Module1
         {
             _Pnode = *NodeLeftPtr(_Pnode);
         }
-        std.NodeListBep._Node* result = _Pnode;
-        return result;
+        return _Pnode;
     }
     internal static std.NodeListBep._Node** HeadRightPtr(std.AvlBase* a)
     {
@@ -404,8 +401,7 @@ internal unsafe partial class Module1
         {
             result = 1u;
         }
-        uint num2 = result;
-        return num2;
+        return result;
     }
     /// <summary>
     /// Retreating is advancing by -_Off. For int.MinValue, unchecked negation wraps to int.MinValue
@@ -464,8 +460,7 @@ internal unsafe partial class Module1
         {
             result = 1u;
         }
-        uint num2 = result;
-        return num2;
+        return result;
     }
     internal static std.NodeListBeg._Node* AllocateNodeBlockD(std.bfx* a, uint _Count)
     {
@@ -510,8 +505,7 @@ internal unsafe partial class Module1
         {
             result = 1u;
         }
-        uint num2 = result;
-        return num2;
+        return result;
     }
     internal static void InitHeadNodeB(std.ListBase* a)
     {
@@ -584,8 +578,7 @@ internal unsafe partial class Module1
         {
             result = 1u;
         }
-        uint num2 = result;
-        return num2;
+        return result;
     }
     internal static std.bgs* InitContainerBaseE(std.bgs* a, std.GpuVendorRuleAllocator* b)
     {
@@ -604,8 +597,7 @@ internal unsafe partial class Module1
         {
             result = 1u;
         }
-        uint num2 = result;
-        return num2;
+        return result;
     }
     internal static std.bgt* InitContainerBaseF(std.bgt* a, std.GpuDeviceNameRuleAllocator* b)
     {
@@ -624,8 +616,7 @@ internal unsafe partial class Module1
         {
             result = 1u;
         }
-        uint num2 = result;
-        return num2;
+        return result;
     }
     internal static std.bat* NodeValueAccessorB(std.NodeListBel._Node* _Pnode)
     {
@@ -703,8 +694,7 @@ internal unsafe partial class Module1
         {
             result = 1u;
         }
-        uint num2 = result;
-        return num2;
+        return result;
     }
     /// <summary>
     /// Same iterator layout as TreeConstIteratorNode: node pointer at offset 8.
@@ -751,8 +741,7 @@ internal unsafe partial class Module1
         {
             result = 1u;
         }
-        uint num2 = result;
-        return num2;
+        return result;
     }
     internal static std.bhv* InitContainerBaseI(std.bhv* a, std.ImageHandleAllocator* b)
     {
@@ -771,8 +760,7 @@ internal unsafe partial class Module1
         {
             result = 1u;
         }
-        uint num2 = result;
-        return num2;
+        return result;
     }
     /// <summary>
     /// Creates the head of an empty tree. The head pointer is stored first because the accessors
@@ -927,8 +915,7 @@ internal unsafe partial class Module1
         {
             result = 1u;
         }
-        uint num2 = result;
-        return num2;
+        return result;
     }
     internal static std.bft* InitContainerBaseK(std.bft* a, std.bbq* b)
     {
@@ -947,8 +934,7 @@ internal unsafe partial class Module1
         {
             result = 1u;
         }
-        uint num2 = result;
-        return num2;
+        return result;
     }
     internal static std.bfw* InitContainerBaseL(std.bfw* a, std.bbz* b)
     {
@@ -967,8 +953,7 @@ internal unsafe partial class Module1
         {
             result = 1u;
         }
-        uint num2 = result;
-        return num2;
+        return result;
     }
     internal static std.bfy* InitContainerBaseM(std.bfy* a, std.bce* b)
     {
@@ -987,8 +972,7 @@ internal unsafe partial class Module1
         {
             result = 1u;
         }
-        uint num2 = result;
-        return num2;
+        return result;
     }
     internal static std.NodeListBei._Node* AllocateNodeBlockI(std.bgi* a, uint _Count)
     {
@@ -1115,8 +1099,7 @@ internal unsafe partial class Module1
     }
     internal static Mogre.BillboardChain.Element_NativePtr ToElementNativePtr(Ogre.BillboardChain.Element* value)
     {
-        Mogre.BillboardChain.Element_NativePtr result = value;
-        return result;
+        return value;
     }
     /// <summary>
     /// The allocator handed to qmu sits at offset 4 of the vector.
@@ -1133,7 +1116,6 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool AlwaysTrueComparison(std.BillboardElementAllocator* a, std.BillboardElementAllocator* b)
     {
-        bool flag = true;
-        return flag;
+        return true;
     }
 }
