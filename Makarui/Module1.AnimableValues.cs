@@ -83,7 +83,7 @@ partial class Module1
 
 	unsafe internal static std.ElementValue* GetIteratorNode(std.ContainerCore.iterator* self)
 	{
-		return GetIteratorValue2(self);
+		return GetIteratorValue(self);
 	}
 
 	unsafe internal static std.ContainerCore.iterator* MoveIteratorBackward(std.ContainerCore.iterator* self)
@@ -98,7 +98,7 @@ partial class Module1
 		return self;
 	}
 
-	unsafe internal static std.ElementValue* GetConstIteratorNode2(std.ContainerCore.const_iterator* self)
+	unsafe internal static std.ElementValue* GetConstIteratorNode(std.ContainerCore.const_iterator* self)
 	{
 		return GetConstIteratorValue(self);
 	}
@@ -422,17 +422,17 @@ partial class Module1
 		return AllocateStringArray(_Count, null);
 	}
 
-	unsafe internal static sbyte* GetNodeColorField3(std.TreeBase3._Node* _Pnode)
+	unsafe internal static sbyte* GetNodeColorField(std.TreeBase3._Node* _Pnode)
 	{
 		return (sbyte*)((byte*)_Pnode + 64);
 	}
 
-	unsafe internal static sbyte* GetNodeIsNilField2(std.TreeBase3._Node* _Pnode)
+	unsafe internal static sbyte* GetNodeIsNilField(std.TreeBase3._Node* _Pnode)
 	{
 		return (sbyte*)((byte*)_Pnode + 65);
 	}
 
-	unsafe internal static std.BasicString* GetNodeValuePointer2(std.TreeBase3._Node* _Pnode)
+	unsafe internal static std.BasicString* GetNodeValuePointer(std.TreeBase3._Node* _Pnode)
 	{
 		return CastToElementPointer(GetNodeValueField(_Pnode));
 	}
@@ -441,17 +441,17 @@ partial class Module1
 	/// Node layout used throughout: left link at +0, parent at +4, right at +8, value from +12,
 	/// color byte at +64 and nil flag at +65.
 	/// </summary>
-	unsafe internal static std.TreeBase3._Node** GetNodeLeftLink4(std.TreeBase3._Node* _Pnode)
+	unsafe internal static std.TreeBase3._Node** GetNodeLeftLink(std.TreeBase3._Node* _Pnode)
 	{
 		return (std.TreeBase3._Node**)_Pnode;
 	}
 
-	unsafe internal static std.TreeBase3._Node** GetNodeParentLink4(std.TreeBase3._Node* _Pnode)
+	unsafe internal static std.TreeBase3._Node** GetNodeParentLink(std.TreeBase3._Node* _Pnode)
 	{
 		return (std.TreeBase3._Node**)((byte*)_Pnode + 4);
 	}
 
-	unsafe internal static std.TreeBase3._Node** GetNodeRightLink4(std.TreeBase3._Node* _Pnode)
+	unsafe internal static std.TreeBase3._Node** GetNodeRightLink(std.TreeBase3._Node* _Pnode)
 	{
 		return (std.TreeBase3._Node**)((byte*)_Pnode + 8);
 	}
@@ -466,7 +466,7 @@ partial class Module1
 		// An empty source copies to a nil root, so all three links fall back to the head.
 		// Otherwise the head's left link gets the node reached by following left links, and its
 		// right link the node reached by following right links.
-		if (*GetNodeIsNilField2(*GetListRootLink(self)) == 0)
+		if (*GetNodeIsNilField(*GetListRootLink(self)) == 0)
 		{
 			*GetListHeadLink(self) = GetTreeMaxNode(*GetListRootLink(self));
 			*GetListTailLink(self) = GetTreeMinNode(*GetListRootLink(self));
@@ -483,12 +483,12 @@ partial class Module1
 		// Recurses only into right subtrees and walks left subtrees in a loop. It stops at a nil
 		// node, so an empty tree, whose root is the head, frees nothing.
 		std.TreeBase3._Node* node = _Rootnode;
-		while (*GetNodeIsNilField2(node) == 0)
+		while (*GetNodeIsNilField(node) == 0)
 		{
-			EraseTreeNodes(self, *GetNodeRightLink4(node));
+			EraseTreeNodes(self, *GetNodeRightLink(node));
 			// The left link is read before the node is destroyed and freed, because afterwards it
 			// would be read from released memory.
-			node = *GetNodeLeftLink4(node);
+			node = *GetNodeLeftLink(node);
 			DestroyTreeNode((std.TreeAllocator2*)((byte*)self + 8), _Rootnode);
 			DeallocateTreeNode((std.TreeAllocator2*)((byte*)self + 8), _Rootnode, 1u);
 			_Rootnode = node;
@@ -497,7 +497,7 @@ partial class Module1
 
 	unsafe internal static std.TreeBase3._Node** GetListHeadLink(std.ContainerCore* self)
 	{
-		return GetNodeLeftLink4(*(std.TreeBase3._Node**)((byte*)self + 20));
+		return GetNodeLeftLink(*(std.TreeBase3._Node**)((byte*)self + 20));
 	}
 
 	unsafe internal static void UnlinkTreeNodeLeft(std.ContainerCore* self, std.TreeBase3._Node* _Wherenode)
@@ -505,29 +505,29 @@ partial class Module1
 		// Rotates _Wherenode down to the left. Its right child pnode takes its place, and
 		// _Wherenode becomes pnode's left child. The two final writes come last because the parent
 		// checks below still read _Wherenode's old parent.
-		std.TreeBase3._Node* pnode = *GetNodeRightLink4(_Wherenode);
-		*GetNodeRightLink4(_Wherenode) = *GetNodeLeftLink4(pnode);
+		std.TreeBase3._Node* pnode = *GetNodeRightLink(_Wherenode);
+		*GetNodeRightLink(_Wherenode) = *GetNodeLeftLink(pnode);
 		// A nil child is the shared head node, whose parent link holds the root. Writing
 		// _Wherenode into it would overwrite the root, so that write is skipped.
-		if (*GetNodeIsNilField2(*GetNodeLeftLink4(pnode)) == 0)
+		if (*GetNodeIsNilField(*GetNodeLeftLink(pnode)) == 0)
 		{
-			*GetNodeParentLink4(*GetNodeLeftLink4(pnode)) = _Wherenode;
+			*GetNodeParentLink(*GetNodeLeftLink(pnode)) = _Wherenode;
 		}
-		*GetNodeParentLink4(pnode) = *GetNodeParentLink4(_Wherenode);
+		*GetNodeParentLink(pnode) = *GetNodeParentLink(_Wherenode);
 		if (_Wherenode == *GetListRootLink(self))
 		{
 			*GetListRootLink(self) = pnode;
 		}
-		else if (_Wherenode == *GetNodeLeftLink4(*GetNodeParentLink4(_Wherenode)))
+		else if (_Wherenode == *GetNodeLeftLink(*GetNodeParentLink(_Wherenode)))
 		{
-			*GetNodeLeftLink4(*GetNodeParentLink4(_Wherenode)) = pnode;
+			*GetNodeLeftLink(*GetNodeParentLink(_Wherenode)) = pnode;
 		}
 		else
 		{
-			*GetNodeRightLink4(*GetNodeParentLink4(_Wherenode)) = pnode;
+			*GetNodeRightLink(*GetNodeParentLink(_Wherenode)) = pnode;
 		}
-		*GetNodeLeftLink4(pnode) = _Wherenode;
-		*GetNodeParentLink4(_Wherenode) = pnode;
+		*GetNodeLeftLink(pnode) = _Wherenode;
+		*GetNodeParentLink(_Wherenode) = pnode;
 	}
 
 	/// <summary>
@@ -535,9 +535,9 @@ partial class Module1
 	/// </summary>
 	unsafe internal static std.TreeBase3._Node* GetTreeMinNode(std.TreeBase3._Node* _Pnode)
 	{
-		while (*GetNodeIsNilField2(*GetNodeRightLink4(_Pnode)) == 0)
+		while (*GetNodeIsNilField(*GetNodeRightLink(_Pnode)) == 0)
 		{
-			_Pnode = *GetNodeRightLink4(_Pnode);
+			_Pnode = *GetNodeRightLink(_Pnode);
 		}
 		return _Pnode;
 	}
@@ -547,16 +547,16 @@ partial class Module1
 	/// </summary>
 	unsafe internal static std.TreeBase3._Node* GetTreeMaxNode(std.TreeBase3._Node* _Pnode)
 	{
-		while (*GetNodeIsNilField2(*GetNodeLeftLink4(_Pnode)) == 0)
+		while (*GetNodeIsNilField(*GetNodeLeftLink(_Pnode)) == 0)
 		{
-			_Pnode = *GetNodeLeftLink4(_Pnode);
+			_Pnode = *GetNodeLeftLink(_Pnode);
 		}
 		return _Pnode;
 	}
 
 	unsafe internal static std.TreeBase3._Node** GetListTailLink(std.ContainerCore* self)
 	{
-		return GetNodeRightLink4(*(std.TreeBase3._Node**)((byte*)self + 20));
+		return GetNodeRightLink(*(std.TreeBase3._Node**)((byte*)self + 20));
 	}
 
 	/// <summary>
@@ -564,36 +564,36 @@ partial class Module1
 	/// </summary>
 	unsafe internal static std.TreeBase3._Node** GetListRootLink(std.ContainerCore* self)
 	{
-		return GetNodeParentLink4(*(std.TreeBase3._Node**)((byte*)self + 20));
+		return GetNodeParentLink(*(std.TreeBase3._Node**)((byte*)self + 20));
 	}
 
 	unsafe internal static void UnlinkTreeNodeRight(std.ContainerCore* self, std.TreeBase3._Node* _Wherenode)
 	{
 		// Mirror of UnlinkTreeNodeLeft. The left child pnode takes _Wherenode's place, and
 		// _Wherenode becomes pnode's right child.
-		std.TreeBase3._Node* pnode = *GetNodeLeftLink4(_Wherenode);
-		*GetNodeLeftLink4(_Wherenode) = *GetNodeRightLink4(pnode);
+		std.TreeBase3._Node* pnode = *GetNodeLeftLink(_Wherenode);
+		*GetNodeLeftLink(_Wherenode) = *GetNodeRightLink(pnode);
 		// Skipped for a nil child for the same reason as in UnlinkTreeNodeLeft: the head node's
 		// parent link is the root.
-		if (*GetNodeIsNilField2(*GetNodeRightLink4(pnode)) == 0)
+		if (*GetNodeIsNilField(*GetNodeRightLink(pnode)) == 0)
 		{
-			*GetNodeParentLink4(*GetNodeRightLink4(pnode)) = _Wherenode;
+			*GetNodeParentLink(*GetNodeRightLink(pnode)) = _Wherenode;
 		}
-		*GetNodeParentLink4(pnode) = *GetNodeParentLink4(_Wherenode);
+		*GetNodeParentLink(pnode) = *GetNodeParentLink(_Wherenode);
 		if (_Wherenode == *GetListRootLink(self))
 		{
 			*GetListRootLink(self) = pnode;
 		}
-		else if (_Wherenode == *GetNodeRightLink4(*GetNodeParentLink4(_Wherenode)))
+		else if (_Wherenode == *GetNodeRightLink(*GetNodeParentLink(_Wherenode)))
 		{
-			*GetNodeRightLink4(*GetNodeParentLink4(_Wherenode)) = pnode;
+			*GetNodeRightLink(*GetNodeParentLink(_Wherenode)) = pnode;
 		}
 		else
 		{
-			*GetNodeLeftLink4(*GetNodeParentLink4(_Wherenode)) = pnode;
+			*GetNodeLeftLink(*GetNodeParentLink(_Wherenode)) = pnode;
 		}
-		*GetNodeRightLink4(pnode) = _Wherenode;
-		*GetNodeParentLink4(_Wherenode) = pnode;
+		*GetNodeRightLink(pnode) = _Wherenode;
+		*GetNodeParentLink(_Wherenode) = pnode;
 	}
 
 	unsafe internal static std.BasicString* CastToElementPointer(std.ElementValue* _Val)
@@ -627,7 +627,7 @@ partial class Module1
 		return self;
 	}
 
-	unsafe internal static std.ElementValue* GetIteratorValue2(std.ContainerCore.iterator* self)
+	unsafe internal static std.ElementValue* GetIteratorValue(std.ContainerCore.iterator* self)
 	{
 		return GetConstIteratorValue((std.ContainerCore.const_iterator*)self);
 	}
@@ -746,7 +746,7 @@ partial class Module1
 		// marker.
 		std.TreeBase3._Node** head = (std.TreeBase3._Node**)((byte*)self + 20);
 		*head = BuyHeadNode(self);
-		*GetNodeIsNilField2(*head) = 1;
+		*GetNodeIsNilField(*head) = 1;
 		*GetListRootLink(self) = *head;
 		*GetListHeadLink(self) = *head;
 		*GetListTailLink(self) = *head;

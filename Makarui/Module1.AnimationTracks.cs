@@ -788,7 +788,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void DestroyListNode2(aer._Node* _Ptr)
+	internal static unsafe void DestroyListNode(aer._Node* _Ptr)
 	{
 	}
 

@@ -103,7 +103,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe ari._Node* GetIteratorNode2(aqs.const_iterator* a)
+	internal static unsafe ari._Node* GetIteratorNode(aqs.const_iterator* a)
 	{
 		ari._Node* result;
 		result = *(ari._Node**)((nint)(void*)a + 8);
@@ -328,7 +328,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseNodePointer(bvm* a, ari._Node** _Ptr)
 	{
-		NoOpNodePtr2(_Ptr);
+		NoOpNodePtr(_Ptr);
 	}
 
 	internal static unsafe bun* GetBunFromNode(buo._Node* _Pnode)
@@ -1005,7 +1005,7 @@ internal partial class Module1
 	/// <summary>
 	/// There is nothing to release for a raw node pointer.
 	/// </summary>
-	internal static unsafe void NoOpNodePtr2(ari._Node** _Ptr)
+	internal static unsafe void NoOpNodePtr(ari._Node** _Ptr)
 	{
 	}
 

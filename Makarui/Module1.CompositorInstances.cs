@@ -287,14 +287,14 @@ internal partial class Module1
     }
     internal static unsafe void* DestroyIteratorAndFree(global::std.bwj.iterator* self, uint flags)
     {
-        ReleaseListIterator2(self);
+        ReleaseListIterator(self);
         if (((int)flags & 1) != 0)
             delete(self);
         return self;
     }
     internal static unsafe global::std.bwj.iterator* AssignIteratorRange(global::std.bwj.iterator* self, global::std.bwj.iterator* _Right)
     {
-        AssignConstIterator2((global::std.bwj.const_iterator*)self, (global::std.bwj.const_iterator*)_Right);
+        AssignConstIterator((global::std.bwj.const_iterator*)self, (global::std.bwj.const_iterator*)_Right);
         return self;
     }
     internal static unsafe global::std.bwi* AssignList(global::std.bwi* self, global::std.bwi* _Right)
@@ -309,7 +309,7 @@ internal partial class Module1
             delete(self);
         return self;
     }
-    internal static unsafe void ReleaseListIterator2(global::std.bwj.iterator* self)
+    internal static unsafe void ReleaseListIterator(global::std.bwj.iterator* self)
     {
         ReleaseConstListIterator((global::std.bwj.const_iterator*)self);
     }
@@ -327,7 +327,7 @@ internal partial class Module1
     /// <summary>
     /// The base is copied first, then the int at offset 8, so both parts come from _Right.
     /// </summary>
-    internal static unsafe global::std.bwj.const_iterator* AssignConstIterator2(global::std.bwj.const_iterator* self, global::std.bwj.const_iterator* _Right)
+    internal static unsafe global::std.bwj.const_iterator* AssignConstIterator(global::std.bwj.const_iterator* self, global::std.bwj.const_iterator* _Right)
     {
         CopyListNode((global::std.bwt*)self, (global::std.bwt*)_Right);
         *(int*)((long)self + 8) = *(int*)((long)_Right + 8);
@@ -988,7 +988,7 @@ internal partial class Module1
     /// <summary>
     /// The node pointer of a list iterator is stored at offset 8.
     /// </summary>
-    internal static unsafe global::std.bxm._Node* GetConstIteratorNode3(global::std.bwj.const_iterator* self)
+    internal static unsafe global::std.bxm._Node* GetConstIteratorNode(global::std.bwj.const_iterator* self)
     {
         global::std.bxm._Node* result = *(global::std.bxm._Node**)((long)self + 8);
         return result;
@@ -997,7 +997,7 @@ internal partial class Module1
     {
         ReleaseByteIterator((global::std.byb*)self);
     }
-    internal static unsafe global::std.bwj.iterator* AssignListIterator3(global::std.bwj.iterator* target, global::std.bwj.iterator* other)
+    internal static unsafe global::std.bwj.iterator* AssignListIterator(global::std.bwj.iterator* target, global::std.bwj.iterator* other)
     {
         trf((global::std.bwj.const_iterator*)target, (global::std.bwj.const_iterator*)other);
         return target;

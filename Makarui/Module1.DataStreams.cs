@@ -525,7 +525,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyPointerSlot( std.PointerAllocator* allocator, std.NodeStore._Node** _Ptr )
 	{
-		DestroyNodeSlot2( _Ptr );
+		DestroyNodeSlot( _Ptr );
 	}
 
 	internal static unsafe std.NodeStore._Node* GetNodeIteratorNode( std.NodeList2.NodeListIteratorBase* self )
@@ -666,7 +666,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyNodeSlot2( std.NodeStore._Node** _Ptr )
+	internal static unsafe void DestroyNodeSlot( std.NodeStore._Node** _Ptr )
 	{
 	}
 

@@ -87,7 +87,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* DestroyTreeIterator(std.Tree.iterator* it, uint flags)
     {
-        ResetTreeIterator2(it);
+        ResetTreeIterator(it);
         if ((flags & 1u) != 0u)
         {
             delete(it);
@@ -95,9 +95,9 @@ internal partial class Module1
         return it;
     }
 
-    internal static unsafe std.Tree.iterator* AssignTreeIterator3(std.Tree.iterator* target, std.Tree.iterator* source)
+    internal static unsafe std.Tree.iterator* AssignTreeIterator(std.Tree.iterator* target, std.Tree.iterator* source)
     {
-        AssignTreeConstIterator2((std.Tree.const_iterator*)target, (std.Tree.const_iterator*)source);
+        AssignTreeConstIterator((std.Tree.const_iterator*)target, (std.Tree.const_iterator*)source);
         return target;
     }
 
@@ -117,19 +117,19 @@ internal partial class Module1
         return container;
     }
 
-    internal static unsafe void ResetTreeIterator2(std.Tree.iterator* it)
+    internal static unsafe void ResetTreeIterator(std.Tree.iterator* it)
     {
-        ResetTreeConstIterator2((std.Tree.const_iterator*)it);
+        ResetTreeConstIterator((std.Tree.const_iterator*)it);
     }
 
-    internal static unsafe void ResetTreeConstIterator2(std.Tree.const_iterator* it)
+    internal static unsafe void ResetTreeConstIterator(std.Tree.const_iterator* it)
     {
         ResetLink((std.TreeLink*)it);
     }
 
     internal static unsafe void* DestroyTreeConstIterator(std.Tree.const_iterator* it, uint flags)
     {
-        ResetTreeConstIterator2(it);
+        ResetTreeConstIterator(it);
         if ((flags & 1u) != 0u)
         {
             delete(it);
@@ -137,10 +137,10 @@ internal partial class Module1
         return it;
     }
 
-    internal static unsafe std.Tree.const_iterator* AssignTreeConstIterator2(std.Tree.const_iterator* target, std.Tree.const_iterator* source)
+    internal static unsafe std.Tree.const_iterator* AssignTreeConstIterator(std.Tree.const_iterator* target, std.Tree.const_iterator* source)
     {
         // The base copy does not cover the node pointer at offset 8, so that pointer is copied
-        // separately. GetConstIteratorNode4 reads the same slot.
+        // separately. GetConstIteratorNode reads the same slot.
         AssignLinkReturning((std.TreeLink*)target, (std.TreeLink*)source);
         *(int*)((nint)target + 8) = *(int*)((nint)source + 8);
         return target;
@@ -192,7 +192,7 @@ internal partial class Module1
 
     internal static unsafe void ResetTreeIteratorPtr(std.TreeIteratorHandle* handle)
     {
-        ResetTreeIterator2((std.Tree.iterator*)handle);
+        ResetTreeIterator((std.Tree.iterator*)handle);
     }
 
     internal static unsafe uint GetCount(std.Tree* tree)
@@ -234,12 +234,12 @@ internal partial class Module1
         return it;
     }
 
-    internal static unsafe std.AugValueStorage* GetIteratorValue3(std.Tree.iterator* it)
+    internal static unsafe std.AugValueStorage* GetIteratorValue(std.Tree.iterator* it)
     {
         return GetIteratorStorage(it);
     }
 
-    internal static unsafe std.Tree.iterator* AdvanceIterator2(std.Tree.iterator* it)
+    internal static unsafe std.Tree.iterator* AdvanceIterator(std.Tree.iterator* it)
     {
         IncrementConstIterator((std.Tree.const_iterator*)it);
         return it;
@@ -251,7 +251,7 @@ internal partial class Module1
         return it;
     }
 
-    internal static unsafe std.AugValueStorage* GetConstIteratorValue2(std.Tree.const_iterator* it)
+    internal static unsafe std.AugValueStorage* GetConstIteratorValue(std.Tree.const_iterator* it)
     {
         return wwn(it);
     }
@@ -515,7 +515,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyNodeValue(std.NodeAllocator2* allocator, TreeNode* _Ptr)
     {
-        FreeNode2(_Ptr);
+        FreeNode(_Ptr);
     }
 
     internal static unsafe std.BasicString* GetBekNodeValue(std.NodeListBek._Node* _Pnode)
@@ -545,7 +545,7 @@ internal partial class Module1
         return !wuu(it, _Right);
     }
 
-    internal static unsafe TreeNode* GetConstIteratorNode4(std.Tree.const_iterator* it)
+    internal static unsafe TreeNode* GetConstIteratorNode(std.Tree.const_iterator* it)
     {
         return *(TreeNode**)((nint)it + 8);
     }
@@ -588,7 +588,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseNodePointer(std.NodePointerAllocator* allocator, TreeNode** _Ptr)
     {
-        ReleaseNodeSlot2(_Ptr);
+        ReleaseNodeSlot(_Ptr);
     }
 
     internal static unsafe uint GetAugSize(std.AugTree* tree)
@@ -625,12 +625,12 @@ internal partial class Module1
         return (Mogre.GpuSharedParametersPtr)value;
     }
 
-    internal static unsafe void FreeNode2(TreeNode* _Ptr)
+    internal static unsafe void FreeNode(TreeNode* _Ptr)
     {
         DestroyNode(_Ptr, 0u);
     }
 
-    internal static unsafe void ReleaseNodeSlot2(TreeNode** _Ptr)
+    internal static unsafe void ReleaseNodeSlot(TreeNode** _Ptr)
     {
     }
 
@@ -656,7 +656,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// FreeNode2 calls this with flags 0, so when a tree is cleared the value is reset here and the
+    /// FreeNode calls this with flags 0, so when a tree is cleared the value is reset here and the
     /// memory is freed through DeallocateNode.
     /// </summary>
     internal static unsafe void* DestroyNode(TreeNode* node, uint flags)

@@ -157,7 +157,7 @@ internal partial class Module1
     internal unsafe static void* DestroyQueueIterator(QueueBase.iterator* self, uint _Flags)
     {
         void* result;
-        ReleaseQueueIterator2(self);
+        ReleaseQueueIterator(self);
         if ((_Flags & 1u) != 0u)
         {
             delete(self);
@@ -194,12 +194,12 @@ internal partial class Module1
         return result;
     }
     
-    internal unsafe static void ReleaseQueueIterator2(QueueBase.iterator* self)
+    internal unsafe static void ReleaseQueueIterator(QueueBase.iterator* self)
     {
-        ReleaseQueueConstIterator2((QueueBase.const_iterator*)self);
+        ReleaseQueueConstIterator((QueueBase.const_iterator*)self);
     }
     
-    internal unsafe static void ReleaseQueueConstIterator2(QueueBase.const_iterator* self)
+    internal unsafe static void ReleaseQueueConstIterator(QueueBase.const_iterator* self)
     {
         ReleaseQueueNodeBase((QueueNodeBase*)self);
     }
@@ -207,7 +207,7 @@ internal partial class Module1
     internal unsafe static void* DestroyQueueConstIterator(QueueBase.const_iterator* self, uint _Flags)
     {
         void* result;
-        ReleaseQueueConstIterator2(self);
+        ReleaseQueueConstIterator(self);
         if ((_Flags & 1u) != 0u)
         {
             delete(self);

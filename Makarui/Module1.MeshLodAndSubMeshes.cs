@@ -347,7 +347,7 @@ internal partial class Module1
 		}
 		return self;
 	}
-	internal static unsafe std.IndexVectorIterator* AssignVv2(std.IndexVectorIterator* self, std.IndexVectorIterator* other)
+	internal static unsafe std.IndexVectorIterator* AssignVv(std.IndexVectorIterator* self, std.IndexVectorIterator* other)
 	{
 		AssignVx((std.IndexVectorIteratorBase*)self, (std.IndexVectorIteratorBase*)other);
 		return self;
@@ -375,7 +375,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.IndexVectorIteratorBase* AssignVx(std.IndexVectorIteratorBase* self, std.IndexVectorIteratorBase* other)
 	{
-		AssignVz2((std.vz*)self, (std.vz*)other);
+		AssignVz((std.vz*)self, (std.vz*)other);
 		((int*)((nint)self + 8))[0] = ((int*)((nint)other + 8))[0];
 		return self;
 	}
@@ -495,9 +495,9 @@ internal partial class Module1
 		AssignCcz((std.SubMeshNodeBase*)self, (std.SubMeshNodeBase*)other);
 		return self;
 	}
-	internal static unsafe std.vz* AssignVz2(std.vz* self, std.vz* other)
+	internal static unsafe std.vz* AssignVz(std.vz* self, std.vz* other)
 	{
-		AssignWb2((std.IteratorBaseHolder*)self, (std.IteratorBaseHolder*)other);
+		AssignWb((std.IteratorBaseHolder*)self, (std.IteratorBaseHolder*)other);
 		return self;
 	}
 	internal static unsafe void ClearCcc(stdext.ccc* self)
@@ -567,7 +567,7 @@ internal partial class Module1
 	/// <summary>
 	/// The holder is assigned through hsn on its _Iterator_base, with no extra field copied.
 	/// </summary>
-	internal static unsafe std.IteratorBaseHolder* AssignWb2(std.IteratorBaseHolder* self, std.IteratorBaseHolder* other)
+	internal static unsafe std.IteratorBaseHolder* AssignWb(std.IteratorBaseHolder* self, std.IteratorBaseHolder* other)
 	{
 		hsn((std._Iterator_base*)self, (std._Iterator_base*)other);
 		return self;

@@ -103,7 +103,7 @@ internal unsafe partial class Module1
     }
 
     [SpecialName]
-    internal static std.TreeMap.iterator* AssignIterator2(std.TreeMap.iterator* a, std.TreeMap.iterator* b)
+    internal static std.TreeMap.iterator* AssignIterator(std.TreeMap.iterator* a, std.TreeMap.iterator* b)
     {
         xmx((std.TreeMap.const_iterator*)a, (std.TreeMap.const_iterator*)b);
         return a;

@@ -861,17 +861,17 @@ internal partial class Module1
         return ReinterpretNativeStringRef(GetNodeValueAddress(_Pnode));
     }
 
-    internal unsafe static RedBlackTree2._Node** GetNodeLeftLink2(RedBlackTree2._Node* _Pnode)
+    internal unsafe static RedBlackTree2._Node** GetNodeLeftLink(RedBlackTree2._Node* _Pnode)
     {
         return (RedBlackTree2._Node**)_Pnode;
     }
 
-    internal unsafe static RedBlackTree2._Node** GetNodeParentLink2(RedBlackTree2._Node* _Pnode)
+    internal unsafe static RedBlackTree2._Node** GetNodeParentLink(RedBlackTree2._Node* _Pnode)
     {
         return (RedBlackTree2._Node**)((nint)_Pnode + 4);
     }
 
-    internal unsafe static RedBlackTree2._Node** GetNodeRightLink2(RedBlackTree2._Node* _Pnode)
+    internal unsafe static RedBlackTree2._Node** GetNodeRightLink(RedBlackTree2._Node* _Pnode)
     {
         return (RedBlackTree2._Node**)((nint)_Pnode + 8);
     }
@@ -908,8 +908,8 @@ internal partial class Module1
         _Rootnode = ptr;
         while (*GetNodeNilField(ptr) == 0)
         {
-            RedBlackTree2._Node* value = *GetNodeLeftLink2(ptr);
-            CopyOrderedSetSubtree(self, *GetNodeRightLink2(ptr));
+            RedBlackTree2._Node* value = *GetNodeLeftLink(ptr);
+            CopyOrderedSetSubtree(self, *GetNodeRightLink(ptr));
             ptr = value;
             // The node is freed only after its left child has been read into ptr, because that
             // link is gone once the node is released.
@@ -921,7 +921,7 @@ internal partial class Module1
 
     internal unsafe static RedBlackTree2._Node** GetOrderedSetLeftmostLink(SequenceContainer* self)
     {
-        return GetNodeLeftLink2(*(RedBlackTree2._Node**)((nint)(void*)self + 20));
+        return GetNodeLeftLink(*(RedBlackTree2._Node**)((nint)(void*)self + 20));
     }
 
     /// <summary>
@@ -931,29 +931,29 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void EraseOrderedSetNode(SequenceContainer* self, RedBlackTree2._Node* _Wherenode)
     {
-        RedBlackTree2._Node* ptr = *GetNodeRightLink2(_Wherenode);
-        *GetNodeRightLink2(_Wherenode) = *GetNodeLeftLink2(ptr);
+        RedBlackTree2._Node* ptr = *GetNodeRightLink(_Wherenode);
+        *GetNodeRightLink(_Wherenode) = *GetNodeLeftLink(ptr);
         // The nil sentinel's parent link is never rewritten here; only a real subtree moving
         // across gets a new parent.
-        if (*GetNodeNilField(*GetNodeLeftLink2(ptr)) == 0)
+        if (*GetNodeNilField(*GetNodeLeftLink(ptr)) == 0)
         {
-            *GetNodeParentLink2(*GetNodeLeftLink2(ptr)) = _Wherenode;
+            *GetNodeParentLink(*GetNodeLeftLink(ptr)) = _Wherenode;
         }
-        *GetNodeParentLink2(ptr) = *GetNodeParentLink2(_Wherenode);
+        *GetNodeParentLink(ptr) = *GetNodeParentLink(_Wherenode);
         if (_Wherenode == *GetOrderedSetRootLink(self))
         {
             *GetOrderedSetRootLink(self) = ptr;
         }
-        else if (_Wherenode == *GetNodeLeftLink2(*GetNodeParentLink2(_Wherenode)))
+        else if (_Wherenode == *GetNodeLeftLink(*GetNodeParentLink(_Wherenode)))
         {
-            *GetNodeLeftLink2(*GetNodeParentLink2(_Wherenode)) = ptr;
+            *GetNodeLeftLink(*GetNodeParentLink(_Wherenode)) = ptr;
         }
         else
         {
-            *GetNodeRightLink2(*GetNodeParentLink2(_Wherenode)) = ptr;
+            *GetNodeRightLink(*GetNodeParentLink(_Wherenode)) = ptr;
         }
-        *GetNodeLeftLink2(ptr) = _Wherenode;
-        *GetNodeParentLink2(_Wherenode) = ptr;
+        *GetNodeLeftLink(ptr) = _Wherenode;
+        *GetNodeParentLink(_Wherenode) = ptr;
     }
 
     /// <summary>
@@ -962,25 +962,25 @@ internal partial class Module1
     /// </summary>
     internal unsafe static RedBlackTree2._Node* GetSubtreeMaximum(RedBlackTree2._Node* _Pnode)
     {
-        while (*GetNodeNilField(*GetNodeRightLink2(_Pnode)) == 0)
+        while (*GetNodeNilField(*GetNodeRightLink(_Pnode)) == 0)
         {
-            _Pnode = *GetNodeRightLink2(_Pnode);
+            _Pnode = *GetNodeRightLink(_Pnode);
         }
         return _Pnode;
     }
 
     internal unsafe static RedBlackTree2._Node* GetSubtreeMinimum(RedBlackTree2._Node* _Pnode)
     {
-        while (*GetNodeNilField(*GetNodeLeftLink2(_Pnode)) == 0)
+        while (*GetNodeNilField(*GetNodeLeftLink(_Pnode)) == 0)
         {
-            _Pnode = *GetNodeLeftLink2(_Pnode);
+            _Pnode = *GetNodeLeftLink(_Pnode);
         }
         return _Pnode;
     }
 
     internal unsafe static RedBlackTree2._Node** GetOrderedSetRightmostLink(SequenceContainer* self)
     {
-        return GetNodeRightLink2(*(RedBlackTree2._Node**)((nint)(void*)self + 20));
+        return GetNodeRightLink(*(RedBlackTree2._Node**)((nint)(void*)self + 20));
     }
 
     /// <summary>
@@ -989,7 +989,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static RedBlackTree2._Node** GetOrderedSetRootLink(SequenceContainer* self)
     {
-        return GetNodeParentLink2(*(RedBlackTree2._Node**)((nint)(void*)self + 20));
+        return GetNodeParentLink(*(RedBlackTree2._Node**)((nint)(void*)self + 20));
     }
 
     /// <summary>
@@ -998,27 +998,27 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void EraseOrderedSetNodeRightFirst(SequenceContainer* self, RedBlackTree2._Node* _Wherenode)
     {
-        RedBlackTree2._Node* ptr = *GetNodeLeftLink2(_Wherenode);
-        *GetNodeLeftLink2(_Wherenode) = *GetNodeRightLink2(ptr);
-        if (*GetNodeNilField(*GetNodeRightLink2(ptr)) == 0)
+        RedBlackTree2._Node* ptr = *GetNodeLeftLink(_Wherenode);
+        *GetNodeLeftLink(_Wherenode) = *GetNodeRightLink(ptr);
+        if (*GetNodeNilField(*GetNodeRightLink(ptr)) == 0)
         {
-            *GetNodeParentLink2(*GetNodeRightLink2(ptr)) = _Wherenode;
+            *GetNodeParentLink(*GetNodeRightLink(ptr)) = _Wherenode;
         }
-        *GetNodeParentLink2(ptr) = *GetNodeParentLink2(_Wherenode);
+        *GetNodeParentLink(ptr) = *GetNodeParentLink(_Wherenode);
         if (_Wherenode == *GetOrderedSetRootLink(self))
         {
             *GetOrderedSetRootLink(self) = ptr;
         }
-        else if (_Wherenode == *GetNodeRightLink2(*GetNodeParentLink2(_Wherenode)))
+        else if (_Wherenode == *GetNodeRightLink(*GetNodeParentLink(_Wherenode)))
         {
-            *GetNodeRightLink2(*GetNodeParentLink2(_Wherenode)) = ptr;
+            *GetNodeRightLink(*GetNodeParentLink(_Wherenode)) = ptr;
         }
         else
         {
-            *GetNodeLeftLink2(*GetNodeParentLink2(_Wherenode)) = ptr;
+            *GetNodeLeftLink(*GetNodeParentLink(_Wherenode)) = ptr;
         }
-        *GetNodeRightLink2(ptr) = _Wherenode;
-        *GetNodeParentLink2(_Wherenode) = ptr;
+        *GetNodeRightLink(ptr) = _Wherenode;
+        *GetNodeParentLink(_Wherenode) = ptr;
     }
 
     /// <summary>

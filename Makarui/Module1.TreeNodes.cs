@@ -324,19 +324,19 @@ internal unsafe partial class Module1
         return a;
     }
     [SpecialName]
-    internal static std.QueueBase.iterator* AssignDequeIterator2(std.QueueBase.iterator* a, std.QueueBase.iterator* b)
+    internal static std.QueueBase.iterator* AssignDequeIterator(std.QueueBase.iterator* a, std.QueueBase.iterator* b)
     {
         ogs((std.QueueBase.const_iterator*)a, (std.QueueBase.const_iterator*)b);
         return a;
     }
     [SpecialName]
-    internal static std.AvrBase.iterator* AssignListIterator2(std.AvrBase.iterator* a, std.AvrBase.iterator* b)
+    internal static std.AvrBase.iterator* AssignListIterator(std.AvrBase.iterator* a, std.AvrBase.iterator* b)
     {
         olq((std.AvrBase.const_iterator*)a, (std.AvrBase.const_iterator*)b);
         return a;
     }
     [SpecialName]
-    internal static std.AvlBase.iterator* AssignTreeIterator2(std.AvlBase.iterator* a, std.AvlBase.iterator* b)
+    internal static std.AvlBase.iterator* AssignTreeIterator(std.AvlBase.iterator* a, std.AvlBase.iterator* b)
     {
         okm((std.AvlBase.const_iterator*)a, (std.AvlBase.const_iterator*)b);
         return a;
