@@ -1,6 +1,6 @@
 internal partial class Module1
 {
-    internal static unsafe global::std.IteratorAdapterA* CopyIteratorA(global::std.IteratorAdapterA* iterator, global::std.IteratorAdapterA* other)
+    internal static unsafe global::std.IteratorAdapterA* CopyIterator(global::std.IteratorAdapterA* iterator, global::std.IteratorAdapterA* other)
     {
         // Copy and assignment both go through the shared iterator base. The typed pointer is
         // returned so that calls can be chained.
@@ -9,7 +9,7 @@ internal partial class Module1
     }
 
     [global::System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe global::std.IteratorAdapterB* OpAssignIteratorB(global::std.IteratorAdapterB* iterator, global::std.IteratorAdapterB* other)
+    internal static unsafe global::std.IteratorAdapterB* OpAssignIterator(global::std.IteratorAdapterB* iterator, global::std.IteratorAdapterB* other)
     {
         hsj((global::std._Iterator_base*)iterator, (global::std._Iterator_base*)other);
         return iterator;
@@ -18,66 +18,66 @@ internal partial class Module1
     /// <summary>
     /// This only calls hsk on the iterator base. It does not free the iterator's memory.
     /// </summary>
-    internal static unsafe void DestroyIteratorB(global::std.IteratorAdapterB* iterator)
+    internal static unsafe void DestroyIterator(global::std.IteratorAdapterB* iterator)
     {
         hsk((global::std._Iterator_base*)iterator);
     }
 
-    internal static unsafe global::std.IteratorAdapterB* CopyIteratorB(global::std.IteratorAdapterB* iterator, global::std.IteratorAdapterB* other)
+    internal static unsafe global::std.IteratorAdapterB* CopyIterator(global::std.IteratorAdapterB* iterator, global::std.IteratorAdapterB* other)
     {
         hsn((global::std._Iterator_base*)iterator, (global::std._Iterator_base*)other);
         return iterator;
     }
 
     [global::System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe global::std.IteratorAdapterC* OpAssignIteratorC(global::std.IteratorAdapterC* iterator, global::std.IteratorAdapterC* other)
+    internal static unsafe global::std.IteratorAdapterC* OpAssignIterator(global::std.IteratorAdapterC* iterator, global::std.IteratorAdapterC* other)
     {
         hsj((global::std._Iterator_base*)iterator, (global::std._Iterator_base*)other);
         return iterator;
     }
 
-    internal static unsafe void DestroyIteratorC(global::std.IteratorAdapterC* iterator)
+    internal static unsafe void DestroyIterator(global::std.IteratorAdapterC* iterator)
     {
         hsk((global::std._Iterator_base*)iterator);
     }
 
-    internal static unsafe global::std.IteratorAdapterC* CopyIteratorC(global::std.IteratorAdapterC* iterator, global::std.IteratorAdapterC* other)
+    internal static unsafe global::std.IteratorAdapterC* CopyIterator(global::std.IteratorAdapterC* iterator, global::std.IteratorAdapterC* other)
     {
         hsn((global::std._Iterator_base*)iterator, (global::std._Iterator_base*)other);
         return iterator;
     }
 
     [global::System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe global::std.IteratorAdapterD* OpAssignIteratorD(global::std.IteratorAdapterD* iterator, global::std.IteratorAdapterD* other)
+    internal static unsafe global::std.IteratorAdapterD* OpAssignIterator(global::std.IteratorAdapterD* iterator, global::std.IteratorAdapterD* other)
     {
         hsj((global::std._Iterator_base*)iterator, (global::std._Iterator_base*)other);
         return iterator;
     }
 
-    internal static unsafe void DestroyIteratorD(global::std.IteratorAdapterD* iterator)
+    internal static unsafe void DestroyIterator(global::std.IteratorAdapterD* iterator)
     {
         hsk((global::std._Iterator_base*)iterator);
     }
 
-    internal static unsafe global::std.IteratorAdapterD* CopyIteratorD(global::std.IteratorAdapterD* iterator, global::std.IteratorAdapterD* other)
+    internal static unsafe global::std.IteratorAdapterD* CopyIterator(global::std.IteratorAdapterD* iterator, global::std.IteratorAdapterD* other)
     {
         hsn((global::std._Iterator_base*)iterator, (global::std._Iterator_base*)other);
         return iterator;
     }
 
     [global::System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe global::std.IteratorAdapterE* OpAssignIteratorE(global::std.IteratorAdapterE* iterator, global::std.IteratorAdapterE* other)
+    internal static unsafe global::std.IteratorAdapterE* OpAssignIterator(global::std.IteratorAdapterE* iterator, global::std.IteratorAdapterE* other)
     {
         hsj((global::std._Iterator_base*)iterator, (global::std._Iterator_base*)other);
         return iterator;
     }
 
-    internal static unsafe void DestroyIteratorE(global::std.IteratorAdapterE* iterator)
+    internal static unsafe void DestroyIterator(global::std.IteratorAdapterE* iterator)
     {
         hsk((global::std._Iterator_base*)iterator);
     }
 
-    internal static unsafe global::std.IteratorAdapterE* CopyIteratorE(global::std.IteratorAdapterE* iterator, global::std.IteratorAdapterE* other)
+    internal static unsafe global::std.IteratorAdapterE* CopyIterator(global::std.IteratorAdapterE* iterator, global::std.IteratorAdapterE* other)
     {
         hsn((global::std._Iterator_base*)iterator, (global::std._Iterator_base*)other);
         return iterator;
@@ -718,22 +718,22 @@ internal partial class Module1
         *(void**)handle = null;
     }
 
-    internal static unsafe void ReleaseVectorProxyA(global::std.VectorProxyA* proxy)
+    internal static unsafe void ReleaseVectorProxy(global::std.VectorProxyA* proxy)
     {
-        ReleaseContainerBaseA((global::std.ContainerBaseA*)proxy);
+        ReleaseContainerBase((global::std.ContainerBaseA*)proxy);
     }
 
-    internal static unsafe void ReleaseVectorProxyB(global::std.VectorProxyB* proxy)
+    internal static unsafe void ReleaseVectorProxy(global::std.VectorProxyB* proxy)
     {
-        ReleaseContainerBaseB((global::std.ContainerBaseB*)proxy);
+        ReleaseContainerBase((global::std.ContainerBaseB*)proxy);
     }
 
-    internal static unsafe void ReleaseVectorProxyC(global::std.VectorProxyC* proxy)
+    internal static unsafe void ReleaseVectorProxy(global::std.VectorProxyC* proxy)
     {
         DisposeBufferHolder((global::std.BufferHolder*)proxy);
     }
 
-    internal static unsafe void ReleaseVectorProxyD(global::std.VectorProxyD* proxy)
+    internal static unsafe void ReleaseVectorProxy(global::std.VectorProxyD* proxy)
     {
         DisposeGroupHolder((global::std.ContainerBaseD*)proxy);
     }
@@ -753,9 +753,9 @@ internal partial class Module1
     /// This forwards to the A adapter's dispose. It relies on an F adapter starting with the same
     /// layout as an A adapter.
     /// </summary>
-    internal static unsafe global::std.IteratorAdapterF* DestroyIteratorF(global::std.IteratorAdapterF* iterator)
+    internal static unsafe global::std.IteratorAdapterF* DestroyIterator(global::std.IteratorAdapterF* iterator)
     {
-        DisposeIteratorA((global::std.IteratorAdapterA*)iterator);
+        DisposeIterator((global::std.IteratorAdapterA*)iterator);
         return iterator;
     }
 
@@ -768,7 +768,7 @@ internal partial class Module1
 
     internal static unsafe global::std.IteratorAdapterG* DestroyIteratorG(global::std.IteratorAdapterG* iterator)
     {
-        DisposeIteratorB((global::std.IteratorAdapterB*)iterator);
+        DisposeIterator((global::std.IteratorAdapterB*)iterator);
         return iterator;
     }
 
@@ -781,7 +781,7 @@ internal partial class Module1
 
     internal static unsafe global::std.IteratorAdapterH* DestroyIteratorH(global::std.IteratorAdapterH* iterator)
     {
-        DisposeIteratorC((global::std.IteratorAdapterC*)iterator);
+        DisposeIterator((global::std.IteratorAdapterC*)iterator);
         return iterator;
     }
 
@@ -794,7 +794,7 @@ internal partial class Module1
 
     internal static unsafe global::std.IteratorAdapterI* DestroyIteratorI(global::std.IteratorAdapterI* iterator)
     {
-        DisposeIteratorD((global::std.IteratorAdapterD*)iterator);
+        DisposeIterator((global::std.IteratorAdapterD*)iterator);
         return iterator;
     }
 
@@ -807,38 +807,38 @@ internal partial class Module1
 
     internal static unsafe global::std.IteratorAdapterJ* DestroyIteratorJ(global::std.IteratorAdapterJ* iterator)
     {
-        DisposeIteratorE((global::std.IteratorAdapterE*)iterator);
+        DisposeIterator((global::std.IteratorAdapterE*)iterator);
         return iterator;
     }
 
     /// <summary>
     /// This calls the one-argument hsj on the iterator base and returns the same pointer.
     /// </summary>
-    internal static unsafe global::std.IteratorAdapterA* DisposeIteratorA(global::std.IteratorAdapterA* iterator)
+    internal static unsafe global::std.IteratorAdapterA* DisposeIterator(global::std.IteratorAdapterA* iterator)
     {
         hsj((global::std._Iterator_base*)iterator);
         return iterator;
     }
 
-    internal static unsafe global::std.IteratorAdapterB* DisposeIteratorB(global::std.IteratorAdapterB* iterator)
+    internal static unsafe global::std.IteratorAdapterB* DisposeIterator(global::std.IteratorAdapterB* iterator)
     {
         hsj((global::std._Iterator_base*)iterator);
         return iterator;
     }
 
-    internal static unsafe global::std.IteratorAdapterC* DisposeIteratorC(global::std.IteratorAdapterC* iterator)
+    internal static unsafe global::std.IteratorAdapterC* DisposeIterator(global::std.IteratorAdapterC* iterator)
     {
         hsj((global::std._Iterator_base*)iterator);
         return iterator;
     }
 
-    internal static unsafe global::std.IteratorAdapterD* DisposeIteratorD(global::std.IteratorAdapterD* iterator)
+    internal static unsafe global::std.IteratorAdapterD* DisposeIterator(global::std.IteratorAdapterD* iterator)
     {
         hsj((global::std._Iterator_base*)iterator);
         return iterator;
     }
 
-    internal static unsafe global::std.IteratorAdapterE* DisposeIteratorE(global::std.IteratorAdapterE* iterator)
+    internal static unsafe global::std.IteratorAdapterE* DisposeIterator(global::std.IteratorAdapterE* iterator)
     {
         hsj((global::std._Iterator_base*)iterator);
         return iterator;
@@ -916,7 +916,7 @@ internal partial class Module1
         return _Ptr + _Count;
     }
 
-    internal static unsafe void ReleaseContainerBaseA(global::std.ContainerBaseA* container)
+    internal static unsafe void ReleaseContainerBase(global::std.ContainerBaseA* container)
     {
         afie((global::std._Container_base_secure*)container);
     }
@@ -1013,7 +1013,7 @@ internal partial class Module1
         return _Ptr + _Count;
     }
 
-    internal static unsafe void ReleaseContainerBaseB(global::std.ContainerBaseB* container)
+    internal static unsafe void ReleaseContainerBase(global::std.ContainerBaseB* container)
     {
         afie((global::std._Container_base_secure*)container);
     }

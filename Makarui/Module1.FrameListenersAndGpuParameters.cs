@@ -520,7 +520,7 @@ internal partial class Module1
 
     internal static unsafe std.BasicString* GetBekNodeValue(std.NodeListBek._Node* _Pnode)
     {
-        return IdentityValue(NodeValueAccessorA(_Pnode));
+        return IdentityValue(NodeValueAccessor(_Pnode));
     }
 
     internal static unsafe std.BasicString* IdentityValue(std.BasicString* _Val)

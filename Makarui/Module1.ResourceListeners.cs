@@ -483,7 +483,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void ClearListHandleA(ListHandleA* self)
+    internal unsafe static void ClearListHandle(ListHandleA* self)
     {
         DestroyString((BasicString*)self);
     }
@@ -493,7 +493,7 @@ internal partial class Module1
         DestroyString((BasicString*)self);
     }
 
-    internal unsafe static void ClearListHandleC(ListHandleC* self)
+    internal unsafe static void ClearListHandle(ListHandleC* self)
     {
         ReleaseSequenceIterator((SequenceContainer.iterator*)self);
     }
@@ -741,14 +741,14 @@ internal partial class Module1
         return (Mogre.ResourceLoadingListener)allocated.Target;
     }
 
-    internal unsafe static void ClearListHandleD(ListHandleD* self)
+    internal unsafe static void ClearListHandle(ListHandleD* self)
     {
-        ClearTreeHandleB((TreeHandleB*)self);
+        ClearTreeHandle((TreeHandleB*)self);
     }
 
-    internal unsafe static void ClearTreeHandleA(TreeHandleA* self)
+    internal unsafe static void ClearTreeHandle(TreeHandleA* self)
     {
-        ClearTreeHandleC((TreeHandleC*)self);
+        ClearTreeHandle((TreeHandleC*)self);
     }
 
     [SpecialName]
@@ -770,12 +770,12 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void ClearTreeHandleB(TreeHandleB* self)
+    internal unsafe static void ClearTreeHandle(TreeHandleB* self)
     {
         ClearRedBlackTree((RedBlackTree2*)self);
     }
 
-    internal unsafe static void ClearTreeHandleC(TreeHandleC* self)
+    internal unsafe static void ClearTreeHandle(TreeHandleC* self)
     {
         ClearNodeList((NodeList3*)self);
     }
@@ -801,7 +801,7 @@ internal partial class Module1
 
     internal unsafe static void ClearRedBlackTree(RedBlackTree2* self)
     {
-        ClearTreeHandleD((TreeHandleD*)self);
+        ClearTreeHandle((TreeHandleD*)self);
     }
 
     internal unsafe static void ClearNodeList(NodeList3* self)
@@ -816,7 +816,7 @@ internal partial class Module1
         return self;
     }
 
-    internal unsafe static void ClearTreeHandleD(TreeHandleD* self)
+    internal unsafe static void ClearTreeHandle(TreeHandleD* self)
     {
         ClearTreeContainerBase((TreeContainerBase*)self);
     }

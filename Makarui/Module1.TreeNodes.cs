@@ -305,13 +305,13 @@ internal unsafe partial class Module1
     /// <summary>
     /// Zeroes both 32-bit fields and nothing else.
     /// </summary>
-    internal static std.IntPair* ResetHeaderPairA(std.IntPair* a)
+    internal static std.IntPair* ResetHeaderPair(std.IntPair* a)
     {
         *(int*)a = 0;
         *(int*)((nint)a + 4) = 0;
         return a;
     }
-    internal static std.IntPairWide* ResetHeaderPairB(std.IntPairWide* a)
+    internal static std.IntPairWide* ResetHeaderPair(std.IntPairWide* a)
     {
         *(int*)a = 0;
         *(int*)((nint)a + 4) = 0;
@@ -341,16 +341,16 @@ internal unsafe partial class Module1
         okm((std.AvlBase.const_iterator*)a, (std.AvlBase.const_iterator*)b);
         return a;
     }
-    internal static std.NodeListBec._Node* AllocateNodeBlockA(std.TreeHeadLink* a, uint _Count)
+    internal static std.NodeListBec._Node* AllocateNodeBlock(std.TreeHeadLink* a, uint _Count)
     {
         std.NodeListBec._Node* result = qjs(_Count, 0);
         return result;
     }
-    internal static void ConstructNodeSlotA(std.bif* a, std.NodeListBec._Node** _Ptr, std.NodeListBec._Node** _Val)
+    internal static void ConstructNodeSlot(std.bif* a, std.NodeListBec._Node** _Ptr, std.NodeListBec._Node** _Val)
     {
         AllocateBecNodeCopy(_Ptr, _Val);
     }
-    internal static void DestroyNodeSlotA(std.bif* a, std.NodeListBec._Node** _Ptr)
+    internal static void DestroyNodeSlot(std.bif* a, std.NodeListBec._Node** _Ptr)
     {
         ReleaseBecNodeSlot(_Ptr);
     }
@@ -359,7 +359,7 @@ internal unsafe partial class Module1
     /// first and flagged nil. Its three links point to itself, and the count at offset 24 is
     /// zeroed.
     /// </summary>
-    internal static void InitHeadNodeA(std.ListHeader* a)
+    internal static void InitHeadNode(std.ListHeader* a)
     {
         *(int*)((nint)a + 20) = (int)qbt(a);
         *phj(*(int*)((nint)a + 20)) = 1;
@@ -373,14 +373,14 @@ internal unsafe partial class Module1
     {
         return a;
     }
-    internal static void DeallocateNodeSlotA(std.big* a, std.NodeListBed._Node** _Ptr)
+    internal static void DeallocateNodeSlot(std.big* a, std.NodeListBed._Node** _Ptr)
     {
         ReleaseBedNodeSlot(_Ptr);
     }
     /// <summary>
     /// Sets up the checked container base and returns a for chaining.
     /// </summary>
-    internal static std.bfp* InitContainerBaseA(std.bfp* a, std.BillboardElementAllocator* b)
+    internal static std.bfp* InitContainerBase(std.bfp* a, std.BillboardElementAllocator* b)
     {
         afib((std._Container_base_secure*)a);
         return a;
@@ -389,7 +389,7 @@ internal unsafe partial class Module1
     /// The 0 &lt; num test always holds for this constant, so the fallback of 1 never applies. The
     /// same pattern recurs in every MaxElementCount helper.
     /// </summary>
-    internal static uint MaxElementCountA(std.BillboardElementAllocator* a)
+    internal static uint MaxElementCount(std.BillboardElementAllocator* a)
     {
         uint num = 119304647u;
         uint result;
@@ -417,38 +417,38 @@ internal unsafe partial class Module1
         std.BillboardElementVector* result = pyc(a, -_Off);
         return result;
     }
-    internal static std.NodeListBee._Node* AllocateNodeBlockB(std.TreeHead* a, uint _Count)
+    internal static std.NodeListBee._Node* AllocateNodeBlock(std.TreeHead* a, uint _Count)
     {
         std.NodeListBee._Node* result = qjx(_Count, 0);
         return result;
     }
-    internal static void ConstructNodeSlotB(std.bih* a, std.NodeListBee._Node** _Ptr, std.NodeListBee._Node** _Val)
+    internal static void ConstructNodeSlot(std.bih* a, std.NodeListBee._Node** _Ptr, std.NodeListBee._Node** _Val)
     {
         AllocateBeeNodeCopy(_Ptr, _Val);
     }
-    internal static void DestroyNodeSlotB(std.bih* a, std.NodeListBee._Node** _Ptr)
+    internal static void DestroyNodeSlot(std.bih* a, std.NodeListBee._Node** _Ptr)
     {
         ReleaseBeeNodeSlot(_Ptr);
     }
-    internal static std.NodeListBef._Node* AllocateNodeBlockC(std.bfu* a, uint _Count)
+    internal static std.NodeListBef._Node* AllocateNodeBlock(std.bfu* a, uint _Count)
     {
         std.NodeListBef._Node* result = qkb(_Count, 0);
         return result;
     }
-    internal static void ConstructNodeSlotC(std.bii* a, std.NodeListBef._Node** _Ptr, std.NodeListBef._Node** _Val)
+    internal static void ConstructNodeSlot(std.bii* a, std.NodeListBef._Node** _Ptr, std.NodeListBef._Node** _Val)
     {
         AllocateBefNodeCopy(_Ptr, _Val);
     }
-    internal static void DestroyNodeSlotC(std.bii* a, std.NodeListBef._Node** _Ptr)
+    internal static void DestroyNodeSlot(std.bii* a, std.NodeListBef._Node** _Ptr)
     {
         ReleaseBefNodeSlot(_Ptr);
     }
-    internal static std.bfv* InitContainerBaseB(std.bfv* a, std.RaySceneEntryAllocator* b)
+    internal static std.bfv* InitContainerBase(std.bfv* a, std.RaySceneEntryAllocator* b)
     {
         afib((std._Container_base_secure*)a);
         return a;
     }
-    internal static uint MaxElementCountB(std.RaySceneEntryAllocator* a)
+    internal static uint MaxElementCount(std.RaySceneEntryAllocator* a)
     {
         uint num = 357913941u;
         uint result;
@@ -462,38 +462,38 @@ internal unsafe partial class Module1
         }
         return result;
     }
-    internal static std.NodeListBeg._Node* AllocateNodeBlockD(std.bfx* a, uint _Count)
+    internal static std.NodeListBeg._Node* AllocateNodeBlock(std.bfx* a, uint _Count)
     {
         std.NodeListBeg._Node* result = qkf(_Count, 0);
         return result;
     }
-    internal static void ConstructNodeSlotD(std.bij* a, std.NodeListBeg._Node** _Ptr, std.NodeListBeg._Node** _Val)
+    internal static void ConstructNodeSlot(std.bij* a, std.NodeListBeg._Node** _Ptr, std.NodeListBeg._Node** _Val)
     {
         AllocateBegNodeCopy(_Ptr, _Val);
     }
-    internal static void DestroyNodeSlotD(std.bij* a, std.NodeListBeg._Node** _Ptr)
+    internal static void DestroyNodeSlot(std.bij* a, std.NodeListBeg._Node** _Ptr)
     {
         ReleaseBegNodeSlot(_Ptr);
     }
-    internal static std.NodeListBeh._Node* AllocateNodeBlockE(std.bfz* a, uint _Count)
+    internal static std.NodeListBeh._Node* AllocateNodeBlock(std.bfz* a, uint _Count)
     {
         std.NodeListBeh._Node* result = qkj(_Count, 0);
         return result;
     }
-    internal static void ConstructNodeSlotE(std.bik* a, std.NodeListBeh._Node** _Ptr, std.NodeListBeh._Node** _Val)
+    internal static void ConstructNodeSlot(std.bik* a, std.NodeListBeh._Node** _Ptr, std.NodeListBeh._Node** _Val)
     {
         AllocateBehNodeCopy(_Ptr, _Val);
     }
-    internal static void DestroyNodeSlotE(std.bik* a, std.NodeListBeh._Node** _Ptr)
+    internal static void DestroyNodeSlot(std.bik* a, std.NodeListBeh._Node** _Ptr)
     {
         ReleaseBehNodeSlot(_Ptr);
     }
-    internal static std.bga* InitContainerBaseC(std.bga* a, std.TexturePtrAllocator* b)
+    internal static std.bga* InitContainerBase(std.bga* a, std.TexturePtrAllocator* b)
     {
         afib((std._Container_base_secure*)a);
         return a;
     }
-    internal static uint MaxElementCountC(std.TexturePtrAllocator* a)
+    internal static uint MaxElementCount(std.TexturePtrAllocator* a)
     {
         uint num = 268435455u;
         uint result;
@@ -507,7 +507,7 @@ internal unsafe partial class Module1
         }
         return result;
     }
-    internal static void InitHeadNodeB(std.ListBase* a)
+    internal static void InitHeadNode(std.ListBase* a)
     {
         *(int*)((nint)a + 20) = (int)qcm(a);
         *plw(*(int*)((nint)a + 20)) = 1;
@@ -521,11 +521,11 @@ internal unsafe partial class Module1
     {
         return a;
     }
-    internal static void DeallocateNodeSlotB(std.bil* a, std.NodeListBei._Node** _Ptr)
+    internal static void DeallocateNodeSlot(std.bil* a, std.NodeListBei._Node** _Ptr)
     {
         ReleaseBeiNodeSlot(_Ptr);
     }
-    internal static void InitHeadNodeC(std.QueueBase* a)
+    internal static void InitHeadNode(std.QueueBase* a)
     {
         *(int*)((nint)a + 20) = (int)qcp(a);
         *pms(*(int*)((nint)a + 20)) = 1;
@@ -539,16 +539,16 @@ internal unsafe partial class Module1
     {
         return a;
     }
-    internal static void DeallocateNodeSlotC(std.bim* a, std.NodeListBej._Node** _Ptr)
+    internal static void DeallocateNodeSlot(std.bim* a, std.NodeListBej._Node** _Ptr)
     {
         ReleaseBejNodeSlot(_Ptr);
     }
-    internal static std.BasicString* NodeValueAccessorA(std.NodeListBek._Node* _Pnode)
+    internal static std.BasicString* NodeValueAccessor(std.NodeListBek._Node* _Pnode)
     {
         std.BasicString* ptr = (std.BasicString*)((nint)_Pnode + 12);
         return ptr;
     }
-    internal static void InitHeadNodeD(std.AugTree* a)
+    internal static void InitHeadNode(std.AugTree* a)
     {
         *(int*)((nint)a + 20) = (int)pzs(a);
         *pno(*(int*)((nint)a + 20)) = 1;
@@ -557,16 +557,16 @@ internal unsafe partial class Module1
         *(int*)poa(a) = *(int*)((nint)a + 20);
         *(int*)((nint)a + 24) = 0;
     }
-    internal static void DeallocateNodeSlotD(std.bin* a, std.NodeListBek._Node** _Ptr)
+    internal static void DeallocateNodeSlot(std.bin* a, std.NodeListBek._Node** _Ptr)
     {
         ReleaseBekNodeSlot(_Ptr);
     }
-    internal static std.bgr* InitContainerBaseD(std.bgr* a, std.IlluminationPassAllocator* b)
+    internal static std.bgr* InitContainerBase(std.bgr* a, std.IlluminationPassAllocator* b)
     {
         afib((std._Container_base_secure*)a);
         return a;
     }
-    internal static uint MaxElementCountD(std.IlluminationPassAllocator* a)
+    internal static uint MaxElementCount(std.IlluminationPassAllocator* a)
     {
         uint num = 1073741823u;
         uint result;
@@ -580,12 +580,12 @@ internal unsafe partial class Module1
         }
         return result;
     }
-    internal static std.bgs* InitContainerBaseE(std.bgs* a, std.GpuVendorRuleAllocator* b)
+    internal static std.bgs* InitContainerBase(std.bgs* a, std.GpuVendorRuleAllocator* b)
     {
         afib((std._Container_base_secure*)a);
         return a;
     }
-    internal static uint MaxElementCountE(std.GpuVendorRuleAllocator* a)
+    internal static uint MaxElementCount(std.GpuVendorRuleAllocator* a)
     {
         uint num = 357913941u;
         uint result;
@@ -599,12 +599,12 @@ internal unsafe partial class Module1
         }
         return result;
     }
-    internal static std.bgt* InitContainerBaseF(std.bgt* a, std.GpuDeviceNameRuleAllocator* b)
+    internal static std.bgt* InitContainerBase(std.bgt* a, std.GpuDeviceNameRuleAllocator* b)
     {
         afib((std._Container_base_secure*)a);
         return a;
     }
-    internal static uint MaxElementCountF(std.GpuDeviceNameRuleAllocator* a)
+    internal static uint MaxElementCount(std.GpuDeviceNameRuleAllocator* a)
     {
         uint num = 97612893u;
         uint result;
@@ -618,12 +618,12 @@ internal unsafe partial class Module1
         }
         return result;
     }
-    internal static std.bat* NodeValueAccessorB(std.NodeListBel._Node* _Pnode)
+    internal static std.bat* NodeValueAccessor(std.NodeListBel._Node* _Pnode)
     {
         std.bat* ptr = (std.bat*)((nint)_Pnode + 12);
         return ptr;
     }
-    internal static void InitHeadNodeE(std.atb* a)
+    internal static void InitHeadNode(std.atb* a)
     {
         *(int*)((nint)a + 20) = (int)qad(a);
         *ppw(*(int*)((nint)a + 20)) = 1;
@@ -637,11 +637,11 @@ internal unsafe partial class Module1
     {
         return a;
     }
-    internal static void DeallocateNodeSlotE(std.bio* a, std.NodeListBel._Node** _Ptr)
+    internal static void DeallocateNodeSlot(std.bio* a, std.NodeListBel._Node** _Ptr)
     {
         ReleaseBelNodeSlot(_Ptr);
     }
-    internal static void InitHeadNodeF(std.AvpBase* a)
+    internal static void InitHeadNode(std.AvpBase* a)
     {
         *(int*)((nint)a + 20) = (int)qcw(a);
         *pqv(*(int*)((nint)a + 20)) = 1;
@@ -655,7 +655,7 @@ internal unsafe partial class Module1
     {
         return a;
     }
-    internal static void DeallocateNodeSlotF(std.bip* a, std.NodeListBen._Node** _Ptr)
+    internal static void DeallocateNodeSlot(std.bip* a, std.NodeListBen._Node** _Ptr)
     {
         ReleaseBenNodeSlot(_Ptr);
     }
@@ -699,27 +699,27 @@ internal unsafe partial class Module1
     /// <summary>
     /// Same iterator layout as TreeConstIteratorNode: node pointer at offset 8.
     /// </summary>
-    internal static std.NodeListBec._Node* IteratorNodeA(std.SequenceHeader.atf* a)
+    internal static std.NodeListBec._Node* IteratorNode(std.SequenceHeader.atf* a)
     {
         std.NodeListBec._Node* ptr = *(std.NodeListBec._Node**)((nint)a + 8);
         return ptr;
     }
-    internal static std.NodeListBee._Node* IteratorNodeB(std.ValueVector.ati* a)
+    internal static std.NodeListBee._Node* IteratorNode(std.ValueVector.ati* a)
     {
         std.NodeListBee._Node* ptr = *(std.NodeListBee._Node**)((nint)a + 8);
         return ptr;
     }
-    internal static std.NodeListBef._Node* IteratorNodeC(std.atk.atl* a)
+    internal static std.NodeListBef._Node* IteratorNode(std.atk.atl* a)
     {
         std.NodeListBef._Node* ptr = *(std.NodeListBef._Node**)((nint)a + 8);
         return ptr;
     }
-    internal static std.NodeListBeg._Node* IteratorNodeD(std.atq.atr* a)
+    internal static std.NodeListBeg._Node* IteratorNode(std.atq.atr* a)
     {
         std.NodeListBeg._Node* ptr = *(std.NodeListBeg._Node**)((nint)a + 8);
         return ptr;
     }
-    internal static std.NodeListBeh._Node* IteratorNodeE(std.atu.atv* a)
+    internal static std.NodeListBeh._Node* IteratorNode(std.atu.atv* a)
     {
         std.NodeListBeh._Node* ptr = *(std.NodeListBeh._Node**)((nint)a + 8);
         return ptr;
@@ -795,41 +795,41 @@ internal unsafe partial class Module1
     /// List-node payload starts at offset 8, after two 4-byte fields. Tree nodes such as
     /// NodeListBep start theirs at 12.
     /// </summary>
-    internal static Ogre.Plane* NodeValueAccessorC(std.NodeListBec._Node* _Pnode)
+    internal static Ogre.Plane* NodeValueAccessor(std.NodeListBec._Node* _Pnode)
     {
         Ogre.Plane* ptr = (Ogre.Plane*)((nint)_Pnode + 8);
         return ptr;
     }
     /// <summary>
     /// Returns the limit reported by the allocator at offset 12, not the current element count.
-    /// ContainerSizeB to E follow the same rule.
+    /// ContainerSize to E follow the same rule.
     /// </summary>
-    internal static uint ContainerSizeA(std.SequenceHeader* a)
+    internal static uint ContainerSize(std.SequenceHeader* a)
     {
         uint result = PlaneAllocatorMaxSize((std.PlaneAllocator*)((nint)a + 12));
         return result;
     }
-    internal static std.bis* NodeValueAccessorD(std.NodeListBed._Node* _Pnode)
+    internal static std.bis* NodeValueAccessor(std.NodeListBed._Node* _Pnode)
     {
         std.bis* ptr = (std.bis*)((nint)_Pnode + 12);
         return ptr;
     }
-    internal static Ogre.MovableObject** NodeValueAccessorE(std.NodeListBee._Node* _Pnode)
+    internal static Ogre.MovableObject** NodeValueAccessor(std.NodeListBee._Node* _Pnode)
     {
         Ogre.MovableObject** ptr = (Ogre.MovableObject**)((nint)_Pnode + 8);
         return ptr;
     }
-    internal static uint ContainerSizeB(std.ValueVector* a)
+    internal static uint ContainerSize(std.ValueVector* a)
     {
         uint result = MaxElementCountJ((std.bbl*)((nint)a + 12));
         return result;
     }
-    internal static Ogre.SceneQuery.WorldFragment** NodeValueAccessorF(std.NodeListBef._Node* _Pnode)
+    internal static Ogre.SceneQuery.WorldFragment** NodeValueAccessor(std.NodeListBef._Node* _Pnode)
     {
         Ogre.SceneQuery.WorldFragment** ptr = (Ogre.SceneQuery.WorldFragment**)((nint)_Pnode + 8);
         return ptr;
     }
-    internal static uint ContainerSizeC(std.atk* a)
+    internal static uint ContainerSize(std.atk* a)
     {
         uint result = MaxElementCountK((std.bbq*)((nint)a + 12));
         return result;
@@ -839,7 +839,7 @@ internal unsafe partial class Module1
         std.IntPair* ptr = (std.IntPair*)((nint)_Pnode + 8);
         return ptr;
     }
-    internal static uint ContainerSizeD(std.atq* a)
+    internal static uint ContainerSize(std.atq* a)
     {
         uint result = MaxElementCountL((std.bbz*)((nint)a + 12));
         return result;
@@ -849,7 +849,7 @@ internal unsafe partial class Module1
         std.IntPairWide* ptr = (std.IntPairWide*)((nint)_Pnode + 8);
         return ptr;
     }
-    internal static uint ContainerSizeE(std.atu* a)
+    internal static uint ContainerSize(std.atu* a)
     {
         uint result = MaxElementCountM((std.bce*)((nint)a + 12));
         return result;
@@ -864,7 +864,7 @@ internal unsafe partial class Module1
         Ogre.Pass** ptr = (Ogre.Pass**)((nint)_Pnode + 12);
         return ptr;
     }
-    internal static std.NodeListBek._Node* AllocateNodeBlockF(std.bgq* a, uint _Count)
+    internal static std.NodeListBek._Node* AllocateNodeBlock(std.bgq* a, uint _Count)
     {
         std.NodeListBek._Node* result = qlc(_Count, 0);
         return result;
@@ -894,7 +894,7 @@ internal unsafe partial class Module1
         std.NodeListBed._Node* result = qlj(_Count, 0);
         return result;
     }
-    internal static void ConstructNodeSlotF(std.big* a, std.NodeListBed._Node** _Ptr, std.NodeListBed._Node** _Val)
+    internal static void ConstructNodeSlot(std.big* a, std.NodeListBed._Node** _Ptr, std.NodeListBed._Node** _Val)
     {
         AllocateBedNodeCopy(_Ptr, _Val);
     }
@@ -1054,11 +1054,11 @@ internal unsafe partial class Module1
     {
         AllocateWorldFragmentCopy(_Ptr, _Val);
     }
-    internal static void ConstructHeaderSlotA(std.bbz* a, std.IntPair* _Ptr, std.IntPair* _Val)
+    internal static void ConstructHeaderSlot(std.bbz* a, std.IntPair* _Ptr, std.IntPair* _Val)
     {
         qmg(_Ptr, _Val);
     }
-    internal static void ConstructHeaderSlotB(std.bce* a, std.IntPairWide* _Ptr, std.IntPairWide* _Val)
+    internal static void ConstructHeaderSlot(std.bce* a, std.IntPairWide* _Ptr, std.IntPairWide* _Val)
     {
         qmh(_Ptr, _Val);
     }
