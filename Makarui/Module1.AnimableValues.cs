@@ -1,9 +1,7 @@
 using System;
-using Mogre;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
 using std;
-using Ogre;
 
 partial class Module1
 {
