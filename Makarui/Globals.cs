@@ -44,7 +44,9 @@ internal unsafe partial class Globals
         MapCLRObject(pClrObj, new Mogre.ParticleSystemFactory(pClrObj));
     }
 
+    /// <summary>
     /// Forwards a native parameter assignment to the managed command held by the proxy.
+    /// </summary>
     internal static void ParamCommandProxyDoSet(Mogre.ParamCommand_Proxy* proxy, void* target, BasicString* val)
     {
         // The proxy keeps a GCHandle to the managed command as a 32-bit value at byte offset 4, so

@@ -6,7 +6,6 @@
 public struct bwz { }
 public struct cgg { }
 public struct CLRObject { }
-public struct DllImport { }
 public struct FrameListenerHandle { }
 public struct ListenerRoot { }
 public struct ReceiverHandle { }
